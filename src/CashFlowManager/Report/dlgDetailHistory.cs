@@ -1,0 +1,619 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraEditors;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+
+namespace CashFlowManager.Report
+{
+    public partial class dlgDetailHistory : WeifenLuo.WinFormsUI.Docking.DockContent, BrideDex.Interface.IRefresh, BrideDex.Interface.IPrint, BrideDex.Interface.IExport
+    {
+        /// <summary>
+        /// Grid is added before both top panels so its Fill docking takes only the space left
+        /// beneath them.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        private void InitializeComponent()
+        {
+            this.MbxSqk8LMB = new System.ComponentModel.Container();
+            DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip2 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem2 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip3 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem3 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip4 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem4 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip5 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem5 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip6 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem6 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip7 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem7 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip8 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem8 = new DevExpress.Utils.ToolTipItem();
+            DevExpress.Utils.SuperToolTip superToolTip9 = new DevExpress.Utils.SuperToolTip();
+            DevExpress.Utils.ToolTipItem toolTipItem9 = new DevExpress.Utils.ToolTipItem();
+            this.detailGrid = new DevExpress.XtraGrid.GridControl();
+            this.gBpSDIfxoh = new System.Windows.Forms.ContextMenuStrip(this.MbxSqk8LMB);
+            this.j46SjwSmAF = new System.Windows.Forms.ToolStripMenuItem();
+            this.u1wSIugy7r = new System.Windows.Forms.ToolStripMenuItem();
+            this.aXBSH1NZk9 = new System.Windows.Forms.ToolStripSeparator();
+            this.gnUS1j62hq = new System.Windows.Forms.ToolStripMenuItem();
+            this.M7YSSVj187 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mbaSgTg0Wx = new System.Windows.Forms.ToolStripSeparator();
+            this.OLoAUpFdhn = new System.Windows.Forms.ToolStripMenuItem();
+            this.eq8Am8cPCX = new System.Windows.Forms.ToolStripMenuItem();
+            this.AYpAxnrD42 = new System.Windows.Forms.ToolStripSeparator();
+            this.YLYSAyfKN8 = new System.Windows.Forms.ToolStripMenuItem();
+            this.hfdS7YNYVl = new System.Windows.Forms.ToolStripMenuItem();
+            this.svfS6VBU7O = new System.Windows.Forms.ToolStripSeparator();
+            this.neTSdyg3Cn = new System.Windows.Forms.ToolStripMenuItem();
+            this.w3IS8XsNQq = new System.Windows.Forms.ToolStripMenuItem();
+            this.u2hSKnIZaN = new System.Windows.Forms.ToolStripSeparator();
+            this.mt1SNeyixn = new System.Windows.Forms.ToolStripMenuItem();
+            this.xabSXb3Ufo = new System.Windows.Forms.ToolStripSeparator();
+            this.nviSrl7PsR = new System.Windows.Forms.ToolStripMenuItem();
+            this.ioESW5bBA7 = new System.Windows.Forms.ToolStripMenuItem();
+            this.WHrSoOFXn6 = new System.Windows.Forms.ToolStripSeparator();
+            this.Q0BAvej83G = new System.Windows.Forms.ToolStripMenuItem();
+            this.z0hAZwHxsB = new System.Windows.Forms.ToolStripMenuItem();
+            this.lBcSsifcKI = new System.Windows.Forms.ToolStripMenuItem();
+            this.KgmSOiPhVL = new System.Windows.Forms.ToolStripMenuItem();
+            this.ERYABg54YC = new System.Windows.Forms.ToolStripSeparator();
+            this.b2bAf7ZMeZ = new System.Windows.Forms.ToolStripMenuItem();
+            this.MHMS2nt3SR = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.PTaSTaeKXl = new DevExpress.XtraEditors.PanelControl();
+            this.NlIAhwtGt9 = new DevExpress.XtraEditors.LabelControl();
+            this.dhVSPDklB5 = new DevExpress.XtraEditors.CheckEdit();
+            this.TfoS9S5HCE = new DevExpress.XtraEditors.CheckEdit();
+            this.MRiSYBl00b = new DevExpress.XtraEditors.CheckEdit();
+            this.WdhSlawdDo = new DevExpress.XtraEditors.CheckEdit();
+            this.SNGSadw2UW = new DevExpress.XtraEditors.CheckEdit();
+            this.cvUAQAywmW = new DevExpress.XtraEditors.CheckEdit();
+            this.UvYSySnAOu = new DevExpress.XtraEditors.CheckEdit();
+            this.jZNSbjHDB9 = new DevExpress.XtraEditors.CheckEdit();
+            this.j4KSCBT5c5 = new DevExpress.XtraEditors.CheckEdit();
+            this.WmESJmA2K7 = new DevExpress.XtraEditors.CheckEdit();
+            this.qpmSLmS1nb = new DevExpress.XtraEditors.CheckEdit();
+            this.bl7SRKsoOS = new DevExpress.XtraEditors.CheckEdit();
+            this.SAQS3VEENM = new DevExpress.XtraEditors.CheckEdit();
+            this.zfhSV5i6qs = new DevExpress.XtraEditors.PanelControl();
+            this.OHQAnq0pyd = new DevExpress.XtraEditors.LabelControl();
+            this.IZJAMMeIL1 = new DevExpress.XtraEditors.SimpleButton();
+            this.gvISu3F4Lw = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ucRSEJsNUv = new DevExpress.XtraEditors.LabelControl();
+            this.gridLookUpEdit查询值 = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.KVdSGf46do = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.RDYSFvqkK9 = new DevExpress.XtraEditors.LabelControl();
+            this.tYhSzBrKc7 = new DevExpress.XtraEditors.DateEdit();
+            this.R2LAwJmPpZ = new DevExpress.XtraEditors.DateEdit();
+            this.PuSAtWbQH9 = new DevExpress.XtraEditors.LabelControl();
+            this.yEKSpGMild = new DevExpress.XtraEditors.LabelControl();
+            this.subjectComboBox = new DevExpress.XtraEditors.ComboBoxEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).BeginInit();
+            this.gBpSDIfxoh.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.MHMS2nt3SR)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PTaSTaeKXl)).BeginInit();
+            this.PTaSTaeKXl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dhVSPDklB5.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TfoS9S5HCE.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MRiSYBl00b.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WdhSlawdDo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SNGSadw2UW.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cvUAQAywmW.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UvYSySnAOu.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.jZNSbjHDB9.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.j4KSCBT5c5.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WmESJmA2K7.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.qpmSLmS1nb.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bl7SRKsoOS.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SAQS3VEENM.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zfhSV5i6qs)).BeginInit();
+            this.zfhSV5i6qs.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gvISu3F4Lw.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit查询值.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.KVdSGf46do)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tYhSzBrKc7.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tYhSzBrKc7.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.R2LAwJmPpZ.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.R2LAwJmPpZ.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.subjectComboBox.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // detailGrid
+            // 
+            this.detailGrid.ContextMenuStrip = this.gBpSDIfxoh;
+            this.detailGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.detailGrid.Location = new System.Drawing.Point(0, 57);
+            this.detailGrid.LookAndFeel.SkinName = GetResourceString(3402);
+            this.detailGrid.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.detailGrid.MainView = this.MHMS2nt3SR;
+            this.detailGrid.Margin = new System.Windows.Forms.Padding(0);
+            this.detailGrid.Name = GetResourceString(4682);
+            this.detailGrid.Size = new System.Drawing.Size(957, 433);
+            this.detailGrid.TabIndex = 0;
+            this.detailGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.MHMS2nt3SR});
+            // 
+            // 右键菜单
+            // 
+            this.gBpSDIfxoh.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.j46SjwSmAF,
+            this.u1wSIugy7r,
+            this.aXBSH1NZk9,
+            this.gnUS1j62hq,
+            this.M7YSSVj187,
+            this.mbaSgTg0Wx,
+            this.OLoAUpFdhn,
+            this.eq8Am8cPCX,
+            this.AYpAxnrD42,
+            this.YLYSAyfKN8,
+            this.hfdS7YNYVl,
+            this.svfS6VBU7O,
+            this.neTSdyg3Cn,
+            this.w3IS8XsNQq,
+            this.u2hSKnIZaN,
+            this.mt1SNeyixn,
+            this.xabSXb3Ufo,
+            this.nviSrl7PsR,
+            this.ioESW5bBA7,
+            this.WHrSoOFXn6,
+            this.Q0BAvej83G,
+            this.z0hAZwHxsB,
+            this.lBcSsifcKI,
+            this.KgmSOiPhVL,
+            this.ERYABg54YC,
+            this.b2bAf7ZMeZ});
+            this.gBpSDIfxoh.Name = GetResourceString(4708);
+            this.gBpSDIfxoh.Size = new System.Drawing.Size(162, 448);
+            this.j46SjwSmAF.Name = GetResourceString(60248);
+            this.j46SjwSmAF.Size = new System.Drawing.Size(161, 22);
+            this.j46SjwSmAF.Text = GetResourceString(131764);
+            this.j46SjwSmAF.Click += new System.EventHandler(this.VSJ1JL5g20);
+            this.u1wSIugy7r.Name = GetResourceString(60266);
+            this.u1wSIugy7r.Size = new System.Drawing.Size(161, 22);
+            this.u1wSIugy7r.Text = GetResourceString(132086);
+            this.u1wSIugy7r.Click += new System.EventHandler(this.bIa1L4SJC0);
+            this.aXBSH1NZk9.Name = GetResourceString(8424);
+            this.aXBSH1NZk9.Size = new System.Drawing.Size(158, 6);
+            this.gnUS1j62hq.Name = GetResourceString(60284);
+            this.gnUS1j62hq.Size = new System.Drawing.Size(161, 22);
+            this.gnUS1j62hq.Text = GetResourceString(132190);
+            this.gnUS1j62hq.Click += new System.EventHandler(this.GVM1RvcEYc);
+            this.M7YSSVj187.Name = GetResourceString(60322);
+            this.M7YSSVj187.Size = new System.Drawing.Size(161, 22);
+            this.M7YSSVj187.Text = GetResourceString(60340);
+            this.M7YSSVj187.Click += new System.EventHandler(this.tUx1uPywS8);
+            this.mbaSgTg0Wx.Name = GetResourceString(9134);
+            this.mbaSgTg0Wx.Size = new System.Drawing.Size(158, 6);
+            this.OLoAUpFdhn.Name = GetResourceString(60360);
+            this.OLoAUpFdhn.Size = new System.Drawing.Size(161, 22);
+            this.OLoAUpFdhn.Text = GetResourceString(60378);
+            this.OLoAUpFdhn.Click += new System.EventHandler(this.eyj1E0Y3di);
+            this.eq8Am8cPCX.Name = GetResourceString(60398);
+            this.eq8Am8cPCX.Size = new System.Drawing.Size(161, 22);
+            this.eq8Am8cPCX.Text = GetResourceString(60416);
+            this.eq8Am8cPCX.Click += new System.EventHandler(this.Rrx1zKG8rW);
+            this.AYpAxnrD42.Name = GetResourceString(9806);
+            this.AYpAxnrD42.Size = new System.Drawing.Size(158, 6);
+            this.YLYSAyfKN8.Name = GetResourceString(4746);
+            this.YLYSAyfKN8.Size = new System.Drawing.Size(161, 22);
+            this.YLYSAyfKN8.Text = GetResourceString(4764);
+            this.YLYSAyfKN8.Click += new System.EventHandler(this.mgASwbmVl1);
+            this.hfdS7YNYVl.Name = GetResourceString(4784);
+            this.hfdS7YNYVl.Size = new System.Drawing.Size(161, 22);
+            this.hfdS7YNYVl.Text = GetResourceString(4802);
+            this.hfdS7YNYVl.Click += new System.EventHandler(this.HCyStY2Bq0);
+            this.svfS6VBU7O.Name = GetResourceString(4822);
+            this.svfS6VBU7O.Size = new System.Drawing.Size(158, 6);
+            this.neTSdyg3Cn.Name = GetResourceString(4864);
+            this.neTSdyg3Cn.Size = new System.Drawing.Size(161, 22);
+            this.neTSdyg3Cn.Text = GetResourceString(4882);
+            this.neTSdyg3Cn.Click += new System.EventHandler(this.wwiSh6dfDw);
+            this.w3IS8XsNQq.Name = GetResourceString(4902);
+            this.w3IS8XsNQq.Size = new System.Drawing.Size(161, 22);
+            this.w3IS8XsNQq.Text = GetResourceString(4920);
+            this.w3IS8XsNQq.Click += new System.EventHandler(this.dYVSMu2WLt);
+            this.u2hSKnIZaN.Name = GetResourceString(4940);
+            this.u2hSKnIZaN.Size = new System.Drawing.Size(158, 6);
+            this.mt1SNeyixn.Name = GetResourceString(4982);
+            this.mt1SNeyixn.Size = new System.Drawing.Size(161, 22);
+            this.mt1SNeyixn.Text = GetResourceString(78642);
+            this.mt1SNeyixn.Click += new System.EventHandler(this.dVrSQoFAfW);
+            this.xabSXb3Ufo.Name = GetResourceString(5020);
+            this.xabSXb3Ufo.Size = new System.Drawing.Size(158, 6);
+            this.nviSrl7PsR.Name = GetResourceString(5062);
+            this.nviSrl7PsR.Size = new System.Drawing.Size(161, 22);
+            this.nviSrl7PsR.Text = GetResourceString(5076);
+            this.nviSrl7PsR.Click += new System.EventHandler(this.VK1SUqcyXc);
+            this.ioESW5bBA7.Name = GetResourceString(5098);
+            this.ioESW5bBA7.Size = new System.Drawing.Size(161, 22);
+            this.ioESW5bBA7.Text = GetResourceString(5112);
+            this.ioESW5bBA7.Click += new System.EventHandler(this.EjdSm0llEP);
+            this.WHrSoOFXn6.Name = GetResourceString(5128);
+            this.WHrSoOFXn6.Size = new System.Drawing.Size(158, 6);
+            this.Q0BAvej83G.Name = GetResourceString(5170);
+            this.Q0BAvej83G.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C;
+            this.Q0BAvej83G.Size = new System.Drawing.Size(161, 22);
+            this.Q0BAvej83G.Text = GetResourceString(5184);
+            this.Q0BAvej83G.Click += new System.EventHandler(this.lJRSx0TyqV);
+            this.z0hAZwHxsB.Name = GetResourceString(144794);
+            this.z0hAZwHxsB.ShortcutKeys = System.Windows.Forms.Keys.Insert;
+            this.z0hAZwHxsB.Size = new System.Drawing.Size(161, 22);
+            this.z0hAZwHxsB.Text = GetResourceString(144808);
+            this.z0hAZwHxsB.Click += new System.EventHandler(this.Fj4SvsAHUQ);
+            this.lBcSsifcKI.Name = GetResourceString(5200);
+            this.lBcSsifcKI.Size = new System.Drawing.Size(161, 22);
+            this.lBcSsifcKI.Text = GetResourceString(5214);
+            this.lBcSsifcKI.Click += new System.EventHandler(this.KfNSBGOcXV);
+            this.KgmSOiPhVL.Name = GetResourceString(5230);
+            this.KgmSOiPhVL.Size = new System.Drawing.Size(161, 22);
+            this.KgmSOiPhVL.Text = GetResourceString(5244);
+            this.KgmSOiPhVL.Click += new System.EventHandler(this.EjNSfdgLWQ);
+            this.ERYABg54YC.Name = GetResourceString(9362);
+            this.ERYABg54YC.Size = new System.Drawing.Size(158, 6);
+            this.b2bAf7ZMeZ.Name = GetResourceString(144824);
+            this.b2bAf7ZMeZ.ShortcutKeys = System.Windows.Forms.Keys.F1;
+            this.b2bAf7ZMeZ.Size = new System.Drawing.Size(161, 22);
+            this.b2bAf7ZMeZ.Text = GetResourceString(5516);
+            // 
+            // 明细视图
+            // 
+            this.MHMS2nt3SR.GridControl = this.detailGrid;
+            this.MHMS2nt3SR.Name = GetResourceString(5260);
+            this.MHMS2nt3SR.OptionsSelection.MultiSelect = true;
+            this.MHMS2nt3SR.OptionsView.ColumnAutoWidth = false;
+            this.MHMS2nt3SR.OptionsView.EnableAppearanceEvenRow = true;
+            this.MHMS2nt3SR.OptionsView.EnableAppearanceOddRow = true;
+            this.MHMS2nt3SR.OptionsView.ShowAutoFilterRow = true;
+            this.MHMS2nt3SR.OptionsView.ShowFooter = true;
+            this.MHMS2nt3SR.OptionsView.ShowGroupPanel = false;
+            this.MHMS2nt3SR.DoubleClick += new System.EventHandler(this.gWZ195NXK8);
+            // 
+            // 选项面板
+            // 
+            this.PTaSTaeKXl.Controls.Add(this.NlIAhwtGt9);
+            this.PTaSTaeKXl.Controls.Add(this.dhVSPDklB5);
+            this.PTaSTaeKXl.Controls.Add(this.TfoS9S5HCE);
+            this.PTaSTaeKXl.Controls.Add(this.MRiSYBl00b);
+            this.PTaSTaeKXl.Controls.Add(this.WdhSlawdDo);
+            this.PTaSTaeKXl.Controls.Add(this.SNGSadw2UW);
+            this.PTaSTaeKXl.Controls.Add(this.cvUAQAywmW);
+            this.PTaSTaeKXl.Controls.Add(this.UvYSySnAOu);
+            this.PTaSTaeKXl.Controls.Add(this.jZNSbjHDB9);
+            this.PTaSTaeKXl.Controls.Add(this.j4KSCBT5c5);
+            this.PTaSTaeKXl.Controls.Add(this.WmESJmA2K7);
+            this.PTaSTaeKXl.Controls.Add(this.qpmSLmS1nb);
+            this.PTaSTaeKXl.Controls.Add(this.bl7SRKsoOS);
+            this.PTaSTaeKXl.Controls.Add(this.SAQS3VEENM);
+            this.PTaSTaeKXl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.PTaSTaeKXl.Location = new System.Drawing.Point(0, 0);
+            this.PTaSTaeKXl.LookAndFeel.SkinName = GetResourceString(3402);
+            this.PTaSTaeKXl.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.PTaSTaeKXl.Name = GetResourceString(5398);
+            this.PTaSTaeKXl.Size = new System.Drawing.Size(957, 30);
+            this.PTaSTaeKXl.TabIndex = 0;
+            this.NlIAhwtGt9.Location = new System.Drawing.Point(6, 9);
+            this.NlIAhwtGt9.Name = GetResourceString(3658);
+            this.NlIAhwtGt9.Size = new System.Drawing.Size(28, 14);
+            this.NlIAhwtGt9.TabIndex = 18;
+            this.NlIAhwtGt9.Text = GetResourceString(144838);
+            this.dhVSPDklB5.EditValue = true;
+            this.dhVSPDklB5.Location = new System.Drawing.Point(624, 6);
+            this.dhVSPDklB5.Name = GetResourceString(144848);
+            this.dhVSPDklB5.Properties.Caption = GetResourceString(4354);
+            this.dhVSPDklB5.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.dhVSPDklB5.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.dhVSPDklB5.Size = new System.Drawing.Size(43, 19);
+            toolTipItem1.Text = GetResourceString(5554);
+            superToolTip1.Items.Add(toolTipItem1);
+            this.dhVSPDklB5.SuperTip = superToolTip1;
+            this.dhVSPDklB5.TabIndex = 7;
+            this.dhVSPDklB5.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.TfoS9S5HCE.EditValue = true;
+            this.TfoS9S5HCE.Location = new System.Drawing.Point(502, 6);
+            this.TfoS9S5HCE.Name = GetResourceString(90236);
+            this.TfoS9S5HCE.Properties.Caption = GetResourceString(14934);
+            this.TfoS9S5HCE.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.TfoS9S5HCE.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.TfoS9S5HCE.Size = new System.Drawing.Size(68, 19);
+            toolTipItem2.Text = GetResourceString(14934);
+            superToolTip2.Items.Add(toolTipItem2);
+            this.TfoS9S5HCE.SuperTip = superToolTip2;
+            this.TfoS9S5HCE.TabIndex = 17;
+            this.TfoS9S5HCE.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.MRiSYBl00b.EditValue = true;
+            this.MRiSYBl00b.Location = new System.Drawing.Point(576, 6);
+            this.MRiSYBl00b.Name = GetResourceString(5598);
+            this.MRiSYBl00b.Properties.Caption = GetResourceString(4346);
+            this.MRiSYBl00b.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.MRiSYBl00b.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.MRiSYBl00b.Size = new System.Drawing.Size(43, 19);
+            toolTipItem3.Text = GetResourceString(14910);
+            superToolTip3.Items.Add(toolTipItem3);
+            this.MRiSYBl00b.SuperTip = superToolTip3;
+            this.MRiSYBl00b.TabIndex = 6;
+            this.MRiSYBl00b.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.WdhSlawdDo.EditValue = true;
+            this.WdhSlawdDo.Location = new System.Drawing.Point(429, 6);
+            this.WdhSlawdDo.Name = GetResourceString(90266);
+            this.WdhSlawdDo.Properties.Caption = GetResourceString(14922);
+            this.WdhSlawdDo.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.WdhSlawdDo.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.WdhSlawdDo.Size = new System.Drawing.Size(68, 19);
+            toolTipItem4.Text = GetResourceString(14922);
+            superToolTip4.Items.Add(toolTipItem4);
+            this.WdhSlawdDo.SuperTip = superToolTip4;
+            this.WdhSlawdDo.TabIndex = 16;
+            this.WdhSlawdDo.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.SNGSadw2UW.EditValue = true;
+            this.SNGSadw2UW.Location = new System.Drawing.Point(236, 6);
+            this.SNGSadw2UW.Name = GetResourceString(60474);
+            this.SNGSadw2UW.Properties.Caption = GetResourceString(60500);
+            this.SNGSadw2UW.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.SNGSadw2UW.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.SNGSadw2UW.Size = new System.Drawing.Size(43, 19);
+            toolTipItem5.Text = GetResourceString(14862);
+            superToolTip5.Items.Add(toolTipItem5);
+            this.SNGSadw2UW.SuperTip = superToolTip5;
+            this.SNGSadw2UW.TabIndex = 4;
+            this.SNGSadw2UW.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.cvUAQAywmW.EditValue = true;
+            this.cvUAQAywmW.Location = new System.Drawing.Point(769, 6);
+            this.cvUAQAywmW.Name = GetResourceString(144874);
+            this.cvUAQAywmW.Properties.Appearance.ForeColor = System.Drawing.Color.Blue;
+            this.cvUAQAywmW.Properties.Appearance.Options.UseForeColor = true;
+            this.cvUAQAywmW.Properties.Caption = GetResourceString(144900);
+            this.cvUAQAywmW.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.cvUAQAywmW.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.cvUAQAywmW.Size = new System.Drawing.Size(43, 19);
+            this.cvUAQAywmW.TabIndex = 13;
+            this.cvUAQAywmW.CheckedChanged += new System.EventHandler(this.Xv81KfcDld);
+            this.UvYSySnAOu.EditValue = true;
+            this.UvYSySnAOu.Location = new System.Drawing.Point(721, 6);
+            this.UvYSySnAOu.Name = GetResourceString(139184);
+            this.UvYSySnAOu.Properties.Caption = GetResourceString(126520);
+            this.UvYSySnAOu.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.UvYSySnAOu.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.UvYSySnAOu.Size = new System.Drawing.Size(43, 19);
+            this.UvYSySnAOu.TabIndex = 13;
+            this.UvYSySnAOu.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.jZNSbjHDB9.EditValue = true;
+            this.jZNSbjHDB9.Location = new System.Drawing.Point(356, 6);
+            this.jZNSbjHDB9.Name = GetResourceString(60594);
+            this.jZNSbjHDB9.Properties.Caption = GetResourceString(19214);
+            this.jZNSbjHDB9.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.jZNSbjHDB9.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.jZNSbjHDB9.Size = new System.Drawing.Size(68, 19);
+            toolTipItem6.Text = GetResourceString(5566);
+            superToolTip6.Items.Add(toolTipItem6);
+            this.jZNSbjHDB9.SuperTip = superToolTip6;
+            this.jZNSbjHDB9.TabIndex = 2;
+            this.jZNSbjHDB9.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.j4KSCBT5c5.EditValue = true;
+            this.j4KSCBT5c5.Location = new System.Drawing.Point(188, 6);
+            this.j4KSCBT5c5.Name = GetResourceString(60508);
+            this.j4KSCBT5c5.Properties.Caption = GetResourceString(60534);
+            this.j4KSCBT5c5.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.j4KSCBT5c5.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.j4KSCBT5c5.Size = new System.Drawing.Size(43, 19);
+            toolTipItem7.Text = GetResourceString(14850);
+            superToolTip7.Items.Add(toolTipItem7);
+            this.j4KSCBT5c5.SuperTip = superToolTip7;
+            this.j4KSCBT5c5.TabIndex = 3;
+            this.j4KSCBT5c5.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.WmESJmA2K7.EditValue = true;
+            this.WmESJmA2K7.Location = new System.Drawing.Point(42, 6);
+            this.WmESJmA2K7.Name = GetResourceString(139210);
+            this.WmESJmA2K7.Properties.Caption = GetResourceString(139240);
+            this.WmESJmA2K7.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.WmESJmA2K7.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.WmESJmA2K7.Size = new System.Drawing.Size(68, 19);
+            this.WmESJmA2K7.TabIndex = 10;
+            this.WmESJmA2K7.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.qpmSLmS1nb.EditValue = true;
+            this.qpmSLmS1nb.Location = new System.Drawing.Point(672, 6);
+            this.qpmSLmS1nb.Name = GetResourceString(139252);
+            this.qpmSLmS1nb.Properties.Caption = GetResourceString(126512);
+            this.qpmSLmS1nb.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.qpmSLmS1nb.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.qpmSLmS1nb.Size = new System.Drawing.Size(43, 19);
+            this.qpmSLmS1nb.TabIndex = 12;
+            this.qpmSLmS1nb.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.bl7SRKsoOS.EditValue = true;
+            this.bl7SRKsoOS.Location = new System.Drawing.Point(115, 6);
+            this.bl7SRKsoOS.Name = GetResourceString(139278);
+            this.bl7SRKsoOS.Properties.Caption = GetResourceString(139308);
+            this.bl7SRKsoOS.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.bl7SRKsoOS.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.bl7SRKsoOS.Size = new System.Drawing.Size(68, 19);
+            this.bl7SRKsoOS.TabIndex = 11;
+            this.bl7SRKsoOS.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            this.SAQS3VEENM.EditValue = true;
+            this.SAQS3VEENM.Location = new System.Drawing.Point(284, 6);
+            this.SAQS3VEENM.Name = GetResourceString(60624);
+            this.SAQS3VEENM.Properties.Caption = GetResourceString(19202);
+            this.SAQS3VEENM.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.SAQS3VEENM.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.SAQS3VEENM.Size = new System.Drawing.Size(68, 19);
+            toolTipItem8.Text = GetResourceString(5624);
+            superToolTip8.Items.Add(toolTipItem8);
+            this.SAQS3VEENM.SuperTip = superToolTip8;
+            this.SAQS3VEENM.TabIndex = 1;
+            this.SAQS3VEENM.CheckedChanged += new System.EventHandler(this.B2a16qQb4l);
+            // 
+            // 查询面板
+            // 
+            this.zfhSV5i6qs.Controls.Add(this.OHQAnq0pyd);
+            this.zfhSV5i6qs.Controls.Add(this.IZJAMMeIL1);
+            this.zfhSV5i6qs.Controls.Add(this.gvISu3F4Lw);
+            this.zfhSV5i6qs.Controls.Add(this.ucRSEJsNUv);
+            this.zfhSV5i6qs.Controls.Add(this.gridLookUpEdit查询值);
+            this.zfhSV5i6qs.Controls.Add(this.RDYSFvqkK9);
+            this.zfhSV5i6qs.Controls.Add(this.tYhSzBrKc7);
+            this.zfhSV5i6qs.Controls.Add(this.R2LAwJmPpZ);
+            this.zfhSV5i6qs.Controls.Add(this.PuSAtWbQH9);
+            this.zfhSV5i6qs.Controls.Add(this.yEKSpGMild);
+            this.zfhSV5i6qs.Controls.Add(this.subjectComboBox);
+            this.zfhSV5i6qs.Dock = System.Windows.Forms.DockStyle.Top;
+            this.zfhSV5i6qs.Location = new System.Drawing.Point(0, 30);
+            this.zfhSV5i6qs.LookAndFeel.SkinName = GetResourceString(3402);
+            this.zfhSV5i6qs.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.zfhSV5i6qs.Name = GetResourceString(5866);
+            this.zfhSV5i6qs.Size = new System.Drawing.Size(957, 27);
+            this.zfhSV5i6qs.TabIndex = 2;
+            this.OHQAnq0pyd.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.OHQAnq0pyd.Appearance.Image = PRJkL3EpPVcfF1tY0t9M();
+            this.OHQAnq0pyd.Appearance.Options.UseImage = true;
+            this.OHQAnq0pyd.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            WWn6qPEp6KeJjrIgWDLV(this.OHQAnq0pyd, w8ObOrEpxll3I01gMJOJ());
+            this.OHQAnq0pyd.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.OHQAnq0pyd.Location = new System.Drawing.Point(905, 3);
+            this.OHQAnq0pyd.Name = GetResourceString(5428);
+            this.OHQAnq0pyd.Size = new System.Drawing.Size(49, 22);
+            toolTipItem9.Appearance.Image = McsMfsEpn00EHNpRicGC();
+            toolTipItem9.Appearance.Options.UseImage = true;
+            toolTipItem9.Image = McsMfsEpn00EHNpRicGC();
+            toolTipItem9.Text = GetResourceString(5450);
+            superToolTip9.Items.Add(toolTipItem9);
+            this.OHQAnq0pyd.SuperTip = superToolTip9;
+            this.OHQAnq0pyd.TabIndex = 25;
+            this.OHQAnq0pyd.Text = GetResourceString(5516);
+            this.IZJAMMeIL1.Location = new System.Drawing.Point(803, 2);
+            this.IZJAMMeIL1.LookAndFeel.SkinName = GetResourceString(3402);
+            this.IZJAMMeIL1.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.IZJAMMeIL1.Name = GetResourceString(23014);
+            this.IZJAMMeIL1.Size = new System.Drawing.Size(75, 23);
+            this.IZJAMMeIL1.TabIndex = 17;
+            this.IZJAMMeIL1.Text = GetResourceString(5846);
+            this.IZJAMMeIL1.Click += new System.EventHandler(this.LoadStatisticsData);
+            this.gvISu3F4Lw.EditValue = GetResourceString(5658);
+            this.gvISu3F4Lw.Location = new System.Drawing.Point(347, 3);
+            this.gvISu3F4Lw.Name = GetResourceString(5666);
+            this.gvISu3F4Lw.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.gvISu3F4Lw.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.gvISu3F4Lw.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.gvISu3F4Lw.Properties.NullText = GetResourceString(4248);
+            this.gvISu3F4Lw.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.gvISu3F4Lw.Size = new System.Drawing.Size(58, 21);
+            this.gvISu3F4Lw.TabIndex = 16;
+            this.ucRSEJsNUv.Location = new System.Drawing.Point(187, 6);
+            this.ucRSEJsNUv.Name = GetResourceString(5698);
+            this.ucRSEJsNUv.Size = new System.Drawing.Size(12, 14);
+            this.ucRSEJsNUv.TabIndex = 14;
+            this.ucRSEJsNUv.Text = GetResourceString(90296);
+            this.gridLookUpEdit查询值.Location = new System.Drawing.Point(643, 3);
+            this.gridLookUpEdit查询值.Name = GetResourceString(5896);
+            this.gridLookUpEdit查询值.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.gridLookUpEdit查询值.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.gridLookUpEdit查询值.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.gridLookUpEdit查询值.Properties.View = this.KVdSGf46do;
+            this.gridLookUpEdit查询值.Size = new System.Drawing.Size(155, 21);
+            this.gridLookUpEdit查询值.TabIndex = 11;
+            this.KVdSGf46do.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.KVdSGf46do.Name = GetResourceString(4046);
+            this.KVdSGf46do.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.KVdSGf46do.OptionsView.ShowGroupPanel = false;
+            this.RDYSFvqkK9.Location = new System.Drawing.Point(600, 6);
+            this.RDYSFvqkK9.Name = GetResourceString(5280);
+            this.RDYSFvqkK9.Size = new System.Drawing.Size(40, 14);
+            this.RDYSFvqkK9.TabIndex = 10;
+            this.RDYSFvqkK9.Text = GetResourceString(5310);
+            this.tYhSzBrKc7.EditValue = new System.DateTime(2009, 12, 5, 21, 13, 37, 250);
+            this.tYhSzBrKc7.EnterMoveNextControl = true;
+            this.tYhSzBrKc7.Location = new System.Drawing.Point(205, 3);
+            this.tYhSzBrKc7.Name = GetResourceString(5742);
+            this.tYhSzBrKc7.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.tYhSzBrKc7.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.tYhSzBrKc7.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.tYhSzBrKc7.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.tYhSzBrKc7.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.tYhSzBrKc7.Size = new System.Drawing.Size(138, 21);
+            this.tYhSzBrKc7.TabIndex = 15;
+            this.R2LAwJmPpZ.EditValue = new System.DateTime(2009, 12, 5, 21, 13, 21, 234);
+            this.R2LAwJmPpZ.EnterMoveNextControl = true;
+            this.R2LAwJmPpZ.Location = new System.Drawing.Point(44, 3);
+            this.R2LAwJmPpZ.Name = GetResourceString(5764);
+            this.R2LAwJmPpZ.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.R2LAwJmPpZ.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.R2LAwJmPpZ.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.R2LAwJmPpZ.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.R2LAwJmPpZ.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.R2LAwJmPpZ.Size = new System.Drawing.Size(138, 21);
+            this.R2LAwJmPpZ.TabIndex = 13;
+            this.PuSAtWbQH9.Location = new System.Drawing.Point(6, 6);
+            this.PuSAtWbQH9.Name = GetResourceString(3710);
+            this.PuSAtWbQH9.Size = new System.Drawing.Size(28, 14);
+            this.PuSAtWbQH9.TabIndex = 12;
+            this.PuSAtWbQH9.Text = GetResourceString(144908);
+            this.yEKSpGMild.Location = new System.Drawing.Point(418, 6);
+            this.yEKSpGMild.Name = GetResourceString(5322);
+            this.yEKSpGMild.Size = new System.Drawing.Size(40, 14);
+            this.yEKSpGMild.TabIndex = 8;
+            this.yEKSpGMild.Text = GetResourceString(5352);
+            this.subjectComboBox.Location = new System.Drawing.Point(464, 3);
+            this.subjectComboBox.Name = GetResourceString(5364);
+            this.subjectComboBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.subjectComboBox.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.subjectComboBox.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.subjectComboBox.Properties.NullText = GetResourceString(4248);
+            this.subjectComboBox.Size = new System.Drawing.Size(130, 21);
+            this.subjectComboBox.TabIndex = 9;
+            // 
+            // dlgDetailHistory
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            kZWQdLEpvnIDBPCxa9kJ(this, SVNNDQEpc0pEuP3kOUPi());
+            this.ClientSize = new System.Drawing.Size(957, 490);
+            this.Controls.Add(this.detailGrid);
+            this.Controls.Add(this.zfhSV5i6qs);
+            this.Controls.Add(this.PTaSTaeKXl);
+            this.DockAreas = WeifenLuo.WinFormsUI.Docking.DockAreas.Document;
+            this.Name = GetResourceString(144918);
+            this.TabText = GetResourceString(15010);
+            this.Text = GetResourceString(15010);
+            this.Load += new System.EventHandler(this.NtL17YuVPT);
+            ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).EndInit();
+            this.gBpSDIfxoh.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.MHMS2nt3SR)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PTaSTaeKXl)).EndInit();
+            this.PTaSTaeKXl.ResumeLayout(false);
+            this.PTaSTaeKXl.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dhVSPDklB5.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TfoS9S5HCE.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MRiSYBl00b.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WdhSlawdDo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SNGSadw2UW.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cvUAQAywmW.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UvYSySnAOu.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.jZNSbjHDB9.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.j4KSCBT5c5.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WmESJmA2K7.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.qpmSLmS1nb.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bl7SRKsoOS.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SAQS3VEENM.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zfhSV5i6qs)).EndInit();
+            this.zfhSV5i6qs.ResumeLayout(false);
+            this.zfhSV5i6qs.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gvISu3F4Lw.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit查询值.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.KVdSGf46do)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tYhSzBrKc7.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tYhSzBrKc7.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.R2LAwJmPpZ.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.R2LAwJmPpZ.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.subjectComboBox.Properties)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

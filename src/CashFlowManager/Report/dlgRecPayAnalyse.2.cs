@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors;
+using CashFlowManager.Data;
+using WeifenLuo.WinFormsUI.Docking;
+using BrideDex.Data;
+using CashFlowManager.Plan;
+using CashFlowManager.Report.Balance;
+
+namespace CashFlowManager.Report
+{
+    public partial class dlgRecPayAnalyse : DockContent, BrideDex.Interface.IRefresh, BrideDex.Interface.IPrint, BrideDex.Interface.IExport
+    {
+        /// <summary>
+        /// Fills the operation-type checklist with the six receipt and payment types, all checked,
+        /// plus two extra entries that start unchecked.
+        /// </summary>
+        protected void InitCheckedList()
+        {
+            odjup6ejW5.Properties.NullText = (string)GetResourceString(7174);
+            odjup6ejW5.Properties.ShowButtons = false;
+            odjup6ejW5.Properties.ShowPopupCloseButton = false;
+            odjup6ejW5.Properties.SelectAllItemCaption = (string)GetResourceString(7202);
+            odjup6ejW5.Properties.DropDownRows = 20;
+            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.收入), OperType.收入.ToString(), CheckState.Checked, true);
+            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.应收款项), OperType.应收款项.ToString(), CheckState.Checked, true);
+            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.应收入账), OperType.应收入账.ToString(), CheckState.Checked, true);
+            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.支出), OperType.支出.ToString(), CheckState.Checked, true);
+            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.应付款项), OperType.应付款项.ToString(), CheckState.Checked, true);
+            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.应付入账), OperType.应付入账.ToString(), CheckState.Checked, true);
+            // Every change to the checked set goes through OnOperTypeChanged, which refreshes only
+            // when immediate refresh is configured.
+            odjup6ejW5.EditValueChanged += new EventHandler(OnOperTypeChanged);
+            (odjup6ejW5.Properties.Items).Add(ID_HIDDEN_INOUT, (string)GetResourceString(245718), CheckState.Unchecked, true);
+            (odjup6ejW5.Properties.Items).Add(ID_HIDDEN_BALANCE, (string)GetResourceString(245736), CheckState.Unchecked, true);
+        }
+
+        private void OnOperTypeChanged(object e, EventArgs f)
+        {
+            // With immediate refresh off, changing the checked types leaves the report as it is
+            // until it is refreshed some other way.
+            if ( SysCfg.m_bImmediateRefresh )
+                RefreshTheData(null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Returns an empty string when nothing is checked, so no operation-type clause is added.
+        /// </summary>
+        protected string GetCheckedFilter()
+        {
+            string result = odjup6ejW5.EditValue as string;
+            if ( result == "" )
+                return "";
+            string checkedValues = result;
+            result = (string)GetResourceString(245102) + result;
+            // The prefix is prepended so the value 3 is matched as a whole item even when it is
+            // the first one. When it is found, 4 is appended and the first character is dropped;
+            // otherwise the checked values are used unchanged.
+            if (result.Contains((string)GetResourceString(245102) + 3))
+            {
+                result += 4.ToString();
+                result = result.Substring(1);
+            }
+            else
+                result = checkedValues;
+            return (string)GetResourceString(4602) + result;
+        }
+
+        /// <summary>
+        /// The order of these items must match the indexes 0 to 5 in OnReportTypeChanged. The last
+        /// item is the one that leaves the dates free to edit.
+        /// </summary>
+        private void InitReportCombo()
+        {
+            ReportTypeCombo.Properties.Items.Add(GetResourceString(5658));
+            ReportTypeCombo.Properties.Items.Add(GetResourceString(53796));
+            ReportTypeCombo.Properties.Items.Add(GetResourceString(53804));
+            ReportTypeCombo.Properties.Items.Add(GetResourceString(53812));
+            ReportTypeCombo.Properties.Items.Add(GetResourceString(53820));
+            ReportTypeCombo.Properties.Items.Add(GetResourceString(4248));
+            ReportTypeCombo.SelectedIndex = 0;
+            ReportTypeCombo.SelectedIndexChanged += new EventHandler(OnReportTypeChanged);
+        }
+
+        private void OnReportTypeChanged(object e, EventArgs f)
+        {
+            // Cleared while the presets write StartDate and EndDate, and set again just before the
+            // single refresh at the end.
+            syncingDates = false;
+            string reportType = ReportTypeCombo.Text;
+            if (reportType != null)
+            {
+                // The caption-to-index map is built on first use and stored in a static, so later
+                // calls reuse it. Its keys must be the same resource strings as the combo items.
+                if (SubjectIndex.ag == null)
+                {
+                    Dictionary<String, int> dict = new Dictionary<String, int>(6);
+
+                    dict.Add((string)GetResourceString(5658), 0);
+                    dict.Add((string)GetResourceString(53796), 1);
+                    dict.Add((string)GetResourceString(53804), 2);
+                    dict.Add((string)GetResourceString(53812), 3);
+                    dict.Add((string)GetResourceString(53820), 4);
+                    dict.Add((string)GetResourceString(4248), 5);
+
+                    SubjectIndex.ag = dict;
+                }
+                int reportIndex;
+                if (SubjectIndex.ag.TryGetValue(reportType, out reportIndex))
+                {
+                    switch (reportIndex)
+                    {
+                        // Both ends of the period are the current moment.
+                        case 0:
+                            this.StartDate.EditValue = this.EndDate.EditValue = DateTime.Now;
+                            break;
+                        case 1:
+                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString((string)GetResourceString(53828)));
+                            // The end is one month after the start, minus one day. A start of 1
+                            // March gives an end of 31 March.
+                            this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddMonths(1).AddDays(-1);
+                            break;
+                        case 2:
+                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.AddMonths(-1).ToString((string)GetResourceString(53828)));
+                            this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddMonths(1).AddDays(-1);
+                            break;
+                        case 3:
+                            DateTime now = DateTime.Now;
+                            // This is the first month of the current quarter. For August, (8 - 1)
+                            // / 3 * 3 + 1 = 7.
+                            int QuarterStart = (now.Month - 1) / 3 * 3 + 1;
+                            string quarterStartText = DateTime.Now.ToString((string)GetResourceString(53852)).Replace((string)GetResourceString(53876), QuarterStart.ToString());
+                            this.StartDate.EditValue = DateTime.Parse(quarterStartText);
+                            // The end is three months after the start, minus one day. A start of 1
+                            // July gives an end of 30 September.
+                            this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddMonths(3).AddDays(-1);
+                            break;
+                        case 4:
+                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString((string)GetResourceString(53884)));
+                            this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddYears(1).AddDays(-1);
+                            break;
+                        // Any other preset keeps the dates already entered.
+                        default:
+                            break;
+                    }
+                }
+            }
+            // The date editors are enabled only for the last preset, so the other presets cannot
+            // be overridden by hand.
+            StartDate.Enabled = ReportTypeCombo.Text == (string)GetResourceString(4248);
+            EndDate.Enabled = ReportTypeCombo.Text == (string)GetResourceString(4248);
+            syncingDates = true;
+            RefreshTheData(null, EventArgs.Empty);
+        }
+
+        private void InitItemCombo()
+        {
+            InitComboEdit(ItemCombo, GetResourceString(4248));
+            QueryNothing(gridLookUpEdit查询值);
+            ItemCombo.EditValueChanged += new EventHandler(OnLookupValueChanged);
+            gridLookUpEdit查询值.EditValueChanged += new EventHandler(OnSettingsChanged);
+            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4670), (string)GetResourceString(37738)));
+            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4440), (string)GetResourceString(4542)));
+            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4474), (string)GetResourceString(37750)));
+            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4474), (string)GetResourceString(37762)));
+            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4452), (string)GetResourceString(4452)));
+            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4464), (string)GetResourceString(4566)));
+            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4482), (string)GetResourceString(4578)));
+        }
+
+
+        /// <summary>
+        /// Returns an empty string when there is no search value, which means no subject filter.
+        /// </summary>
+        private string BuildSubjectFilter()
+        {
+            string s项目代码 = gridLookUpEdit查询值.Text.Trim();
+            // The editor's placeholder text counts as no value.
+            if (s项目代码 == gridLookUpEdit查询值.Properties.NullText)
+                s项目代码 = "";
+            if (String.IsNullOrEmpty(s项目代码))
+                return s项目代码;
+            // Single quotes are doubled so the value stays inside a quoted string literal in the
+            // filter.
+            string value = s项目代码.Replace("'", "''");
+            string filter = "";
+            // With a field chosen, only that item's Key column is searched.
+            if (ItemCombo.SelectedIndex >= 0)
+            {
+                BrideDex.ItemKeyValue<string, string> gu = ItemCombo.SelectedItem as BrideDex.ItemKeyValue<string, string>;
+                filter = String.Format((string)GetResourceString(4632), gu.Key, value);
+                return filter;
+            }
+            string[] columns = new string[8];
+            columns[0] = (string)GetResourceString(4412);
+            columns[1] = (string)GetResourceString(4424);
+            columns[2] = (string)GetResourceString(4670);
+            columns[3] = (string)GetResourceString(4440);
+            columns[4] = (string)GetResourceString(4452);
+            columns[5] = (string)GetResourceString(4464);
+            columns[6] = (string)GetResourceString(4474);
+            columns[7] = (string)GetResourceString(4482);
+            // With no field chosen, one clause is built for each of the eight columns and the
+            // clauses are joined in sequence.
+            foreach (var s in columns)
+            {
+                filter += String.Format((string)GetResourceString(4490), s, value);
+            }
+            // This drops the first three characters, which are the leading joiner of the first
+            // clause. There are always eight clauses here, so the string is never shorter than
+            // that.
+            filter = filter.Substring(3);
+            return filter;
+        }
+    }
+}
