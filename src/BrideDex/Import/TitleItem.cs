@@ -1,4 +1,3 @@
-using BrideDex.Database;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -5,7 +5,7 @@ namespace BrideDex.Update
 {
     public class UpdateConst
     {
-        public static string UpdateUrl { get { return "http://www.braderel.com/SysUpdate/FlowDesk/Version.htm"; } }
+        public static string UpdateUrl { get { return SysCfg.m_strUpdateUrl.Length > 0 ? SysCfg.m_strUpdateUrl : "http://www.braderel.com/SysUpdate/FlowDesk/Version.htm"; } }
 
         /// <summary>
         /// {0} takes the version and {1} the release date.

@@ -1,0 +1,45 @@
+// Stand-in for the DevExpress.XtraEditors containers, labels, buttons and forms, each on its WinForms control.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    public enum ImageAlignToText { None, LeftCenter, LeftTop, RightCenter, TopCenter, BottomCenter }
+
+    public class XtraForm : Form
+    {
+        private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+    }
+
+    public class SimpleButton : Button
+    {
+        public SuperToolTip SuperTip { get; set; }
+    }
+
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class LabelControl : Label
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        public AppearanceObject Appearance { get { return appearance; } }
+        public LabelAutoSizeMode AutoSizeMode { get; set; }
+        public ImageAlignToText ImageAlignToText { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+    }
+}

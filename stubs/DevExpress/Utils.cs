@@ -1,0 +1,59 @@
+// Stand-in for DevExpress.Utils and DevExpress.LookAndFeel: appearance, tooltips and skins are plain properties.
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace DevExpress.Utils
+{
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+
+    public enum HorzAlignment { Default, Near, Center, Far }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+    }
+
+    public class AppearanceOptions
+    {
+        public bool UseBackColor { get; set; }
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseImage { get; set; }
+        public bool UseTextOptions { get; set; }
+    }
+
+    public class AppearanceObject
+    {
+        private readonly AppearanceOptions options = new AppearanceOptions();
+        private readonly TextOptions textOptions = new TextOptions();
+        public Color BackColor { get; set; }
+        public Color ForeColor { get; set; }
+        public Font Font { get; set; }
+        public Image Image { get; set; }
+        public AppearanceOptions Options { get { return options; } }
+        public TextOptions TextOptions { get { return textOptions; } }
+    }
+
+    public class ToolTipItem
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        public string Text { get; set; }
+        public Image Image { get; set; }
+        public AppearanceObject Appearance { get { return appearance; } }
+    }
+
+    public class SuperToolTip
+    {
+        private readonly List<ToolTipItem> items = new List<ToolTipItem>();
+        public List<ToolTipItem> Items { get { return items; } }
+    }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public class UserLookAndFeel
+    {
+        public string SkinName { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; }
+    }
+}

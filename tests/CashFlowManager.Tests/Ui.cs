@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CashFlowManager.Tests
+{
+    /// <summary>
+    /// Runs test bodies on one UI thread with a message loop, as the program runs its forms.
+    /// </summary>
+    public static class Ui
+    {
+        private static readonly Form host = StartHost();
+
+        private static Form StartHost()
+        {
+            Form form = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                form = new Form { ShowInTaskbar = false, Opacity = 0 };
+                form.Load += (s, e) => ready.Set();
+                Application.Run(form);
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            return form;
+        }
+
+        /// <summary>The form that stands for the program's main window.</summary>
+        public static Form Host { get { return host; } }
+
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            host.Invoke(new Action(() =>
+            {
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList())
+                        f.Dispose();
+                }
+            }));
+            if (error != null)
+                throw new Exception(error.Message, error);
+        }
+
+        /// <summary>Pumps messages until the condition holds; fails after the timeout.</summary>
+        public static void WaitFor(Func<bool> condition, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static T OpenForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault();
+        }
+
+        /// <summary>Runs the action once the next modal dialog of type T is open, then closes it.</summary>
+        public static void OnDialog<T>(Action<T> action) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dlg = OpenForm<T>();
+                if (dlg == null || !dlg.Visible)
+                    return;
+                timer.Dispose();
+                action(dlg);
+                dlg.Close();
+            };
+            timer.Start();
+        }
+    }
+}
