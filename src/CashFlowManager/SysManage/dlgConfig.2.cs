@@ -10,38 +10,38 @@ namespace CashFlowManager.SysManage
     {
         /// <summary>
         /// Each Open handler follows the same rule. The sender must be a SimpleButton, or the
-        /// member access throws NullReferenceException. The button's Tag is handed to the dialog as
-        /// a string, and a Tag that is not a string arrives as null. The sender and the new dialog
-        /// are then passed to OnBillConfigClosed.
+        /// member access throws NullReferenceException. The button's Text, the current subject, is
+        /// handed to the dialog, as in OpenInputBillConfig. The sender and the new dialog are then
+        /// passed to OnBillConfigClosed, which writes the chosen subject back into the Text.
         /// </summary>
         private void OpenReceiptConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_Rec((e as SimpleButton).Tag as string);
+            var o = new dlgConfig_Rec((e as SimpleButton).Text);
             OnBillConfigClosed(e, o);
         }
         private void OpenPaymentConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_Pay((e as SimpleButton).Tag as string);
+            var o = new dlgConfig_Pay((e as SimpleButton).Text);
             OnBillConfigClosed(e, o);
         }
         private void OpenBorrowConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_Borrow((e as SimpleButton).Tag as string);
+            var o = new dlgConfig_Borrow((e as SimpleButton).Text);
             OnBillConfigClosed(e, o);
         }
         private void OpenBorrowPayConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_BorrowPay((e as SimpleButton).Tag as string);
+            var o = new dlgConfig_BorrowPay((e as SimpleButton).Text);
             OnBillConfigClosed(e, o);
         }
         private void OpenInnerInConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_InnerIn((e as SimpleButton).Tag as string);
+            var o = new dlgConfig_InnerIn((e as SimpleButton).Text);
             OnBillConfigClosed(e, o);
         }
         private void OpenInnerOutConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_InnerOut((e as SimpleButton).Tag as string);
+            var o = new dlgConfig_InnerOut((e as SimpleButton).Text);
             OnBillConfigClosed(e, o);
         }
         private void OnPlaceholderClick(object e, System.EventArgs f)
@@ -142,7 +142,7 @@ namespace CashFlowManager.SysManage
         /// </summary>
         internal static void DisposeXtraForm(object e, bool f)
         {
-            ((DevExpress.XtraEditors.XtraForm)e).Dispose(f);
+            ((dlgConfig)e).Dispose(f);
         }
         internal static bool AlwaysTrue()
         {
@@ -341,7 +341,7 @@ namespace CashFlowManager.SysManage
         }
         internal static object GetResourceVersion()
         {
-            return CashFlowManager.Properties.Resources.vEPFbmxZKE();
+            return CashFlowManager.Properties.Resources.info;
         }
         internal static void SetToolTipItemImage(object e, object f)
         {
@@ -429,7 +429,7 @@ namespace CashFlowManager.SysManage
         }
         internal static object GetResourceIcon()
         {
-            return CashFlowManager.Properties.Resources.Gr0FaH8lU1();
+            return CashFlowManager.Properties.Resources.help;
         }
         internal static void SetDialogResult2(object e, System.Windows.Forms.DialogResult f)
         {

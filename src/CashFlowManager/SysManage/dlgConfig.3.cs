@@ -369,7 +369,7 @@ namespace CashFlowManager.SysManage
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void ShowTextEditError(object obj0, object msg)
         {
-          CashFlowManager.Data.DevPublic.TextEditMsgError((DevExpress.XtraEditors.TextEdit)obj0, (string)msg);
+          BrideDex.Dev.DevFunc.TextEditMsgError((DevExpress.XtraEditors.TextEdit)obj0, (string)msg);
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using BrideDex.UICtr;
 using BrideDex.Dev;
 using BrideDex.Print;
 using BrideDex.Utility;
@@ -61,12 +60,12 @@ namespace CashFlowManager.SysManage
             e85aRoonua.Text = SysCfg.m_strAccountName;
             
             //单据设置
-            bipaupmkvA.Properties.Items.Add(StringResource.DefaultPrinter);
+            bipaupmkvA.Properties.Items.Add(BrideDex.Print.PublicFunc.DEFAULT_PRINTER_NAME);
             // The default-printer entry goes first, so a stored printer name that matches no
             // installed printer still leaves the list with a usable first entry.
             bipaupmkvA.Properties.Items.AddRange(BrideDex.Print.PublicFunc.GetPrinters());
             bipaupmkvA.EditValue = SysCfg.m_strPrinterName;
-            InitOtherSettings();
+            FillDayComboItems();
             TB5CN1hfUm.Value = SysCfg.m_nAccountintDay;
             // Margins are stored as whole hundredths and shown divided by 100. For example, a
             // stored Left of 50 is shown as 0.50.
@@ -106,8 +105,8 @@ namespace CashFlowManager.SysManage
         //初始化提示
         private void InitHelp()
         {
-            HelpManager.Instance.SetHelp(this, HelpType.参数配置);
-            HelpManager.Instance.SetHelpLabel(labelHelp, HelpType.参数配置);
+            HelpManager.Instance.Add(this, HelpType.参数配置);
+            HelpManager.Instance.AddClick(labelHelp, HelpType.参数配置);
         }
 
         #endregion
@@ -131,6 +130,22 @@ namespace CashFlowManager.SysManage
         //保存参数
         private void ApplySettings(object sender, EventArgs e)
         {            
+            // The backup path is checked before any setting is written, so a path that fails the
+            // check leaves SysCfg as it was.
+            //备份路径
+            if (FlmaTmOpf3.Checked)
+            {
+                string _strPath = a0qaOPKtuP.Text;
+                if (!Directory.Exists(_strPath))
+                {
+                    BrideDex.Dev.DevFunc.TextEditMsgError(a0qaOPKtuP, StringResource.BackupPathNotExist);
+                    return;
+                }
+                // The path always ends in exactly one backslash. For example, both "D:\bak" and
+                // "D:\bak\\" become "D:\bak\".
+                CashFlowManager.Data.SysCfg.m_strBackupPath = _strPath.TrimEnd(new char[] { '\\' }) + '\\';
+            }
+
             //基本设置
             CashFlowManager.Data.SysCfg.m_bAutorun = FCtCUZLWeK.Checked;
             CashFlowManager.Data.SysCfg.m_bAlarmBackup = YqGCe2CwUn.Checked;
@@ -145,20 +160,6 @@ namespace CashFlowManager.SysManage
             CashFlowManager.Data.SysCfg.m_bHideDateColumnTime = zv8C5L3GVI.Checked;
             CashFlowManager.Data.SysCfg.m_bUseGridColumnHeaderFilter = JyYC40kEGR.Checked;
             DevDateEdit.AutoRefreshDateComboEvent = CashFlowManager.Data.SysCfg.m_bImmediateRefresh;
-
-            //备份路径
-            if (FlmaTmOpf3.Checked)
-            {
-                string _strPath = a0qaOPKtuP.Text;
-                if (!Directory.Exists(_strPath))
-                {
-                    BrideDex.Utility.PublicFunc.ShowErrorTip(a0qaOPKtuP, StringResource.BackupPathNotExist);
-                    return;
-                }
-                // The path always ends in exactly one backslash. For example, both "D:\bak" and
-                // "D:\bak\\" become "D:\bak\".
-                CashFlowManager.Data.SysCfg.m_strBackupPath = _strPath.TrimEnd(new char[] { '\\' }) + '\\';
-            }
 
             //单据设置
             if (kmraoFWwJE.Checked)

@@ -53,7 +53,6 @@ namespace CashFlowManager.SysManage
             // Runs before InitializeComponent because InitializeComponent reads every control name
             // and caption through GetResourceText.
             RunLegacyInit();
-            LSCexmPhzqf7SA10XFFi(this);
             this.InitializeComponent();
         }
 
@@ -73,10 +72,10 @@ namespace CashFlowManager.SysManage
             this.colorsControl.Add(this.clrTag8);
             for (int i = 0; i < this.colorsControl.Count; i++)
             {
-                // Control i edits tag slot i + 1, so clrTag1..clrTag8 map to m_clrTags[1]..[8] and
-                // slot 0 is never read or written here. m_clrTags must hold at least nine entries
+                // Control i edits tag slot i, so clrTag1..clrTag8 map to m_clrTags[0]..[7], the
+                // slots that tags 1..8 are drawn with. m_clrTags must hold at least eight entries
                 // or this throws.
-                this.colorsControl[i].Color = SysCfg.m_clrTags[i + 1];
+                this.colorsControl[i].Color = SysCfg.m_clrTags[i];
             }
             this.InitHelp();
         }
@@ -105,9 +104,9 @@ namespace CashFlowManager.SysManage
         {
             for (int i = 0; i < this.colorsControl.Count; i++)
             {
-                // Uses the same i + 1 offset as the load loop, so each colour goes back to the
-                // slot it was read from.
-                SysCfg.m_clrTags[i + 1] = this.colorsControl[i].Color;
+                // Uses the same slot as the load loop, so each colour goes back to the slot it was
+                // read from.
+                SysCfg.m_clrTags[i] = this.colorsControl[i].Color;
             }
             // Saves only after all eight slots are updated, so the saved config never holds a
             // partial set.
@@ -377,7 +376,7 @@ namespace CashFlowManager.SysManage
             // labelHelp
             // 
             this.labelHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelHelp.Appearance.Image = (Image)CashFlowManager.Properties.Resources.Gr0FaH8lU1();
+            this.labelHelp.Appearance.Image = (Image)CashFlowManager.Properties.Resources.help;
             this.labelHelp.Appearance.Options.UseImage = true;
             this.labelHelp.AutoSizeMode = LabelAutoSizeMode.None;
             this.labelHelp.Cursor = Cursors.Hand;
@@ -385,9 +384,9 @@ namespace CashFlowManager.SysManage
             this.labelHelp.Location = new Point(311, 0);
             this.labelHelp.Name = GetResourceText(5428);
             this.labelHelp.Size = new Size(49, 22);
-            toolTipItem10.Appearance.Image = (Image)CashFlowManager.Properties.Resources.vEPFbmxZKE();
+            toolTipItem10.Appearance.Image = (Image)CashFlowManager.Properties.Resources.info;
             toolTipItem10.Appearance.Options.UseImage = true;
-            toolTipItem10.Image = (Image)CashFlowManager.Properties.Resources.vEPFbmxZKE();
+            toolTipItem10.Image = (Image)CashFlowManager.Properties.Resources.info;
             toolTipItem10.Text = GetResourceText(5450);
             superToolTip10.Items.Add(toolTipItem10);
             this.labelHelp.SuperTip = superToolTip10;

@@ -68,7 +68,7 @@ namespace BrideDex.Dev.DevForm
             return new CustomFieldConfig(strConfig);
         }
 
-        public static CustomFieldConfig m_sysConfig;
+        public static CustomFieldConfig m_sysConfig = new CustomFieldConfig("");
     }
 
     public class CustomFieldItem

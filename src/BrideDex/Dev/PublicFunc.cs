@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+
+namespace BrideDex.Dev
+{
+    /// <summary>
+    /// 消息框
+    /// </summary>
+    public static partial class PublicFunc
+    {
+        public static void MsgInformation(string strMsg)
+        {
+            MessageBox.Show(strMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public static void MsgSuccess(string strMsg)
+        {
+            MessageBox.Show(strMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        public static void MsgError(string strMsg)
+        {
+            MessageBox.Show(strMsg, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+    }
+}
