@@ -14,7 +14,15 @@ namespace BrideDex.Utility
         /// </summary>
         public static bool CreateShortcut(string strName, string strDescription)
         {
-            Type shellType = Type.GetTypeFromProgID("WScript.Shell");
+            Type shellType;
+            try
+            {
+                shellType = Type.GetTypeFromProgID("WScript.Shell");
+            }
+            catch (NotImplementedException)
+            {
+                return false;   // Mono has no COM
+            }
             if (shellType == null)
                 return false;
             dynamic shell = Activator.CreateInstance(shellType);
