@@ -20,6 +20,12 @@ namespace DevExpress.XtraEditors
     public class SimpleButton : Button
     {
         public SuperToolTip SuperTip { get; set; }
+
+        // Mono draws no text on a button lower than 23 pixels.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, System.Math.Max(height, 23), specified);
+        }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
