@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
     }
 
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
         public SuperToolTip SuperTip { get; set; }
 
@@ -28,13 +28,13 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class GroupControl : GroupBox, ISupportInitialize
+    public partial class GroupControl : GroupBox, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    public class PanelControl : Panel, ISupportInitialize
+    public partial class PanelControl : Panel, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }

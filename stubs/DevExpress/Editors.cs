@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         public AppearanceObject Appearance { get { return appearance; } }
@@ -60,7 +60,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
-    public class TextEdit : TextBox
+    public partial class TextEdit : TextBox
     {
         private readonly RepositoryItemTextEdit properties;
 

@@ -2,7 +2,7 @@
 // It decodes nothing: every lookup answers the empty string.
 namespace ObjectBoxer
 {
-    public static class ResourceStrings
+    public static partial class ResourceStrings
     {
         public static object GetResource(int id)
         {

@@ -97,7 +97,7 @@ namespace CashFlowManager.Basic
 			this.colBalance.Caption = "残高";
 			this.colBalance.DisplayFormat.FormatString = "#,##0";
 			this.colBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.colBalance.FieldName = "残高";
+			this.colBalance.FieldName = "应收应付";
 			this.colBalance.Name = "colBalance";
 			this.colBalance.SummaryItem.DisplayFormat = "{0:#,##0}";
 			this.colBalance.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
@@ -116,7 +116,7 @@ namespace CashFlowManager.Basic
 			this.colOpeningBalance.Caption = "期首残高";
 			this.colOpeningBalance.DisplayFormat.FormatString = "#,##0";
 			this.colOpeningBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.colOpeningBalance.FieldName = "OpeningBalance";
+			this.colOpeningBalance.FieldName = "InterestRaito";
 			this.colOpeningBalance.Name = "colOpeningBalance";
 			this.colOpeningBalance.SummaryItem.DisplayFormat = "{0:#,##0}";
 			this.colOpeningBalance.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
@@ -127,7 +127,7 @@ namespace CashFlowManager.Basic
 			// colContact
 			// 
 			this.colContact.Caption = "担当者";
-			this.colContact.FieldName = "担当者";
+			this.colContact.FieldName = "PersonCode";
 			this.colContact.Name = "colContact";
 			this.colContact.Visible = true;
 			this.colContact.VisibleIndex = 3;
@@ -176,7 +176,7 @@ namespace CashFlowManager.Basic
 			// colCode
 			// 
 			this.colCode.Caption = "コード";
-			this.colCode.FieldName = "コード";
+			this.colCode.FieldName = "RelationType";
 			this.colCode.Name = "colCode";
 			this.colCode.SummaryItem.DisplayFormat = "{0}件";
 			this.colCode.SummaryItem.FieldName = "id";
@@ -188,7 +188,7 @@ namespace CashFlowManager.Basic
 			// colName
 			// 
 			this.colName.Caption = "名称";
-			this.colName.FieldName = "名称";
+			this.colName.FieldName = "PersonCompany";
 			this.colName.Name = "colName";
 			this.colName.Visible = true;
 			this.colName.VisibleIndex = 2;
@@ -197,7 +197,7 @@ namespace CashFlowManager.Basic
 			// colRegisterDate
 			// 
 			this.colRegisterDate.Caption = "登録日";
-			this.colRegisterDate.FieldName = "登録日";
+			this.colRegisterDate.FieldName = "FirstDate";
 			this.colRegisterDate.Name = "colRegisterDate";
 			this.colRegisterDate.Visible = true;
 			this.colRegisterDate.VisibleIndex = 6;
@@ -206,7 +206,7 @@ namespace CashFlowManager.Basic
 			// colAddress
 			// 
 			this.colAddress.Caption = "住所";
-			this.colAddress.FieldName = "住所";
+			this.colAddress.FieldName = "PersonName";
 			this.colAddress.Name = "colAddress";
 			this.colAddress.Visible = true;
 			this.colAddress.VisibleIndex = 7;
@@ -215,7 +215,7 @@ namespace CashFlowManager.Basic
 			// colCity
 			// 
 			this.colCity.Caption = "市区町村";
-			this.colCity.FieldName = "市区町村";
+			this.colCity.FieldName = "PersonAddress";
 			this.colCity.Name = "colCity";
 			this.colCity.Visible = true;
 			this.colCity.VisibleIndex = 8;
@@ -225,7 +225,7 @@ namespace CashFlowManager.Basic
 			this.colCreditLimit.Caption = "与信限度額";
 			this.colCreditLimit.DisplayFormat.FormatString = "#,##0";
 			this.colCreditLimit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.colCreditLimit.FieldName = "与信限度額";
+			this.colCreditLimit.FieldName = "PayLimit";
 			this.colCreditLimit.Name = "colCreditLimit";
 			this.colCreditLimit.Visible = true;
 			this.colCreditLimit.VisibleIndex = 9;
@@ -233,7 +233,7 @@ namespace CashFlowManager.Basic
 			// colRemarks
 			// 
 			this.colRemarks.Caption = "備考";
-			this.colRemarks.FieldName = "備考";
+			this.colRemarks.FieldName = "PersonDocNumber";
 			this.colRemarks.Name = "colRemarks";
 			this.colRemarks.Visible = true;
 			this.colRemarks.VisibleIndex = 10;
@@ -242,7 +242,7 @@ namespace CashFlowManager.Basic
 			// colActive
 			// 
 			this.colActive.Caption = "有効";
-			this.colActive.FieldName = "有効";
+			this.colActive.FieldName = "IsCityInside";
 			this.colActive.Name = "colActive";
 			this.colActive.Visible = true;
 			this.colActive.VisibleIndex = 11;
@@ -295,6 +295,8 @@ namespace CashFlowManager.Basic
 			this.searchEdit.Properties.NullText = "検索";
 			this.searchEdit.Size = new System.Drawing.Size(226, 21);
 			this.searchEdit.TabIndex = 4;
+			this.searchEdit.EditValueChanged += new System.EventHandler(this.OnFilterChanged);
+			this.searchEdit.ButtonPressed += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnSearchButtonPressed);
 			// 
 			// searchLabel
 			// 
@@ -395,7 +397,6 @@ namespace CashFlowManager.Basic
 			this.openingBalanceEdit.Size = new System.Drawing.Size(222, 21);
 			this.openingBalanceEdit.TabIndex = 19;
 			this.openingBalanceEdit.TabStop = false;
-			this.openingBalanceEdit.EditValueChanged += new System.EventHandler(this.openingBalanceEdit_EditValueChanged);
 			// 
 			// amountEdit
 			// 
@@ -412,7 +413,6 @@ namespace CashFlowManager.Basic
 			this.amountEdit.Properties.Precision = 2;
 			this.amountEdit.Size = new System.Drawing.Size(222, 21);
 			this.amountEdit.TabIndex = 15;
-			this.amountEdit.EditValueChanged += new System.EventHandler(this.amountEdit_EditValueChanged);
 			// 
 			// creditLimitEdit
 			// 
@@ -429,7 +429,6 @@ namespace CashFlowManager.Basic
 			this.creditLimitEdit.Properties.Precision = 2;
 			this.creditLimitEdit.Size = new System.Drawing.Size(222, 21);
 			this.creditLimitEdit.TabIndex = 17;
-			this.creditLimitEdit.EditValueChanged += new System.EventHandler(this.amountEdit_EditValueChanged);
 			// 
 			// buttonPanel
 			// 

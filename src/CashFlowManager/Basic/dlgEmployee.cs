@@ -48,6 +48,10 @@ namespace CashFlowManager.Basic
         //设置修改的窗口指针
         dlgModifyEmployee dlgModEmployee;
 
+        //数据库与员工列表
+        Data.DataMgr db = Data.DataMgr.Ins;
+        DataTable dtEmp = new DataTable();
+
         #endregion 
 
         #region 公有方法
@@ -56,11 +60,18 @@ namespace CashFlowManager.Basic
 
         public void Refresh()
         {
+            dtEmp.Clear();
             db.Fill(dtEmp, "SELECT id AS 序号" +
                                 ", sUserName AS 用户名称" +
                                 ", sPassword AS 登录密码" +
                                 ", sCategory AS 员工类型" +
+                                ", sUserName, sPassword, sCategory, fStatus, mRemark" +
                 " FROM dtEmployee ORDER BY id");
+        }
+
+        public void RefreshTheData(object sender, EventArgs e)
+        {
+            Refresh();
         }
         #endregion
          
@@ -131,6 +142,7 @@ namespace CashFlowManager.Basic
                              "sCategory", dlgModEmployee.cbCategory.Text.Trim(),
                              "fStatus", dlgModEmployee.fStatus,
                              "mRemark", dlgModEmployee.txtRemark.Text.Trim());
+                Refresh();
 
                 //修改主窗口的显示的文本
                 ViewMessage(true);
@@ -152,7 +164,7 @@ namespace CashFlowManager.Basic
             if (gridView.RowCount <= 0)
                 return;
 
-            if ((index = (int)gridView.GetFocusedRowCellValue("序号")) == 1)
+            if ((index = Convert.ToInt32(gridView.GetFocusedRowCellValue("序号"))) == 1)
             {
                 //系统管理员用户存在  
                 XtraMessageBox.Show("系统管理员不允许删除和修改！", "CashFlowManager", MessageBoxButtons.OK,
@@ -171,6 +183,9 @@ namespace CashFlowManager.Basic
             //显示数据
             SetData(dctEmployee, rw);
 
+            //未改动的密码已是 MD5 值
+            String sOldPwd = dctEmployee.sPassword;
+
             if (dlgModEmployee.ShowDialog() == DialogResult.OK)
             {
                 //得到数据
@@ -179,7 +194,7 @@ namespace CashFlowManager.Basic
                 //更新记录
                 db.ExecuteNonQuery(sUpdateSQL, "id", dctEmployee.id,
                              "sUserName", dctEmployee.sUserName,
-                             "sPassword", Security.GetPwdMD5(dctEmployee.sPassword),
+                             "sPassword", dctEmployee.sPassword == sOldPwd ? sOldPwd : Security.GetPwdMD5(dctEmployee.sPassword),
                              "sCategory", dctEmployee.sCategory,
                              "fStatus", dctEmployee.fStatus,
                              "mRemark", dctEmployee.mRemark);
@@ -189,6 +204,7 @@ namespace CashFlowManager.Basic
                 {
                     GiveAllPower(dctEmployee.id);
                 }
+                Refresh();
 
                 //修改主窗口的显示的文本
                 ViewMessage(false);
@@ -207,10 +223,7 @@ namespace CashFlowManager.Basic
             // 更新不符合规格的登录密码
             db.ExecuteNonQuery(sUpdateSQL2);
 
-            index = Convert.ToInt32(db.GetSingleResult(sGetIDSQL));
-
-            //生成一个没有占用的ID
-            Security.Adjust_ID_MD5_database(dlgLogin.dctEmployee, index);
+            index = Convert.ToInt32(db.ExecuteScale(sGetIDSQL));
         }
 
         /// <summary>
@@ -223,7 +236,7 @@ namespace CashFlowManager.Basic
             if (gridView.RowCount <= 0)
                 return;
 
-            if ((index = (int)gridView.GetFocusedRowCellValue("序号")) == 1)
+            if ((index = Convert.ToInt32(gridView.GetFocusedRowCellValue("序号"))) == 1)
             {
                 //系统管理员用户存在   
                 XtraMessageBox.Show("系统管理员不允许删除和修改！", "CashFlowManager", MessageBoxButtons.OK,
@@ -242,6 +255,7 @@ namespace CashFlowManager.Basic
                      CShare.showMessage(e.Message);
                      return;
                  }
+                 Refresh();
 
                  //修改主窗口的显示的文本
                  ViewMessage(false);
@@ -302,7 +316,7 @@ namespace CashFlowManager.Basic
                 return;
             }
               
-            dct = new DctEmployee(index = (int)gridView.GetFocusedRowCellValue("序号"));
+            dct = new DctEmployee(index = Convert.ToInt32(gridView.GetFocusedRowCellValue("序号")));
 
             //记录
             DataRow rw = dtEmp.Rows.Find(index);
@@ -317,20 +331,6 @@ namespace CashFlowManager.Basic
                                  "\n员工类型：" + dct.sCategory +
                                  "\n登录密码[MD5]：" + dct.sPassword +
                                  "\n登录权限：" + dct.fDispStatus;
-
-            Xr2fContent RF = ((Xr2fContent)this.DockPanel.ActiveContent);
-
-            if (RF.picA != null)
-            {
-                XtraReportRowConvert.getReportPic(dct.id, EntitySet.Note, RF.picA);
-                XtraReportRowConvert.getReportPic(dct.id, EntitySet.file, RF.picB);
-                RF.labelStat.Text = Security.SaveFlagList[2];
-            }
-            else
-            {
-                dlgEmployee0.init(this);
-                dlgEmployee0.Search(dct.id, RF); 
-            }
         }
 
         /// <summary>
@@ -338,6 +338,7 @@ namespace CashFlowManager.Basic
         /// </summary>
         private void MakeRePower()
         { 
+            DataTable dtEmp = new DataTable();
             DctEmployee A=new DctEmployee("010-123-555","系统管理员","<ADMIN_PASSWORD>", "系统管理员", "1", "");
             DctEmployee B=new DctEmployee("010-123-000","超级用户","<SUPERUSER_PASSWORD>", "普通员工", "256", "");
 
@@ -392,7 +393,7 @@ namespace CashFlowManager.Basic
         uint QueryInfoNum()
         {
             return
-            Convert.ToUInt32(db.GetSingleResult("SELECT COUNT(*) AS num FROM dtEmployee"));
+            Convert.ToUInt32(db.ExecuteScale("SELECT COUNT(*) AS num FROM dtEmployee"));
         }
           
         /// <summary>
@@ -426,6 +427,30 @@ namespace CashFlowManager.Basic
         private void gridView_FocusedRowChanged(object sender,DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             ViewMessage(false);
+        }
+
+        private void dlgEmployee_Load(object sender, EventArgs e)
+        {
+            //没有用户时先生成管理员（序号 1）和超级用户
+            MakeRePower();
+            Refresh();
+            dtEmp.PrimaryKey = new DataColumn[] { dtEmp.Columns["序号"] };
+            gridControl.DataSource = dtEmp;
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            AddEmployeeData();
+        }
+
+        private void btnModify_Click(object sender, EventArgs e)
+        {
+            ModifyEmployeeData();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            DeleteEmployeeData();
         }
         #endregion
     }
