@@ -3,6 +3,7 @@
 // in the view. Appearance and footer options are plain properties. ExportToXls writes the view as tab-separated
 // text; printing goes through DevExpress.XtraPrinting (Printing.cs).
 using System;
+using System.Collections;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
@@ -75,7 +76,7 @@ namespace DevExpress.XtraGrid
         protected override void OnDataSourceChanged(EventArgs e)
         {
             ColumnView view = mainView as ColumnView;
-            if (view != null)
+            if (view != null && !view.ColumnsSynced)
                 view.SyncColumns();
             base.OnDataSourceChanged(e);
         }
@@ -202,6 +203,8 @@ namespace DevExpress.XtraGrid.Views.Base
         private readonly GridColumnCollection columns = new GridColumnCollection();
         private int focusedRowHandle = GridControl.InvalidRowHandle;
 
+        internal bool ColumnsSynced { get; private set; }
+
         public GridColumnCollection Columns { get { return columns; } }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
@@ -230,6 +233,7 @@ namespace DevExpress.XtraGrid.Views.Base
             DataGridView grid = GridControl;
             if (grid == null)
                 return;
+            ColumnsSynced = true;
             grid.AutoGenerateColumns = columns.Count == 0;
             if (columns.Count == 0)
                 return;
@@ -273,6 +277,8 @@ namespace DevExpress.XtraGrid.Views.Base
         private void UpdateFocusedRow()
         {
             int handle = GridControl.CurrentCell != null ? GridControl.CurrentCell.RowIndex : GridControl.InvalidRowHandle;
+            if (handle >= RowCount)
+                handle = GridControl.InvalidRowHandle;
             if (handle == focusedRowHandle)
                 return;
             int previous = focusedRowHandle;
@@ -281,9 +287,29 @@ namespace DevExpress.XtraGrid.Views.Base
                 FocusedRowChanged(this, new FocusedRowChangedEventArgs(previous, handle));
         }
 
+        /// <summary>
+        /// The rows of the data source as the view shows them (sorted and filtered); while the grid is still
+        /// catching up with a change of its data, these are the rows it is going to show.
+        /// </summary>
+        private IList BoundList
+        {
+            get
+            {
+                if (GridControl == null || GridControl.DataSource == null || GridControl.BindingContext == null)
+                    return null;
+                return ((CurrencyManager)GridControl.BindingContext[GridControl.DataSource, GridControl.DataMember]).List;
+            }
+        }
+
         public int RowCount
         {
-            get { return GridControl == null ? 0 : GridControl.Rows.Count; }
+            get
+            {
+                IList list = BoundList;
+                if (list != null)
+                    return list.Count;
+                return GridControl == null ? 0 : GridControl.Rows.Count;
+            }
         }
 
         public int FocusedRowHandle
@@ -295,7 +321,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             set
             {
-                if (value < 0 || value >= RowCount)
+                if (value < 0 || value >= RowCount || value >= GridControl.Rows.Count)
                     return;
                 DataGridViewCell cell = GridControl.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
                 if (cell != null)
@@ -308,7 +334,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (rowHandle < 0 || rowHandle >= RowCount)
                 return null;
-            return GridControl.Rows[rowHandle].DataBoundItem;
+            IList list = BoundList;
+            return list != null ? list[rowHandle] : GridControl.Rows[rowHandle].DataBoundItem;
         }
 
         public DataRow GetDataRow(int rowHandle)

@@ -312,7 +312,7 @@ namespace CashFlowManager.Basic
 
             if (gridView.RowCount <= 0)
             {
-                this.DockPanel.ActiveContent.DockHandler.Form.Text = "无记录显示...";
+                this.Text = "无记录显示...";
                 return;
             }
               
@@ -327,7 +327,7 @@ namespace CashFlowManager.Basic
             //显示数据
             SetData(dct, rw); 
 
-            this.DockPanel.ActiveContent.DockHandler.Form.Text = dct.sUserName + "："   +
+            this.Text = dct.sUserName + "："   +
                                  "\n员工类型：" + dct.sCategory +
                                  "\n登录密码[MD5]：" + dct.sPassword +
                                  "\n登录权限：" + dct.fDispStatus;
