@@ -233,9 +233,11 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton editorButton in Properties.Buttons)
             {
                 Button button = new Button();
-                button.Text = editorButton.Kind == ButtonPredefines.Delete ? "×" : "…";
+                button.Text = editorButton.Kind == ButtonPredefines.Delete ? "X" : "...";
                 button.Dock = DockStyle.Right;
                 button.Width = 18;
+                button.FlatStyle = FlatStyle.Flat;
+                button.FlatAppearance.BorderSize = 0;
                 button.Cursor = Cursors.Default;
                 EditorButton pressed = editorButton;
                 button.Click += (s, e) => PerformButtonClick(pressed);
@@ -310,7 +312,6 @@ namespace DevExpress.XtraEditors
             properties.Owner = this;
             Minimum = -1000000000000m;
             Maximum = 1000000000000m;
-            TextAlign = HorizontalAlignment.Right;
         }
 
         public RepositoryItemCalcEdit Properties { get { return properties; } }

@@ -229,6 +229,8 @@ namespace CashFlowManager.Basic
             // 
             // dlgBasic
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(640, 480);
             this.Controls.Add(this.basicGrid);
             this.Controls.Add(this.editGroup);

@@ -119,6 +119,8 @@ namespace CashFlowManager.Basic
             // 
             // dlgEmployee
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(560, 362);
             this.Controls.Add(this.gridControl);
             this.Controls.Add(this.buttonPanel);

@@ -128,6 +128,8 @@ namespace CashFlowManager.Basic
             // 
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(320, 240);
             this.Controls.Add(this.lblCode);
             this.Controls.Add(this.lblUserName);

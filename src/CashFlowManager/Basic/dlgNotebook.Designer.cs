@@ -115,6 +115,8 @@ namespace CashFlowManager.Basic
             // 
             // dlgNotebook
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(640, 480);
             this.Controls.Add(this.noteGrid);
             this.Controls.Add(this.editGroup);

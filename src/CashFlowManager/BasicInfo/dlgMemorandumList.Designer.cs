@@ -194,6 +194,8 @@ namespace CashFlowManager.BasicInfo
             // 
             // dlgMemorandumList
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(640, 480);
             this.Controls.Add(this.memoGrid);
             this.Controls.Add(this.editGroup);

@@ -54,6 +54,8 @@ namespace CashFlowManager.Report
             // 
             // dlgReportView
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Controls.Add(this.gridControl);
             this.Controls.Add(this.toolStrip);
