@@ -338,6 +338,7 @@ namespace CashFlowManager.Basic
         /// </summary>
         private void MakeRePower()
         { 
+            //只查是否已有这两个用户，不动列表的表
             DataTable dtEmp = new DataTable();
             DctEmployee A=new DctEmployee("010-123-555","系统管理员","<ADMIN_PASSWORD>", "系统管理员", "1", "");
             DctEmployee B=new DctEmployee("010-123-000","超级用户","<SUPERUSER_PASSWORD>", "普通员工", "256", "");
