@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
     }
 
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
         public SuperToolTip SuperTip { get; set; }
     }
@@ -34,7 +34,7 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class LabelControl : Label
+    public partial class LabelControl : Label
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         public AppearanceObject Appearance { get { return appearance; } }

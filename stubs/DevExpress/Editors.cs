@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         public AppearanceObject Appearance { get { return appearance; } }
@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         public void EndInit() { }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem
+    public partial class RepositoryItemTextEdit : RepositoryItem
     {
     }
 
@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get; set; }
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : RepositoryItem
     {
         internal CheckEdit Owner;
         public string Caption
@@ -60,7 +60,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
-    public class TextEdit : TextBox
+    public partial class TextEdit : TextBox
     {
         private readonly RepositoryItemTextEdit properties;
 
@@ -130,7 +130,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class CheckEdit : CheckBox
+    public partial class CheckEdit : CheckBox
     {
         private readonly RepositoryItemCheckEdit properties = new RepositoryItemCheckEdit();
 

@@ -34,7 +34,7 @@ namespace DevExpress.Utils
         public TextOptions TextOptions { get { return textOptions; } }
     }
 
-    public class ToolTipItem
+    public partial class ToolTipItem
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         public string Text { get; set; }
@@ -44,8 +44,8 @@ namespace DevExpress.Utils
 
     public class SuperToolTip
     {
-        private readonly List<ToolTipItem> items = new List<ToolTipItem>();
-        public List<ToolTipItem> Items { get { return items; } }
+        private readonly ToolTipItemCollection items = new ToolTipItemCollection();
+        public ToolTipItemCollection Items { get { return items; } }
     }
 }
 

@@ -62,6 +62,15 @@ namespace BrideDex.Db
                 return cmd.ExecuteScalar();
         }
 
+        /// <summary>
+        /// 查询语句中 {0} 为 id，查不到结果时返回 true
+        /// </summary>
+        public bool NotExists(string sql, int id)
+        {
+            object value = ExecuteScale(string.Format(sql, id));
+            return value == null || value == System.DBNull.Value;
+        }
+
         public void Fill(DataTable dt, string sql, params object[] args)
         {
             using (SQLiteCommand cmd = CreateCommand(sql, args))

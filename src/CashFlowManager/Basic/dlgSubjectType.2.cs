@@ -29,17 +29,17 @@ namespace CashFlowManager.Basic {
             DataTable dataTable;
             DataRow rw;
 
-            if (DevMisc.CheckEditEmpty(nameEdit, GetString(109404)))
+            if (DevMisc.CheckEditEmpty(nameEdit, GetLocalizedString(109404)))
                 return;
 
             if (treeList.FocusedNode == null) {
-                DevMisc.ShowErrorMsg(GetString(109424));
+                DevMisc.ShowErrorMsg(GetLocalizedString(109424));
                 return;
             }
             // Nodes at level 3 or deeper cannot take children, which keeps the tree at most four
             // levels deep.
             if (treeList.FocusedNode.Level >= 3) {
-                DevMisc.ShowErrorMsg(GetString(109462));
+                DevMisc.ShowErrorMsg(GetLocalizedString(109462));
                 return;
             }
 
@@ -50,7 +50,7 @@ namespace CashFlowManager.Basic {
             // including case.
             foreach (TreeListNode node in treeList.FocusedNode.Nodes) {
                 if (object.Equals(node["SName"], name)) {
-                    nameEdit.ErrorText = string.Format(GetString(109496), name);
+                    nameEdit.ErrorText = string.Format(GetLocalizedString(109496), name);
                     return;
                 }
             }
@@ -62,8 +62,8 @@ namespace CashFlowManager.Basic {
             // The root node at level 0 contributes no path; only deeper parents prefix their path
             // onto the new name.
             if (treeList.FocusedNode.Level > 0) {
-                parentPath = treeList.FocusedNode.GetValue(GetString(99696)) as string;
-                path = string.Format(GetString(109360), parentPath, name);
+                parentPath = treeList.FocusedNode.GetValue(GetLocalizedString(99696)) as string;
+                path = string.Format(GetLocalizedString(109360), parentPath, name);
             }
 
             // add new record
@@ -72,13 +72,13 @@ namespace CashFlowManager.Basic {
             // The row counter supplies the new ID and is advanced only after the row is added and
             // focused.
             rw["ID"] = rowCounter;
-            rw[GetString(109560)] = parentID;
+            rw[GetLocalizedString(109560)] = parentID;
             rw["SName"] = name;
-            rw[GetString(85916)] = Dev.GetSpell(nameEdit.Text.Trim());
-            rw[GetString(109380)] = parentPath;
-            rw[GetString(99696)] = path;
-            rw[GetString(107318)] = codeEdit.Text.Trim();
-            rw[GetString(109348)] = subjectTypeComboBox.SelectedIndex;
+            rw[GetLocalizedString(85916)] = Dev.GetSpell(nameEdit.Text.Trim());
+            rw[GetLocalizedString(109380)] = parentPath;
+            rw[GetLocalizedString(99696)] = path;
+            rw[GetLocalizedString(107318)] = codeEdit.Text.Trim();
+            rw[GetLocalizedString(109348)] = subjectTypeComboBox.SelectedIndex;
             rw["State"] = includeCheckBox.Checked ? 1 : 0;
             if (includeCheckBox.Checked)
                 rw["FlagState"] = "○";
@@ -105,15 +105,15 @@ namespace CashFlowManager.Basic {
 
             node = treeList.FocusedNode;
             if (node == null) {
-                DevMisc.ShowErrorMsg(GetString(109580));
+                DevMisc.ShowErrorMsg(GetLocalizedString(109580));
                 return;
             }
             // The root at level 0 cannot be edited or deleted.
             if (node.Level == 0) {
-                DevMisc.ShowErrorMsg(GetString(109616));
+                DevMisc.ShowErrorMsg(GetLocalizedString(109616));
                 return;
             }
-            if (DevMisc.CheckEditEmpty(nameEdit, GetString(109404)))
+            if (DevMisc.CheckEditEmpty(nameEdit, GetLocalizedString(109404)))
                 return;
 
             // check is exist
@@ -124,12 +124,12 @@ namespace CashFlowManager.Basic {
                 if (sibling == treeList.FocusedNode)
                     continue;
                 if (object.Equals(sibling["SName"], name)) {
-                    nameEdit.ErrorText = string.Format(GetString(109496), name);
+                    nameEdit.ErrorText = string.Format(GetLocalizedString(109496), name);
                     return;
                 }
             }
 
-            oldType = Dev.IntEx(node.GetValue(GetString(109348)));
+            oldType = Dev.IntEx(node.GetValue(GetLocalizedString(109348)));
             if (oldType != subjectTypeComboBox.SelectedIndex) {
                 // type changed: move the branch
                 dataTable = treeList.DataSource as DataTable;
@@ -138,33 +138,42 @@ namespace CashFlowManager.Basic {
                 // a top row whose path is just its own name; its children are rebuilt beneath it.
                 UpdateChildRows(dataTable, id, 0, subjectTypeComboBox.SelectedIndex, includeCheckBox.Checked ? 1 : 0, "");
             } else {
-                parentPath = node.ParentNode.GetValue(GetString(99696)) as string;
+                parentPath = node.ParentNode.GetValue(GetLocalizedString(99696)) as string;
                 path = name;
                 // Level 1 nodes sit directly under the root, whose path is not carried into their
                 // own, so the parent path is cleared and the path is the bare name.
                 if (node.Level == 1)
                     parentPath = "";
                 else
-                    path = string.Format(GetString(109360), parentPath, name);
+                    path = string.Format(GetLocalizedString(109360), parentPath, name);
 
                 node.SetValue("SName", name);
-                node.SetValue(GetString(85916), Dev.GetSpell(nameEdit.Text.Trim()));
-                node.SetValue(GetString(109380), parentPath);
-                node.SetValue(GetString(99696), path);
-                node.SetValue(GetString(107318), codeEdit.Text.Trim());
-                node.SetValue(GetString(109348), subjectTypeComboBox.SelectedIndex);
+                node.SetValue(GetLocalizedString(85916), Dev.GetSpell(nameEdit.Text.Trim()));
+                node.SetValue(GetLocalizedString(109380), parentPath);
+                node.SetValue(GetLocalizedString(99696), path);
+                node.SetValue(GetLocalizedString(107318), codeEdit.Text.Trim());
+                node.SetValue(GetLocalizedString(109348), subjectTypeComboBox.SelectedIndex);
                 node.SetValue("GroupType", ((SubjectType)subjectTypeComboBox.SelectedIndex).ToString());
                 node.SetValue("State", includeCheckBox.Checked ? 1 : 0);
                 if (includeCheckBox.Checked)
                     node.SetValue("FlagState", "○");
                 else
                     node.SetValue("FlagState", "");
+                // The children take the new path and state.
+                CopyNodeChildren(node);
                 SaveNode(node);
             }
 
             // refresh
             treeList.RefreshDataSource();
             Dev.RefreshNameTable();
+        }
+
+        /// <summary>
+        /// Ends any edit still open on the node's row, so that the values set on the node count as a change to save.
+        /// </summary>
+        void SaveNode(TreeListNode node) {
+            ((DataRowView)treeList.GetDataRecordByNode(node)).EndEdit();
         }
 
         /// <summary>
@@ -177,23 +186,23 @@ namespace CashFlowManager.Basic {
             // row whose parent column equals that ID, passing the freshly built path so the whole
             // branch gets the new type, state and path. Only the first match is handled, then the
             // loop breaks.
-            foreach (DataRow rw in dataTable.Rows) {
+            foreach (DataRow rw in dataTable.Select()) {
                 if (Dev.IntEx(rw["ID"]) == id) {
-                    rw[GetString(109348)] = type;
-                    rw[GetString(109560)] = parentID;
+                    rw[GetLocalizedString(109348)] = type;
+                    rw[GetLocalizedString(109560)] = parentID;
                     path = rw["SName"] as string;
                     // A top row, with an empty parent path, keeps its bare name as path; only
                     // nested rows join parent path and name through the format string.
                     if (!string.IsNullOrEmpty(parentPath))
-                        path = string.Format(GetString(109360), parentPath, rw["SName"]);
-                    rw[GetString(109380)] = parentPath;
-                    rw[GetString(99696)] = path;
+                        path = string.Format(GetLocalizedString(109360), parentPath, rw["SName"]);
+                    rw[GetLocalizedString(109380)] = parentPath;
+                    rw[GetLocalizedString(99696)] = path;
                     rw["GroupType"] = ((SubjectType)type).ToString();
                     rw["State"] = state;
                     rw["FlagState"] = state == 1 ? "○" : "";
 
-                    foreach (DataRow child in dataTable.Rows) {
-                        if (Dev.IntEx(child[GetString(109560)]) != id)
+                    foreach (DataRow child in dataTable.Select()) {
+                        if (Dev.IntEx(child[GetLocalizedString(109560)]) != id)
                             continue;
                         // The child receives this row's ID as parent and this row's path as its
                         // parent path, so a branch two levels deep ends with paths built from the
@@ -215,34 +224,34 @@ namespace CashFlowManager.Basic {
 
             node = treeList.FocusedNode;
             if (node == null) {
-                DevMisc.ShowErrorMsg(GetString(109656));
+                DevMisc.ShowErrorMsg(GetLocalizedString(109656));
                 return;
             }
             if (node.Level == 0) {
-                DevMisc.ShowErrorMsg(GetString(109692));
+                DevMisc.ShowErrorMsg(GetLocalizedString(109692));
                 return;
             }
 
             // check is used
-            children = DevTree.GetChildIDValue(node, GetString(99696));
-            sql = (string)Dev.Str(GetString(53784));
+            children = DevTree.GetChildIDValue(node, GetLocalizedString(99696));
+            sql = (string)Dev.Str(GetLocalizedString(53784));
             foreach (KeyValuePairEx<int, object> child in children) {
                 if (!DevMisc.GetSqlOperation().NotExists(sql, child.Key)) {
-                    DevMisc.ShowErrorMsg(string.Format(GetString(109718), child.Value));
+                    DevMisc.ShowErrorMsg(string.Format(GetLocalizedString(109718), child.Value));
                     return;
                 }
             }
 
             // del
             if (node.Level == 1)
-                message = string.Format(GetString(109826), node["SName"]);
+                message = string.Format(GetLocalizedString(109826), node["SName"]);
             else
-                message = string.Format(GetString(109908), node["SName"], node.ParentNode["SName"]);
+                message = string.Format(GetLocalizedString(109908), node["SName"], node.ParentNode["SName"]);
             if (!DevMisc.ShowQuestionMsg(message))
                 return;
 
-            // The node is removed only after the usage check passed and the user confirmed.
-            treeList.Nodes.Remove(node);
+            // The node is removed from its parent's nodes only after the usage check passed and the user confirmed.
+            node.ParentNode.Nodes.Remove(node);
             Dev.RefreshNameTable();
         }
     }

@@ -15,6 +15,11 @@ namespace CashFlowManager.Basic
 {
     public partial class dlgSubjectType : DockContent, IRefresh, IPrint, IExport
     {
+        private void OnOkClick(object sender, EventArgs e)
+        {
+            SaveSubjectTypes(sender, e);
+        }
+
         private void SaveSubjectTypes(object sender, EventArgs e)
         {
             System.Data.DataTable table = treeList.DataSource as System.Data.DataTable;
@@ -74,17 +79,17 @@ namespace CashFlowManager.Basic
                 return;
             }
 
-            Global.dbCashFlow.BeginTransaction();
-            int ret = Global.dbCashFlow.Execute(sql);
+            DataMgr.Instance.BeginTrans();
+            int ret = DataMgr.Instance.ExecuteNonQuery(sql);
             if (ret > 0)
             {
-                Global.dbCashFlow.Commit();
+                DataMgr.Instance.Commit();
                 GlobalMethod.ShowMessageTips(GetLocalizedString(110634));
                 DialogResult = DialogResult.OK;
             }
             else
             {
-                Global.dbCashFlow.Rollback();
+                DataMgr.Instance.Rollback();
                 GlobalMethod.ShowMessageError(GetLocalizedString(110648));
             }
             LoadMaxCode();
@@ -114,6 +119,11 @@ namespace CashFlowManager.Basic
             return text.Replace("'", "''");
         }
 
+        private void OnOptionCheckedChanged(object sender, EventArgs e)
+        {
+            ApplyCheckedSubjectType(sender, e);
+        }
+
         private void ApplyCheckedSubjectType(object sender, EventArgs e)
         {
             CheckEdit checkEdit = sender as CheckEdit;
@@ -128,14 +138,14 @@ namespace CashFlowManager.Basic
 
         public void InitFilter()
         {
-            filterEdit.Properties.Buttons[0].Kind = ButtonPredefines.Right;
-            filterEdit.TextChanged += new EventHandler(OnFilterChanged);
-            filterEdit.DoubleClick += new EventHandler(OnFilterDoubleClick);
-            filterEdit.ButtonClick += new ButtonPressedEventHandler(OnFilterButtonPressed);
-            filterEdit.ToolTip = GetLocalizedString(110670);
-            filterEdit.Properties.Buttons[0].ToolTip = GetLocalizedString(42422);
-            filterEdit.Properties.AllowNullInput = DefaultBoolean.True;
-            filterEdit.Properties.NullValuePrompt = "支持多关键字搜索，用空格隔开";
+            searchEdit.Properties.Buttons[0].Kind = ButtonPredefines.Right;
+            searchEdit.TextChanged += new EventHandler(OnFilterChanged);
+            searchEdit.DoubleClick += new EventHandler(OnFilterDoubleClick);
+            searchEdit.ButtonClick += new ButtonPressedEventHandler(OnFilterButtonPressed);
+            searchEdit.ToolTip = GetLocalizedString(110670);
+            searchEdit.Properties.Buttons[0].ToolTip = GetLocalizedString(42422);
+            searchEdit.Properties.AllowNullInput = DefaultBoolean.True;
+            searchEdit.Properties.NullValuePrompt = "支持多关键字搜索，用空格隔开";
         }
 
         public void Filter()
@@ -143,13 +153,13 @@ namespace CashFlowManager.Basic
             System.Data.DataTable table = treeList.DataSource as System.Data.DataTable;
             String filterstr = "";
             String str = "";
-            if (filterEdit.EditValue == null || filterEdit.EditValue.ToString() == "")
+            if (searchEdit.EditValue == null || searchEdit.EditValue.ToString() == "")
             {
                 str = "";
             }
             else
             {
-                str = filterEdit.EditValue.ToString();
+                str = searchEdit.EditValue.ToString();
             }
 
             if (str == "")
@@ -158,7 +168,7 @@ namespace CashFlowManager.Basic
             }
             else
             {
-                filterstr = "CHARINDEX('" + str.Replace("'", "''") + "',Name)>0";
+                filterstr = "Name LIKE '%" + System.Text.RegularExpressions.Regex.Replace(str.Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%'";
             }
             table.DefaultView.RowFilter = filterstr;
             treeList.ExpandAll();
@@ -171,19 +181,20 @@ namespace CashFlowManager.Basic
 
         private void OnFilterButtonPressed(object sender, ButtonPressedEventArgs e)
         {
-            filterEdit.EditValue = null;
+            searchEdit.EditValue = null;
         }
 
         private void OnFilterDoubleClick(object sender, EventArgs e)
         {
-            filterEdit.EditValue = null;
+            searchEdit.EditValue = null;
         }
 
         public static int GetType_MaxID()
         {
             string sql = "SELECT max(ID) AS MAXID FROM CF_SubjectType";
-            object objval = Global.dbCashFlow.ExecuteScalar(sql);
-            return Convert.ToInt32(objval);
+            object objval = DataMgr.Instance.ExecuteScale(sql);
+            // An empty table gives DBNull, which counts as 0.
+            return Dev.IntEx(objval);
         }
 
         private static string GetLocalizedString(int id)

@@ -456,5 +456,33 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     ((System.ComponentModel.ISupportInitialize)(this.nameOptionCheckBox.Properties)).EndInit();
     this.ResumeLayout(false);
   }
+
+  private DevExpress.XtraEditors.GroupControl mainGroup;
+  private DevExpress.XtraTreeList.TreeList treeList;
+  private DevExpress.XtraTreeList.Columns.TreeListColumn typeNameColumn;
+  private DevExpress.XtraTreeList.Columns.TreeListColumn sequenceColumn;
+  private DevExpress.XtraTreeList.Columns.TreeListColumn amountTypeColumn;
+  private DevExpress.XtraTreeList.Columns.TreeListColumn directionColumn;
+  private DevExpress.XtraEditors.PanelControl editPanel;
+  private DevExpress.XtraEditors.ComboBoxEdit subjectTypeComboBox;
+  private DevExpress.XtraEditors.CheckEdit includeCheckBox;
+  private DevExpress.XtraEditors.LabelControl includeLabel;
+  private DevExpress.XtraEditors.LabelControl amountTypeLabel;
+  private DevExpress.XtraEditors.SimpleButton validateButton;
+  private DevExpress.XtraEditors.LabelControl codeLabel;
+  private DevExpress.XtraEditors.LabelControl nameLabel;
+  private DevExpress.XtraEditors.TextEdit codeEdit;
+  private DevExpress.XtraEditors.TextEdit nameEdit;
+  private DevExpress.XtraEditors.SimpleButton addButton;
+  private DevExpress.XtraEditors.SimpleButton editButton;
+  private DevExpress.XtraEditors.PanelControl searchPanel;
+  private DevExpress.XtraEditors.ButtonEdit searchEdit;
+  private DevExpress.XtraEditors.LabelControl searchLabel;
+  private DevExpress.XtraEditors.CheckEdit middleOptionCheckBox;
+  private DevExpress.XtraEditors.CheckEdit sequenceOptionCheckBox;
+  private DevExpress.XtraEditors.CheckEdit nameOptionCheckBox;
+  private DevExpress.XtraEditors.LabelControl helpLabel;
+  private DevExpress.XtraEditors.SimpleButton cancelButton;
+  private DevExpress.XtraEditors.SimpleButton okButton;
 }
 }

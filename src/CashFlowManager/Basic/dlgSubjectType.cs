@@ -9,6 +9,10 @@ namespace CashFlowManager.Basic
 {
     public partial class dlgSubjectType : DockContent, BrideDex.Interface.IRefresh, BrideDex.Interface.IPrint, BrideDex.Interface.IExport
     {
+        Data.SubjectType currentSubjectType;
+        int baseValue;
+        int rowCounter;
+
         public static bool Show(Data.SubjectType stType)
         {
             dlgSubjectType dlg = new dlgSubjectType();
@@ -26,9 +30,9 @@ namespace CashFlowManager.Basic
         {
             bool bLoad;
 
-            IncomeCheck.Tag = Data.SubjectType.收入科目;
-            ExpenseCheck.Tag = Data.SubjectType.支出科目;
-            BothCheck.Tag = Data.SubjectType.收支科目;
+            nameOptionCheckBox.Tag = Data.SubjectType.收入科目;
+            middleOptionCheckBox.Tag = Data.SubjectType.支出科目;
+            sequenceOptionCheckBox.Tag = Data.SubjectType.收支科目;
 
             ShowHelp();
 
@@ -39,14 +43,14 @@ namespace CashFlowManager.Basic
             switch (currentSubjectType)
             {
                 case Data.SubjectType.收入科目:
-                    IncomeCheck.Checked = true;
+                    nameOptionCheckBox.Checked = true;
                     bLoad = true;
                     break;
                 case Data.SubjectType.支出科目:
-                    ExpenseCheck.Checked = true;
+                    middleOptionCheckBox.Checked = true;
                     break;
                 default:
-                    BothCheck.Checked = true;
+                    sequenceOptionCheckBox.Checked = true;
                     break;
             }
 
@@ -68,8 +72,8 @@ namespace CashFlowManager.Basic
 
         void LoadMaxCode()
         {
-            baseValue = Data.SubjectHelper.GetMaxCode();
-            // Numbering starts just past the highest stored code, so a max of 120 gives 121.
+            baseValue = GetType_MaxID();
+            // Numbering starts just past the highest stored ID, so a max of 120 gives 121.
             rowCounter = baseValue + 1;
         }
 
@@ -82,11 +86,11 @@ namespace CashFlowManager.Basic
         {
             Data.SubjectType stParent = Data.SubjectType.收入科目;
 
-            if (ExpenseCheck.Checked)
+            if (middleOptionCheckBox.Checked)
             {
                 stParent = Data.SubjectType.支出科目;
             }
-            else if (BothCheck.Checked)
+            else if (sequenceOptionCheckBox.Checked)
             {
                 stParent = Data.SubjectType.收支科目;
             }
@@ -97,29 +101,29 @@ namespace CashFlowManager.Basic
         void LoadSubjectsFor(string sAdd)
         {
             string sFilter = string.Format(GetLocalizedString(107960), sAdd == string.Empty ? string.Empty : string.Format(GetLocalizedString(108370), sAdd));
-            DataTable dt = (DataTable)BrideDex.DbHelper.Instance.GetDataTable(sFilter);
+            DataTable dt = (DataTable)Data.DataMgr.Instance.ExecuteForTable(sFilter);
         }
 
         public void Print(bool bPreview)
         {
-            BrideDex.Utility.PrintHelper.PrintTreeList(treeList, Text);
+            Data.ThisPublic.Print(treeList, Text);
         }
 
         public void Export()
         {
-            BrideDex.Utility.ExportHelper.ExportTreeList(treeList, Text);
+            Data.ThisPublic.Export(treeList, Text);
         }
 
         void ShowHelp()
         {
             BrideDex.Utility.HelpManager.Instance.SetHelp(this, BrideDex.Utility.HelpType.收支科目设置);
-            BrideDex.Utility.HelpManager.Instance.SetHelpLabel(HelpLabel, BrideDex.Utility.HelpType.收支科目设置);
+            BrideDex.Utility.HelpManager.Instance.SetHelpLabel(helpLabel, BrideDex.Utility.HelpType.收支科目设置);
         }
 
         void LoadTree(Data.SubjectType stParent)
         {
             string sFilter = string.Format(GetLocalizedString(108410), (int)stParent);
-            DataTable dt = (DataTable)BrideDex.DbHelper.Instance.GetDataTable(sFilter);
+            DataTable dt = (DataTable)Data.DataMgr.Instance.ExecuteForTable(sFilter);
 
             treeList.DataSource = dt;
 
@@ -130,6 +134,11 @@ namespace CashFlowManager.Basic
         protected bool CheckInput(bool bEdit)
         {          
             return true;
+        }
+
+        void OnTreeFocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
+        {
+            OnFocusedNodeChanged(sender, e);
         }
 
         void OnFocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
@@ -157,6 +166,11 @@ namespace CashFlowManager.Basic
             subjectTypeComboBox.SelectedIndex = (int)stParent;
             // Only a stored value of exactly 1 checks the box.
             includeCheckBox.Checked = Convert.ToInt32(e.Node.GetValue(GetLocalizedString(42128))) == 1;
+        }
+
+        void OnTreeDragDrop(object sender, DragEventArgs e)
+        {
+            OnNodeDragDrop(sender, e);
         }
 
         void OnNodeDragDrop(object sender, DragEventArgs e)
@@ -204,6 +218,8 @@ namespace CashFlowManager.Basic
 
             nodeDrag.SetValue(GetLocalizedString(109380), scode);
             nodeDrag.SetValue(GetLocalizedString(99696), sfullName);
+            // The moved node's children take its new path.
+            CopyNodeChildren(nodeDrag);
             Application.DoEvents();
         }
 

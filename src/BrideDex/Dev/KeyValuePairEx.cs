@@ -1,0 +1,18 @@
+namespace BrideDex.Dev
+{
+    /// <summary>
+    /// 键值对
+    /// </summary>
+    public class KeyValuePairEx<TKey, TValue>
+    {
+        public KeyValuePairEx(TKey key, TValue value)
+        {
+            Key = key;
+            Value = value;
+        }
+
+        public TKey Key { get; set; }
+
+        public TValue Value { get; set; }
+    }
+}
