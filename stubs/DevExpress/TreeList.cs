@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -646,40 +645,63 @@ namespace DevExpress.XtraTreeList
         }
 
         /// <summary>
-        /// Shows a print preview of the caption, the column captions and every node.
+        /// Shows the caption, the column captions and every node on A4 pages in a preview window of its own, as
+        /// the real control's preview does; it needs no printer.
         /// </summary>
         public void ShowPrintPreview()
         {
             List<TreeListColumn> shown;
             List<string[]> lines = Lines(out shown);
             lines.Insert(0, shown.Select(c => c.Caption).ToArray());
+            List<Bitmap> pages = new List<Bitmap>();
             int next = 0;
-            PrintDocument document = new PrintDocument { DocumentName = Caption ?? "" };
-            document.BeginPrint += (s, e) => next = 0;
-            document.PrintPage += (s, e) =>
+            do
+            {
+                Bitmap page = new Bitmap(827, 1169);
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    next = DrawPage(g, new Rectangle(60, 60, 707, 1049), lines, shown.Count, next);
+                }
+                pages.Add(page);
+            }
+            while (next < lines.Count);
+            using (Form preview = new Form { Text = Caption ?? "", Size = new Size(880, 700), StartPosition = FormStartPosition.CenterScreen })
+            {
+                FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+                foreach (Bitmap page in pages)
+                    panel.Controls.Add(new PictureBox { Image = page, Size = page.Size });
+                preview.Controls.Add(panel);
+                preview.ShowDialog(FindForm());
+            }
+            foreach (Bitmap page in pages)
+                page.Dispose();
+        }
+
+        /// <summary>
+        /// Draws the lines from next on, under the caption on the first page; returns the first line left over.
+        /// </summary>
+        private int DrawPage(Graphics g, Rectangle bounds, List<string[]> lines, int columnCount, int next)
+        {
+            float y = bounds.Top;
+            if (next == 0 && !string.IsNullOrEmpty(Caption))
             {
                 using (Font title = new Font(Font.FontFamily, Font.Size * 1.5f, FontStyle.Bold))
                 {
-                    float y = e.MarginBounds.Top;
-                    if (next == 0 && !string.IsNullOrEmpty(Caption))
-                    {
-                        e.Graphics.DrawString(Caption, title, Brushes.Black, e.MarginBounds.Left, y);
-                        y += title.GetHeight(e.Graphics) * 1.5f;
-                    }
-                    float width = shown.Count == 0 ? e.MarginBounds.Width : (float)e.MarginBounds.Width / shown.Count;
-                    float height = Font.GetHeight(e.Graphics) * 1.3f;
-                    while (next < lines.Count && y + height <= e.MarginBounds.Bottom)
-                    {
-                        for (int i = 0; i < lines[next].Length; i++)
-                            e.Graphics.DrawString(lines[next][i], Font, Brushes.Black, new RectangleF(e.MarginBounds.Left + i * width, y, width, height));
-                        y += height;
-                        next++;
-                    }
-                    e.HasMorePages = next < lines.Count;
+                    g.DrawString(Caption, title, Brushes.Black, bounds.Left, y);
+                    y += title.GetHeight(g) * 1.5f;
                 }
-            };
-            using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = document, Text = Caption ?? "" })
-                dialog.ShowDialog(FindForm());
+            }
+            float width = columnCount == 0 ? bounds.Width : (float)bounds.Width / columnCount;
+            float height = Font.GetHeight(g) * 1.3f;
+            while (next < lines.Count && y + height <= bounds.Bottom)
+            {
+                for (int i = 0; i < lines[next].Length; i++)
+                    g.DrawString(lines[next][i], Font, Brushes.Black, new RectangleF(bounds.Left + i * width, y, width, height));
+                y += height;
+                next++;
+            }
+            return next;
         }
 
         /// <summary>
