@@ -15,7 +15,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { True, Default }
 
     public class AppearanceObjectEx : AppearanceObject
     {
@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Combo, Right }
 
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum TextEditStyles { Standard, HideTextEditor }
 
     public class EditorButton
     {
@@ -63,7 +63,6 @@ namespace DevExpress.XtraEditors.Controls
         internal event EventHandler Changed;
 
         public EditorButton this[int index] { get { return items[index]; } }
-        public int Count { get { return items.Count; } }
 
         public void AddRange(EditorButton[] buttons)
         {
@@ -86,9 +85,6 @@ namespace DevExpress.XtraEditors.Controls
         {
             this.items = items;
         }
-
-        public int Count { get { return items.Count; } }
-        public object this[int index] { get { return items[index]; } }
 
         public void AddRange(object[] values)
         {

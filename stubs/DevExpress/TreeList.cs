@@ -79,9 +79,6 @@ namespace DevExpress.XtraTreeList.Columns
             this.treeList = treeList;
         }
 
-        public int Count { get { return items.Count; } }
-        public TreeListColumn this[int index] { get { return items[index]; } }
-
         /// <summary>
         /// The column with this field name, or null.
         /// </summary>
@@ -203,7 +200,6 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public TreeList TreeList { get { return treeList; } }
         public int Count { get { return items.Count; } }
-        public TreeListNode this[int index] { get { return (TreeListNode)items[index]; } }
         public TreeListNode FirstNode { get { return items.Count == 0 ? null : (TreeListNode)items[0]; } }
         public TreeListNode LastNode { get { return items.Count == 0 ? null : (TreeListNode)items[items.Count - 1]; } }
 
@@ -227,7 +223,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
 namespace DevExpress.XtraTreeList
 {
-    public enum TreeListDragNodesMode { Default, Standard, Advanced }
+    public enum TreeListDragNodesMode { Standard, Advanced }
 
     public class TreeListOptionsBehavior
     {
@@ -279,12 +275,9 @@ namespace DevExpress.XtraTreeList
 
     public class FocusedNodeChangedEventArgs : NodeEventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) : base(node)
+        public FocusedNodeChangedEventArgs(TreeListNode node) : base(node)
         {
-            OldNode = oldNode;
         }
-
-        public TreeListNode OldNode { get; private set; }
     }
 
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
@@ -582,10 +575,9 @@ namespace DevExpress.XtraTreeList
             TreeListNode node = SelectedNode as TreeListNode;
             if (node == focusedNode)
                 return;
-            TreeListNode old = focusedNode;
             focusedNode = node;
             if (FocusedNodeChanged != null)
-                FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, node));
+                FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(node));
         }
 
         protected override void OnItemDrag(ItemDragEventArgs e)
