@@ -40,7 +40,7 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class LabelControl : Label
+    public partial class LabelControl : Label
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         public AppearanceObject Appearance { get { return appearance; } }

@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         public void EndInit() { }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem
+    public partial class RepositoryItemTextEdit : RepositoryItem
     {
     }
 
@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get; set; }
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : RepositoryItem
     {
         internal CheckEdit Owner;
         public string Caption
@@ -130,7 +130,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class CheckEdit : CheckBox
+    public partial class CheckEdit : CheckBox
     {
         private readonly RepositoryItemCheckEdit properties = new RepositoryItemCheckEdit();
 

@@ -1,19 +1,15 @@
 // Stand-in for the DevExpress.XtraEditors editors of the basic-data screens, each on the WinForms control that does
-// its work: ButtonEdit on TextBox (its buttons are small buttons inside the box), DateEdit on DateTimePicker,
-// CalcEdit on NumericUpDown, ComboBoxEdit on ComboBox; XtraMessageBox on MessageBox. Skins, display formats and
-// the time part of a date editor are plain properties.
+// its work: DateEdit on DateTimePicker, CalcEdit on NumericUpDown; XtraMessageBox on MessageBox; a text editor's
+// EditValueChanged. Display formats and the time part of a date editor are plain properties. (ButtonEdit and
+// ComboBoxEdit are in EditorsSubject.cs.)
 using System;
-using System.Collections.ObjectModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
-
     public enum FormatType { None, Numeric, DateTime, Custom }
 
     public class FormatInfo
@@ -23,86 +19,8 @@ namespace DevExpress.Utils
     }
 }
 
-namespace DevExpress.XtraEditors.Controls
-{
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, SpinUp, SpinDown, SpinRight, SpinLeft, Minus, Plus, Redo, Undo, Delete, OK, DropDown, Separator, Clear, Search }
-
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-
-    public class EditorButton
-    {
-        public EditorButton()
-            : this(ButtonPredefines.Ellipsis)
-        {
-        }
-
-        public EditorButton(ButtonPredefines kind)
-        {
-            Kind = kind;
-        }
-
-        public ButtonPredefines Kind { get; set; }
-    }
-
-    public class EditorButtonCollection : Collection<EditorButton>
-    {
-        public event EventHandler Changed;
-
-        public void AddRange(EditorButton[] buttons)
-        {
-            foreach (EditorButton button in buttons)
-                Add(button);
-            if (Changed != null)
-                Changed(this, EventArgs.Empty);
-        }
-    }
-
-    public class ButtonPressedEventArgs : EventArgs
-    {
-        public ButtonPressedEventArgs(EditorButton button)
-        {
-            Button = button;
-        }
-
-        public EditorButton Button { get; private set; }
-    }
-
-    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
-
-    public class ComboBoxItemCollection : Collection<object>
-    {
-        internal ComboBox Owner;
-
-        public void AddRange(object[] items)
-        {
-            foreach (object item in items)
-                Add(item);
-        }
-
-        protected override void InsertItem(int index, object item)
-        {
-            base.InsertItem(index, item);
-            Owner.Items.Insert(index, item);
-        }
-    }
-}
-
 namespace DevExpress.XtraEditors.Repository
 {
-    public partial class RepositoryItem
-    {
-        private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
-        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
-    }
-
-    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
-    {
-        private readonly EditorButtonCollection buttons = new EditorButtonCollection();
-        public EditorButtonCollection Buttons { get { return buttons; } }
-        public DefaultBoolean AllowNullInput { get; set; }
-        public string NullText { get; set; }
-    }
-
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
     }
@@ -133,37 +51,10 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemComboBox : RepositoryItemButtonEdit
-    {
-        private readonly ComboBoxItemCollection items = new ComboBoxItemCollection();
-        private ComboBox owner;
-
-        public ComboBoxItemCollection Items { get { return items; } }
-
-        internal ComboBox Owner
-        {
-            set { owner = value; items.Owner = value; }
-        }
-
-        /// <summary>
-        /// DisableTextEditor lets the user only pick an item.
-        /// </summary>
-        public TextEditStyles TextEditStyle
-        {
-            get { return owner.DropDownStyle == ComboBoxStyle.DropDownList ? TextEditStyles.DisableTextEditor : TextEditStyles.Standard; }
-            set { owner.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; }
-        }
-    }
 }
 
 namespace DevExpress.XtraEditors
 {
-    public partial class SimpleButton
-    {
-        private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
-        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
-    }
-
     public partial class GroupControl
     {
         private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
@@ -193,8 +84,6 @@ namespace DevExpress.XtraEditors
 
     public partial class TextEdit
     {
-        public bool EnterMoveNextControl { get; set; }
-
         public event EventHandler EditValueChanged;
 
         protected override void OnTextChanged(EventArgs e)
@@ -202,56 +91,6 @@ namespace DevExpress.XtraEditors
             base.OnTextChanged(e);
             if (EditValueChanged != null)
                 EditValueChanged(this, e);
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            if (!EnterKey.MoveNext(this, EnterMoveNextControl, e))
-                base.OnKeyDown(e);
-        }
-    }
-
-    public class ButtonEdit : TextEdit
-    {
-        public ButtonEdit()
-        {
-            Properties.Buttons.Changed += (s, e) => MakeButtons();
-        }
-
-        protected override RepositoryItemTextEdit CreateProperties()
-        {
-            return new RepositoryItemButtonEdit();
-        }
-
-        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
-
-        public event ButtonPressedEventHandler ButtonPressed;
-        public event ButtonPressedEventHandler ButtonClick;
-
-        private void MakeButtons()
-        {
-            foreach (EditorButton editorButton in Properties.Buttons)
-            {
-                Button button = new Button();
-                button.Text = editorButton.Kind == ButtonPredefines.Delete ? "X" : "...";
-                button.Dock = DockStyle.Right;
-                button.Width = 18;
-                button.FlatStyle = FlatStyle.Flat;
-                button.FlatAppearance.BorderSize = 0;
-                button.Cursor = Cursors.Default;
-                EditorButton pressed = editorButton;
-                button.Click += (s, e) => PerformButtonClick(pressed);
-                Controls.Add(button);
-            }
-        }
-
-        public void PerformButtonClick(EditorButton button)
-        {
-            ButtonPressedEventArgs args = new ButtonPressedEventArgs(button);
-            if (ButtonPressed != null)
-                ButtonPressed(this, args);
-            if (ButtonClick != null)
-                ButtonClick(this, args);
         }
     }
 
@@ -337,24 +176,6 @@ namespace DevExpress.XtraEditors
         {
             if (!EnterKey.MoveNext(this, EnterMoveNextControl, e))
                 base.OnKeyDown(e);
-        }
-    }
-
-    public class ComboBoxEdit : ComboBox
-    {
-        private readonly RepositoryItemComboBox properties = new RepositoryItemComboBox();
-
-        public ComboBoxEdit()
-        {
-            properties.Owner = this;
-        }
-
-        public RepositoryItemComboBox Properties { get { return properties; } }
-
-        public object EditValue
-        {
-            get { return Text; }
-            set { Text = value == null ? "" : value.ToString(); }
         }
     }
 

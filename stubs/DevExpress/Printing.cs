@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraPrinting: a printable control (IPrintable, here a WinForms control) is laid out as
+// Stand-in for DevExpress.XtraPrinting: a printable control (IPrintable, in TreeList.cs; here a WinForms control) is laid out as
 // one page, the page header's text above a picture of the control. Mono has no printer here, so ShowPreview shows
 // that page in a plain preview window.
 using System.ComponentModel;
@@ -7,13 +7,6 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraPrinting
 {
-    /// <summary>
-    /// A control that can be printed.
-    /// </summary>
-    public interface IPrintable
-    {
-    }
-
     public enum BrickAlignment { None, Near, Center, Far }
 
     public class PageHeaderArea

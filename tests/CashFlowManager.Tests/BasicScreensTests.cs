@@ -139,7 +139,8 @@ namespace CashFlowManager.Tests
                 Assert.Equal(new[] { "远东贸易" }, Column(view, "PersonCompany"));
                 Assert.Equal("远东贸易", Find<TextEdit>(dlg, "nameEdit").Text);
 
-                search.PerformButtonClick(search.Properties.Buttons[0]);
+                Label clear = search.Controls.OfType<Label>().Single(l => l.Text == "X");
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(clear, new object[] { EventArgs.Empty });
                 Assert.Equal("", search.Text);
                 Assert.Equal(2, view.RowCount);
             });
