@@ -29,6 +29,8 @@ namespace CashFlowManager.Tests
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
+            // Under Mono the handle may still be bound to no thread when Load fires.
+            SpinWait.SpinUntil(() => form.InvokeRequired, 10000);
             return form;
         }
 
