@@ -20,15 +20,21 @@ namespace DevExpress.XtraEditors
     public partial class SimpleButton : Button
     {
         public SuperToolTip SuperTip { get; set; }
+
+        // Mono draws no text on a button lower than 23 pixels.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, System.Math.Max(height, 23), specified);
+        }
     }
 
-    public class GroupControl : GroupBox, ISupportInitialize
+    public partial class GroupControl : GroupBox, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    public class PanelControl : Panel, ISupportInitialize
+    public partial class PanelControl : Panel, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }

@@ -67,6 +67,7 @@ namespace DevExpress.XtraEditors
         public TextEdit()
         {
             properties = CreateProperties();
+            properties.OwnerEdit = this;
         }
 
         protected virtual RepositoryItemTextEdit CreateProperties()

@@ -78,28 +78,10 @@ namespace DevExpress.XtraEditors.Controls
 
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
-    public class EditorButton
-    {
-        public EditorButton()
-        {
-        }
-
-        public EditorButton(ButtonPredefines kind)
-        {
-            Kind = kind;
-        }
-
-        public ButtonPredefines Kind { get; set; }
-    }
-
-    public class EditorButtonCollection : List<EditorButton>
-    {
-    }
-
     /// <summary>
     /// The items of a ComboBoxEdit: the combo box's own item list.
     /// </summary>
-    public class ComboBoxItemCollection
+    public class ComboBoxItemCollection : IEnumerable
     {
         private readonly ComboBoxEdit owner;
 
@@ -124,6 +106,11 @@ namespace DevExpress.XtraEditors.Controls
             foreach (object item in items)
                 owner.Items.Add(item);
             owner.ShowEditValue();
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return owner.Items.GetEnumerator();
         }
     }
 
@@ -154,6 +141,19 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemTextEdit
     {
+        internal TextEdit OwnerEdit;
+
+        public override bool ReadOnly
+        {
+            get { return base.ReadOnly; }
+            set
+            {
+                base.ReadOnly = value;
+                if (OwnerEdit != null)
+                    OwnerEdit.ReadOnly = value;
+            }
+        }
+
         private readonly FormatInfo displayFormat = new FormatInfo();
         private readonly MaskProperties mask = new MaskProperties();
         public bool AutoHeight { get; set; }
@@ -297,11 +297,10 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// What every editor has: a value, its change event and a tab stop.
     /// </summary>
-    public interface BaseEdit
+    public interface BaseEdit : BaseControl
     {
         object EditValue { get; set; }
         bool TabStop { get; set; }
-        event EventHandler EditValueChanged;
     }
 
     public interface BaseControl
@@ -312,7 +311,7 @@ namespace DevExpress.XtraEditors
         DefaultBoolean AllowHtmlTextInToolTip { get; set; }
     }
 
-    public interface BaseButton
+    public interface BaseButton : BaseControl
     {
         DialogResult DialogResult { get; set; }
     }
@@ -437,6 +436,9 @@ namespace DevExpress.XtraEditors
         public RepositoryItemComboBox Properties { get { return properties; } }
 
         public string ToolTip { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public UserLookAndFeel LookAndFeel { get { return properties.LookAndFeel; } }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
 
         public event EventHandler EditValueChanged;
 
@@ -507,6 +509,11 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemSpinEdit Properties { get { return properties; } }
+
+        public string ToolTip { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public UserLookAndFeel LookAndFeel { get { return properties.LookAndFeel; } }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
 
         public event EventHandler EditValueChanged;
 

@@ -2,9 +2,14 @@
 // It decodes nothing: every lookup answers the empty string.
 namespace ObjectBoxer
 {
-    public static partial class ResourceStrings
+    public static class ResourceStrings
     {
         public static object GetResource(int id)
+        {
+            return "";
+        }
+
+        public static string Gg5ttdlfOgY(int id)
         {
             return "";
         }

@@ -27,9 +27,6 @@ namespace CashFlowManager.Tests
 
         public SysManageTests()
         {
-            // Ui's host signals ready from its Load event, which under Mono can come before its window belongs to
-            // the host thread; until then Ui.Run would run a body on the test thread.
-            SpinWait.SpinUntil(() => Ui.Host.InvokeRequired, 10000);
             foreach (FieldInfo field in typeof(SysCfg).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
                 object value = field.GetValue(null);

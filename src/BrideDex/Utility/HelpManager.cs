@@ -10,6 +10,7 @@ namespace BrideDex.Utility
         参数配置,
         标记颜色,
         自定字段,
+        收支科目设置,
     }
 
     /// <summary>

@@ -29,5 +29,10 @@ namespace CashFlowManager.Properties
         {
             get { return (Bitmap)ResourceManager.GetObject("info"); }
         }
+
+        internal static Bitmap help_large
+        {
+            get { return (Bitmap)ResourceManager.GetObject("help_large"); }
+        }
     }
 }
