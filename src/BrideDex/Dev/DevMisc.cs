@@ -24,7 +24,7 @@ namespace BrideDex.Dev
 
         public static void ShowErrorMsg(string msg)
         {
-            MessageBox.Show(msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            PublicFunc.MsgError(msg);
         }
 
         /// <summary>

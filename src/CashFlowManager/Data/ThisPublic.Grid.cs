@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 
@@ -13,14 +14,22 @@ namespace CashFlowManager.Data
         /// </summary>
         public static void Export(GridControl grid, string title)
         {
-            SaveFileDialog dlg = new SaveFileDialog();
-            dlg.Filter = "Excel 文件(*.xls)|*.xls";
-            dlg.FileName = title + ".xls";
-            if (dlg.ShowDialog() == DialogResult.OK)
+            Export(grid.ExportToXls, title);
+        }
+
+        /// <summary>
+        /// 让用户选择 Excel 文件名（默认为标题），再由 export 写入
+        /// </summary>
+        private static void Export(Action<string> export, string title)
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog())
             {
-                grid.ExportToXls(dlg.FileName);
+                dlg.Filter = "Excel 文件 (*.xls)|*.xls";
+                dlg.DefaultExt = "xls";
+                dlg.FileName = title + ".xls";
+                if (dlg.ShowDialog() == DialogResult.OK)
+                    export(dlg.FileName);
             }
-            dlg.Dispose();
         }
     }
 }

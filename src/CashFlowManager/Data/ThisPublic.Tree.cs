@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 
 namespace CashFlowManager.Data
@@ -22,14 +21,7 @@ namespace CashFlowManager.Data
         /// </summary>
         public static void Export(TreeList treeList, string title)
         {
-            using (SaveFileDialog dlg = new SaveFileDialog())
-            {
-                dlg.Filter = "Excel 文件 (*.xls)|*.xls";
-                dlg.DefaultExt = "xls";
-                dlg.FileName = title;
-                if (dlg.ShowDialog() == DialogResult.OK)
-                    treeList.ExportToXls(dlg.FileName);
-            }
+            Export(treeList.ExportToXls, title);
         }
     }
 }

@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace CashFlowManager.Tools
 {
     /// <summary>
@@ -9,12 +7,12 @@ namespace CashFlowManager.Tools
     {
         public static void ShowMessageTips(string msg)
         {
-            MessageBox.Show(msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            BrideDex.Dev.PublicFunc.MsgInformation(msg);
         }
 
         public static void ShowMessageError(string msg)
         {
-            MessageBox.Show(msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            BrideDex.Dev.PublicFunc.MsgError(msg);
         }
     }
 }
