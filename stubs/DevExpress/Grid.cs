@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
@@ -31,15 +32,6 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         public DevExpress.Data.SummaryItemType SummaryType { get; set; }
-    }
-
-    public class ViewRepositoryCollection : Collection<BaseView>
-    {
-        public void AddRange(BaseView[] views)
-        {
-            foreach (BaseView view in views)
-                Add(view);
-        }
     }
 
     public class GridControl : DataGridView, IPrintable
@@ -93,6 +85,21 @@ namespace DevExpress.XtraGrid
             foreach (DataGridViewRow row in Rows)
                 text.AppendLine(string.Join("\t", columns.Select(c => Convert.ToString(row.Cells[c.Index].FormattedValue))));
             File.WriteAllText(filePath, text.ToString(), Encoding.UTF8);
+        }
+
+        private readonly DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+    }
+}
+
+namespace DevExpress.XtraGrid.Repository
+{
+    public class ViewRepositoryCollection : Collection<BaseView>
+    {
+        public void AddRange(BaseView[] views)
+        {
+            foreach (BaseView view in views)
+                Add(view);
         }
     }
 }
@@ -174,6 +181,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string Name { get; set; }
 
+        public event EventHandler DoubleClick;
+
+        internal void OnDoubleClick(EventArgs e)
+        {
+            if (DoubleClick != null)
+                DoubleClick(this, e);
+        }
+
         public GridControl GridControl
         {
             get { return gridControl; }
@@ -209,13 +224,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-        public event EventHandler DoubleClick;
 
         protected override void OnGridControlChanged()
         {
             GridControl.CurrentCellChanged += (s, e) => UpdateFocusedRow();
             GridControl.DataBindingComplete += (s, e) => UpdateFocusedRow();
-            GridControl.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
+            GridControl.DoubleClick += (s, e) => OnDoubleClick(e);
             GridControl.CellFormatting += OnCellFormatting;
             SyncColumns();
         }
@@ -405,6 +419,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceEvenRow { get; set; }
         public bool ShowFooter { get; set; }
         public bool ShowGroupPanel { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
     }
 
     public class GridViewAppearances
@@ -430,6 +445,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (optionsView.EnableAppearanceEvenRow && !appearance.EvenRow.BackColor.IsEmpty)
                 GridControl.AlternatingRowsDefaultCellStyle.BackColor = appearance.EvenRow.BackColor;
+            GridControl.MultiSelect = optionsSelection.MultiSelect;
         }
+
+        private readonly GridOptionsSelection optionsSelection = new GridOptionsSelection();
+        public GridOptionsSelection OptionsSelection { get { return optionsSelection; } }
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
     }
 }

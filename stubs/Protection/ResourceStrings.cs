@@ -13,5 +13,10 @@ namespace ObjectBoxer
         {
             return "";
         }
+
+        public static string GetString(int id)
+        {
+            return "";
+        }
     }
 }

@@ -14,5 +14,13 @@ namespace BrideDex.Dev
         public TKey Key { get; set; }
 
         public TValue Value { get; set; }
+
+        /// <summary>
+        /// 在下拉框中显示值
+        /// </summary>
+        public override string ToString()
+        {
+            return System.Convert.ToString(Value);
+        }
     }
 }

@@ -4,38 +4,95 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using CashFlowManager.Data;
 using WeifenLuo.WinFormsUI.Docking;
-using BrideDex.Data;
-using CashFlowManager.Plan;
-using CashFlowManager.Report.Balance;
 
 namespace CashFlowManager.Report
 {
     public partial class dlgRecPayAnalyse : DockContent, BrideDex.Interface.IRefresh, BrideDex.Interface.IPrint, BrideDex.Interface.IExport
     {
+        private const int ID_HIDDEN_INOUT = -1;
+        private const int ID_HIDDEN_BALANCE = -2;
+        // False while the presets write the dates and until the screen has loaded, so date changes then do not refresh
+        private bool syncingDates;
+
+        public dlgRecPayAnalyse()
+        {
+            InitializeLayout();
+        }
+
+        private void dlgRecPayAnalyse_Load(object sender, EventArgs e)
+        {
+            InitCheckedList();
+            InitReportCombo();
+            InitItemCombo();
+            syncingDates = true;
+            RefreshTheData(sender, e);
+        }
+
+        private void scriptDate_EditValueChanged(object sender, EventArgs e)
+        {
+            if (syncingDates)
+                OnSettingsChanged(sender, e);
+        }
+
+        private void Amount_EditValueChanged(object sender, EventArgs e)
+        {
+            OnSettingsChanged(sender, e);
+        }
+
+        /// <summary>
+        /// 按客户统计所选期间、所选类型的收支与应收应付，各列的名称即表格各列的字段名
+        /// </summary>
+        public void RefreshTheData(object sender, EventArgs e)
+        {
+            string sql = string.Format("SELECT 客户.客户名称 AS \"{0}\", {1} FROM 收支 JOIN 客户 ON 客户.ID = 收支.客户ID WHERE 收支.日期 >= @from AND 收支.日期 < @to",
+                ColumnTitle.FieldName.Replace("\"", "\"\""), string.Join(", ", new GridColumn[] { ColumnCategory, ColumnCode, ColumnAmount, ColumnSubject, ColumnTotal, ColumnRemark }
+                    .Select((c, i) => string.Format("SUM(CASE 收支.类型ID WHEN @t{0} THEN 收支.收入 + 收支.支出 + 收支.应收应付 + 收支.入账金额 ELSE 0.0 END) AS \"{1}\"", i, c.FieldName.Replace("\"", "\"\"")))));
+            string types = GetCheckedFilter();
+            if (types != "")
+                sql += " AND 收支.类型ID IN (" + types + ")";
+            string filter = BuildSubjectFilter();
+            if (filter != "")
+                sql += " AND (" + filter + ")";
+            sql += " GROUP BY 客户.ID ORDER BY 客户.ID";
+            GridControlMain.DataSource = DataMgr.Instance.ExecuteForTable(sql, "from", StartDate.DateTime.Date, "to", EndDate.DateTime.Date.AddDays(1),
+                "t0", (int)OperType.收入, "t1", (int)OperType.应收款项, "t2", (int)OperType.应收入账, "t3", (int)OperType.应付款项, "t4", (int)OperType.应付入账, "t5", (int)OperType.支出);
+        }
+
+        public void Print(bool bPreview)
+        {
+            ThisPublic.Print(GridControlMain, TabText);
+        }
+
+        public void Export()
+        {
+            ThisPublic.Export(GridControlMain, TabText);
+        }
+
         /// <summary>
         /// Fills the operation-type checklist with the six receipt and payment types, all checked,
         /// plus two extra entries that start unchecked.
         /// </summary>
         protected void InitCheckedList()
         {
-            odjup6ejW5.Properties.NullText = (string)GetResourceString(7174);
-            odjup6ejW5.Properties.ShowButtons = false;
-            odjup6ejW5.Properties.ShowPopupCloseButton = false;
-            odjup6ejW5.Properties.SelectAllItemCaption = (string)GetResourceString(7202);
-            odjup6ejW5.Properties.DropDownRows = 20;
-            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.收入), OperType.收入.ToString(), CheckState.Checked, true);
-            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.应收款项), OperType.应收款项.ToString(), CheckState.Checked, true);
-            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.应收入账), OperType.应收入账.ToString(), CheckState.Checked, true);
-            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.支出), OperType.支出.ToString(), CheckState.Checked, true);
-            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.应付款项), OperType.应付款项.ToString(), CheckState.Checked, true);
-            (odjup6ejW5.Properties.Items).Add((Int32)(OperType.应付入账), OperType.应付入账.ToString(), CheckState.Checked, true);
+            TypeCheckedCombo.Properties.NullText = (string)GetResourceString(7174);
+            TypeCheckedCombo.Properties.ShowButtons = false;
+            TypeCheckedCombo.Properties.ShowPopupCloseButton = false;
+            TypeCheckedCombo.Properties.SelectAllItemCaption = (string)GetResourceString(7202);
+            TypeCheckedCombo.Properties.DropDownRows = 20;
+            (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.收入), OperType.收入.ToString(), CheckState.Checked, true);
+            (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.应收款项), OperType.应收款项.ToString(), CheckState.Checked, true);
+            (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.应收入账), OperType.应收入账.ToString(), CheckState.Checked, true);
+            (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.支出), OperType.支出.ToString(), CheckState.Checked, true);
+            (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.应付款项), OperType.应付款项.ToString(), CheckState.Checked, true);
+            (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.应付入账), OperType.应付入账.ToString(), CheckState.Checked, true);
             // Every change to the checked set goes through OnOperTypeChanged, which refreshes only
             // when immediate refresh is configured.
-            odjup6ejW5.EditValueChanged += new EventHandler(OnOperTypeChanged);
-            (odjup6ejW5.Properties.Items).Add(ID_HIDDEN_INOUT, (string)GetResourceString(245718), CheckState.Unchecked, true);
-            (odjup6ejW5.Properties.Items).Add(ID_HIDDEN_BALANCE, (string)GetResourceString(245736), CheckState.Unchecked, true);
+            TypeCheckedCombo.EditValueChanged += new EventHandler(OnOperTypeChanged);
+            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_INOUT, (string)GetResourceString(245718), CheckState.Unchecked, true);
+            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_BALANCE, (string)GetResourceString(245736), CheckState.Unchecked, true);
         }
 
         private void OnOperTypeChanged(object e, EventArgs f)
@@ -51,17 +108,17 @@ namespace CashFlowManager.Report
         /// </summary>
         protected string GetCheckedFilter()
         {
-            string result = odjup6ejW5.EditValue as string;
+            string result = TypeCheckedCombo.EditValue as string;
             if ( result == "" )
                 return "";
             string checkedValues = result;
             result = (string)GetResourceString(245102) + result;
             // The prefix is prepended so the value 3 is matched as a whole item even when it is
-            // the first one. When it is found, 4 is appended and the first character is dropped;
-            // otherwise the checked values are used unchanged.
+            // the first one. When it is found, 4 is appended after the separator and the first
+            // character is dropped; otherwise the checked values are used unchanged.
             if (result.Contains((string)GetResourceString(245102) + 3))
             {
-                result += 4.ToString();
+                result += (string)GetResourceString(245102) + 4;
                 result = result.Substring(1);
             }
             else
@@ -162,13 +219,13 @@ namespace CashFlowManager.Report
             QueryNothing(gridLookUpEdit查询值);
             ItemCombo.EditValueChanged += new EventHandler(OnLookupValueChanged);
             gridLookUpEdit查询值.EditValueChanged += new EventHandler(OnSettingsChanged);
-            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4670), (string)GetResourceString(37738)));
-            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4440), (string)GetResourceString(4542)));
-            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4474), (string)GetResourceString(37750)));
-            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4474), (string)GetResourceString(37762)));
-            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4452), (string)GetResourceString(4452)));
-            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4464), (string)GetResourceString(4566)));
-            ItemCombo.Properties.Items.Add(new BrideDex.ItemKeyValue<string, string>((string)GetResourceString(4482), (string)GetResourceString(4578)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4670), (string)GetResourceString(37738)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4440), (string)GetResourceString(4542)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4474), (string)GetResourceString(37750)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4474), (string)GetResourceString(37762)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4452), (string)GetResourceString(4452)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4464), (string)GetResourceString(4566)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4482), (string)GetResourceString(4578)));
         }
 
 
@@ -190,7 +247,7 @@ namespace CashFlowManager.Report
             // With a field chosen, only that item's Key column is searched.
             if (ItemCombo.SelectedIndex >= 0)
             {
-                BrideDex.ItemKeyValue<string, string> gu = ItemCombo.SelectedItem as BrideDex.ItemKeyValue<string, string>;
+                BrideDex.Dev.KeyValuePairEx<string, string> gu = ItemCombo.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>;
                 filter = String.Format((string)GetResourceString(4632), gu.Key, value);
                 return filter;
             }

@@ -5,26 +5,16 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using CashFlowManager.Data;
 using WeifenLuo.WinFormsUI.Docking;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
-using BrideDex.function;
-using BrideDex.image;
 using BrideDex.Interface;
-using CashFlowManager.ReportUI;
-using Microsoft.Win32;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraCharts;
 
 using System.Collections.Generic;
 using System.Text;
-using DevExpress.XtraGrid.LookAndFeel;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Card;
 
 namespace CashFlowManager.Report
 {
@@ -54,7 +44,7 @@ namespace CashFlowManager.Report
             }
             // Items in this combo are expected to be string key and value pairs. Any other item
             // type gives null here, and the next line then throws.
-            BrideDex.ItemKeyValue<string, string> itemKeyValue = GetSelectedComboItem(this.ItemCombo) as BrideDex.ItemKeyValue<string, string>;
+            BrideDex.Dev.KeyValuePairEx<string, string> itemKeyValue = GetSelectedComboItem(this.ItemCombo) as BrideDex.Dev.KeyValuePairEx<string, string>;
             string key = itemKeyValue.Key;
             // Each case resets the lookup before its own query loads, so columns and rows from the
             // previous list are never mixed in. A key not listed here leaves the lookup unchanged.
@@ -73,7 +63,7 @@ namespace CashFlowManager.Report
                     // The item's display value picks the subject type. It is the expense type only
                     // when the value equals resource string 37750; every other value gets the
                     // income type.
-                    QuerySubject(this.gridLookUpEdit查询值, AreEqual(itemKeyValue.Value, GetResourceString(37750)) ? SubjectType.支出 : SubjectType.收入, false, true, false);
+                    QuerySubject(this.gridLookUpEdit查询值, AreEqual(itemKeyValue.Value, GetResourceString(37750)) ? SubjectType.支出科目 : SubjectType.收入科目, false, true, false);
                     break;
                 case "YEAR":
                     ResetLookUp(this.gridLookUpEdit查询值);
@@ -255,10 +245,9 @@ namespace CashFlowManager.Report
         }
 
         /// <summary>
-        /// Looks up a localised string by numeric id. The result is an object, so callers compare
-        /// or cast it.
+        /// Looks up a localised string by numeric id.
         /// </summary>
-        internal static object GetResourceString(int id)
+        internal static string GetResourceString(int id)
         {
             return ObjectBoxer.ResourceStrings.GetString(id);
         }
@@ -523,6 +512,26 @@ namespace CashFlowManager.Report
         internal static object GetAppearanceHeader(object target)
         {
             return ((DevExpress.XtraGrid.Columns.GridColumn)target).AppearanceHeader;
+        }
+
+        internal static Image GetHelpLabelImage()
+        {
+            return CashFlowManager.Properties.Resources.help;
+        }
+
+        internal static Cursor GetHelpLabelCursor()
+        {
+            return Cursors.Hand;
+        }
+
+        internal static Image GetToolTipImage()
+        {
+            return CashFlowManager.Properties.Resources.info;
+        }
+
+        internal static Color GetFormBackColor()
+        {
+            return Color.Lavender;
         }
     }
 }

@@ -148,5 +148,25 @@ namespace CashFlowManager.Report
         {
             return ((GridColumn)column).Visible;
         }
+
+        internal static object GetSelectedItem(object edit)
+        {
+            return ((ComboBoxEdit)edit).SelectedItem;
+        }
+
+        internal static int GetSelectedIndex(object edit)
+        {
+            return ((ComboBoxEdit)edit).SelectedIndex;
+        }
+
+        internal static object GetSelectedComboItem(object edit)
+        {
+            return ((ComboBoxEdit)edit).SelectedItem;
+        }
+
+        internal static bool AreEqual(object value, object other)
+        {
+            return (string)value == (string)other;
+        }
     }
 }

@@ -139,14 +139,12 @@ namespace CashFlowManager.Report
             this.MenuItem1.Name = GetResourceString(60248);
             this.MenuItem1.Size = new System.Drawing.Size(154, 22);
             this.MenuItem1.Text = GetResourceString(10272);
-            this.MenuItem1.Click += new System.EventHandler(this.MenuItem1_Click);
             // 
             // MenuItem2
             // 
             this.MenuItem2.Name = GetResourceString(60266);
             this.MenuItem2.Size = new System.Drawing.Size(154, 22);
             this.MenuItem2.Text = GetResourceString(10318);
-            this.MenuItem2.Click += new System.EventHandler(this.MenuItem2_Click);
             // 
             // MenuSeparator1
             // 
@@ -158,14 +156,12 @@ namespace CashFlowManager.Report
             this.MenuItem3.Name = GetResourceString(60284);
             this.MenuItem3.Size = new System.Drawing.Size(154, 22);
             this.MenuItem3.Text = GetResourceString(60302);
-            this.MenuItem3.Click += new System.EventHandler(this.MenuItem3_Click);
             // 
             // MenuItem4
             // 
             this.MenuItem4.Name = GetResourceString(60322);
             this.MenuItem4.Size = new System.Drawing.Size(154, 22);
             this.MenuItem4.Text = GetResourceString(60340);
-            this.MenuItem4.Click += new System.EventHandler(this.MenuItem4_Click);
             // 
             // MenuSeparator2
             // 
@@ -177,14 +173,12 @@ namespace CashFlowManager.Report
             this.MenuItem5.Name = GetResourceString(60360);
             this.MenuItem5.Size = new System.Drawing.Size(154, 22);
             this.MenuItem5.Text = GetResourceString(60378);
-            this.MenuItem5.Click += new System.EventHandler(this.MenuItem5_Click);
             // 
             // MenuItem6
             // 
             this.MenuItem6.Name = GetResourceString(60398);
             this.MenuItem6.Size = new System.Drawing.Size(154, 22);
             this.MenuItem6.Text = GetResourceString(60416);
-            this.MenuItem6.Click += new System.EventHandler(this.MenuItem6_Click);
             // 
             // MenuSeparator3
             // 
@@ -199,21 +193,18 @@ namespace CashFlowManager.Report
             this.MenuCopy.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C)));
             this.MenuCopy.Size = new System.Drawing.Size(154, 22);
             this.MenuCopy.Text = GetResourceString(5184);
-            this.MenuCopy.Click += new System.EventHandler(this.MenuCopy_Click);
             // 
             // MenuItem7
             // 
             this.MenuItem7.Name = GetResourceString(5200);
             this.MenuItem7.Size = new System.Drawing.Size(154, 22);
             this.MenuItem7.Text = GetResourceString(5214);
-            this.MenuItem7.Click += new System.EventHandler(this.MenuItem7_Click);
             // 
             // MenuItem8
             // 
             this.MenuItem8.Name = GetResourceString(5230);
             this.MenuItem8.Size = new System.Drawing.Size(154, 22);
             this.MenuItem8.Text = GetResourceString(5244);
-            this.MenuItem8.Click += new System.EventHandler(this.MenuItem8_Click);
             // 
             // GridViewMain
             // 
@@ -240,10 +231,6 @@ namespace CashFlowManager.Report
             // at all. Turning it off hides the count and the sums without any error.
             this.GridViewMain.OptionsView.ShowFooter = true;
             this.GridViewMain.OptionsView.ShowGroupPanel = false;
-            // Cell drawing is customised per cell, so the look of every visible cell depends on
-            // this handler as well as on the column appearance set below.
-            this.GridViewMain.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.GridViewMain_CustomDrawCell);
-            this.GridViewMain.DoubleClick += new System.EventHandler(this.GridViewMain_DoubleClick);
             // 
             // ColumnTitle
             // 
@@ -732,5 +719,59 @@ namespace CashFlowManager.Report
             // the panel together.
             this.ResumeLayout(false);
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraGrid.GridControl GridControlMain;
+        private System.Windows.Forms.ContextMenuStrip GridContextMenu;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem2;
+        private System.Windows.Forms.ToolStripSeparator MenuSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem4;
+        private System.Windows.Forms.ToolStripSeparator MenuSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem5;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem6;
+        private System.Windows.Forms.ToolStripSeparator MenuSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem MenuCopy;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem7;
+        private System.Windows.Forms.ToolStripMenuItem MenuItem8;
+        private DevExpress.XtraGrid.Views.Grid.GridView GridViewMain;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnTitle;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnCategory;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnCode;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnSubject;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnTotal;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnRemark;
+        private DevExpress.XtraEditors.PanelControl PanelTop;
+        private DevExpress.XtraEditors.LabelControl LabelHelp;
+        private DevExpress.XtraEditors.CalcEdit AmountEdit2;
+        private DevExpress.XtraEditors.CalcEdit AmountEdit1;
+        private DevExpress.XtraEditors.LabelControl LabelAmountTo;
+        private DevExpress.XtraEditors.LabelControl LabelAmount;
+        private DevExpress.XtraEditors.ComboBoxEdit CompareCombo2;
+        private DevExpress.XtraEditors.ComboBoxEdit CompareCombo1;
+        private DevExpress.XtraEditors.ComboBoxEdit ReportTypeCombo;
+        private DevExpress.XtraEditors.CheckEdit CheckShowDetail;
+        private DevExpress.XtraEditors.CheckEdit CheckShowSummary;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit查询值;
+        private DevExpress.XtraGrid.Views.Grid.GridView LookUpGridView;
+        private DevExpress.XtraEditors.LabelControl LabelFilter;
+        private DevExpress.XtraEditors.CheckedComboBoxEdit TypeCheckedCombo;
+        private DevExpress.XtraEditors.LabelControl LabelItem;
+        private DevExpress.XtraEditors.LabelControl LabelDate;
+        private DevExpress.XtraEditors.DateEdit StartDate;
+        private DevExpress.XtraEditors.ComboBoxEdit ItemCombo;
+        private DevExpress.XtraEditors.DateEdit EndDate;
+        private DevExpress.XtraEditors.LabelControl LabelDateTo;
     }
 }
