@@ -178,5 +178,32 @@ namespace CashFlowManager.Tests
                 Assert.Equal(3, ExportTo(dlg.Export).Length);
             });
         }
+
+        // ---- 当天账目流水 ----
+
+        [Fact]
+        public void TodaysJournalListsOnlyTodaysRows()
+        {
+            Ui.Run(() =>
+            {
+                dlgDetailToday dlg = Open(new dlgDetailToday());
+                DataTable shown = Shown(dlg, "gridControl流水");
+                Assert.Equal(new object[] { 20.0, 0.0 }, shown.Rows.Cast<DataRow>().Select(r => r["支出"]));
+                Assert.Equal(new object[] { 0.0, 60.0 }, shown.Rows.Cast<DataRow>().Select(r => r["收入"]));
+            });
+        }
+
+        [Fact]
+        public void TodaysJournalPrintsToThePreviewAndExportsItsRows()
+        {
+            Ui.Run(() =>
+            {
+                dlgDetailToday dlg = Open(new dlgDetailToday());
+                PrintShowsThePreview(() => dlg.Print(true));
+                string[] lines = ExportTo(dlg.Export);
+                Assert.Equal(3, lines.Length);
+                Assert.Contains("支出", lines[0]);
+            });
+        }
     }
 }

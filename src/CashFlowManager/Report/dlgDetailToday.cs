@@ -1,12 +1,34 @@
 namespace CashFlowManager.Report {
     using System;
     using System.Collections.Generic;
+    using CashFlowManager.Data;
+    using CashFlowManager.TempInstance;
     
     
     /// <summary>
     /// 当天账目流水
     /// </summary>
     public partial class dlgDetailToday : WeifenLuo.WinFormsUI.Docking.DockContent, BrideDex.Interface.IRefresh, BrideDex.Interface.IPrint, BrideDex.Interface.IExport {
+        
+        public dlgDetailToday() {
+            this.InitializeComponent();
+        }
+        
+        /// <summary>
+        /// 列出今天的收支记录
+        /// </summary>
+        public void RefreshTheData(object sender, EventArgs e) {
+            this.gridControl流水.DataSource = DataMgr.Instance.ExecuteForTable(RXCashAll.GetMasterHtmlQuery("WHERE 日期 >= @from AND 日期 < @to" + this.GetCheckFilter()),
+                "from", DateTime.Today, "to", DateTime.Today.AddDays(1));
+        }
+        
+        public void Print(bool bPreview) {
+            ThisPublic.Print(this.gridControl流水, this.TabText);
+        }
+        
+        public void Export() {
+            ThisPublic.Export(this.gridControl流水, this.TabText);
+        }
         
         /// <summary>
         /// SQL查询的附加条件
@@ -67,7 +89,7 @@ namespace CashFlowManager.Report {
             string value = str2.Replace("\"", "\"\"");
             str = ((string)(""));
             if ((this.b2s7xIDFFN.SelectedIndex >= 0)) {
-                BrideDex.ItemKeyValue<string, string> tmpItem = (this.b2s7xIDFFN.SelectedItem as BrideDex.ItemKeyValue<string, string>);
+                BrideDex.Dev.KeyValuePairEx<string, string> tmpItem = (this.b2s7xIDFFN.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>);
                 str = ("From (" + tmpItem.Key + ") where 查询值=\\\"" + value);
                 return str;
             }
@@ -101,7 +123,7 @@ namespace CashFlowManager.Report {
             if ((this.b2s7xIDFFN.SelectedIndex < 0)) {
                 return;
             }
-            BrideDex.ItemKeyValue<string, string> tmpItem = (this.b2s7xIDFFN.SelectedItem as BrideDex.ItemKeyValue<string, string>);
+            BrideDex.Dev.KeyValuePairEx<string, string> tmpItem = (this.b2s7xIDFFN.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>);
             string key = tmpItem.Key;
             if ((key == null)) {
                 return;
@@ -148,14 +170,6 @@ namespace CashFlowManager.Report {
                     this.gridLookUpEdit查询值.设置其他查询列(false, true, false);
                     break;
             }
-        }
-        
-        /// <summary>
-        /// 完全匹配查询条件
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void manualGrading_CheckedChanged(object sender, EventArgs e) {
-            this.设置查询方式();
         }
         
         /// <summary>

@@ -81,4 +81,50 @@ namespace CashFlowManager.TempInstance
             return Query(edit, "凭证", "Name", bUseVisible, bAllowInputNew);
         }
     }
+
+    /// <summary>
+    /// 查询值下拉列表的另一套叫法；日期、项目、文本和其他查询列没有列表，直接输入
+    /// </summary>
+    public static class DevGridLookUpEditListExtensions
+    {
+        public static void 清空查询列(this GridLookUpEdit edit)
+        {
+            DevGridLookUpEditListInstance.Reset(edit);
+        }
+
+        public static void 清空查询数据(this GridLookUpEdit edit)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
+        }
+
+        public static void 设置账户查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.AccountQuery(edit, bUseVisible, bAllowInputNew, bAllowSaveNew);
+        }
+
+        public static void 设置科目查询列(this GridLookUpEdit edit, SubjectType stType, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.SubjectQuery(edit, stType, bUseVisible, bAllowInputNew, bAllowSaveNew);
+        }
+
+        public static void 设置日期查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
+        }
+
+        public static void 设置项目查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
+        }
+
+        public static void 设置文本查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
+        }
+
+        public static void 设置其他查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
+        }
+    }
 }
