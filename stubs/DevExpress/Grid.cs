@@ -116,8 +116,22 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; }
         public string FieldName { get; set; }
         public string Name { get; set; }
-        public bool Visible { get; set; }
-        public int VisibleIndex { get; set; }
+        private bool visible;
+        private int visibleIndex;
+        internal ColumnView View;
+
+        // A change of a shown column's place or visibility rebuilds the grid's columns
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; if (View != null && View.ColumnsSynced) View.SyncColumns(); }
+        }
+
+        public int VisibleIndex
+        {
+            get { return visibleIndex; }
+            set { visibleIndex = value; if (View != null && View.ColumnsSynced) View.SyncColumns(); }
+        }
         public int Width { get; set; }
         public AppearanceObject AppearanceCell { get { return appearanceCell; } }
         public AppearanceObject AppearanceHeader { get { return appearanceHeader; } }
@@ -127,6 +141,14 @@ namespace DevExpress.XtraGrid.Columns
 
     public class GridColumnCollection : Collection<GridColumn>
     {
+        internal ColumnView Owner;
+
+        protected override void InsertItem(int index, GridColumn item)
+        {
+            item.View = Owner;
+            base.InsertItem(index, item);
+        }
+
         public void AddRange(GridColumn[] columns)
         {
             foreach (GridColumn column in columns)
@@ -216,6 +238,11 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnView : BaseView
     {
         private readonly GridColumnCollection columns = new GridColumnCollection();
+
+        public ColumnView()
+        {
+            columns.Owner = this;
+        }
         private int focusedRowHandle = GridControl.InvalidRowHandle;
 
         internal bool ColumnsSynced { get; private set; }

@@ -161,6 +161,7 @@ namespace CashFlowManager.Tests
                 Assert.False(Field<GridColumn>(dlg, "ColumnCode").Visible);
                 Assert.True(Field<GridColumn>(dlg, "ColumnSubject").Visible);
                 Assert.Equal(4, Field<GridColumn>(dlg, "ColumnRemark").VisibleIndex);
+                Assert.Equal(5, Field<GridControl>(dlg, "GridControlMain").Columns.Count);
 
                 detail.Checked = false;
                 Assert.True(summary.Checked);
