@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress editors of the report screens: CheckedComboBoxEdit is a read-only text box whose
+// Stand-in for the DevExpress editors of the analysis and journal screens: CheckedComboBoxEdit is a read-only text box whose
 // EditValue is the checked items' values joined by ","; a click drops down their check list. GridLookUpEdit is a
 // ComboBox bound to its Properties.DataSource (DisplayMember shown, ValueMember as EditValue); text typed that is
 // not in the list is its EditValue. Look-and-feel and the lookup's grid view are plain properties.
