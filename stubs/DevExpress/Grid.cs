@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
@@ -31,8 +32,14 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+        /// <summary>The total over the view's rows, shown in the footer; null while the footer is off.</summary>
+        public object SummaryValue { get; internal set; }
     }
 
+}
+
+namespace DevExpress.XtraGrid.Repository
+{
     public class ViewRepositoryCollection : Collection<BaseView>
     {
         public void AddRange(BaseView[] views)
@@ -41,6 +48,10 @@ namespace DevExpress.XtraGrid
                 Add(view);
         }
     }
+}
+
+namespace DevExpress.XtraGrid
+{
 
     public class GridControl : DataGridView, IPrintable
     {
@@ -94,6 +105,8 @@ namespace DevExpress.XtraGrid
                 text.AppendLine(string.Join("\t", columns.Select(c => Convert.ToString(row.Cells[c.Index].FormattedValue))));
             File.WriteAllText(filePath, text.ToString(), Encoding.UTF8);
         }
+
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 }
 
@@ -193,6 +206,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginInit() { }
 
         public virtual void EndInit() { }
+
+        public event EventHandler DoubleClick;
+
+        protected void OnDoubleClick(EventArgs e)
+        {
+            if (DoubleClick != null)
+                DoubleClick(this, e);
+        }
     }
 
     /// <summary>
@@ -209,13 +230,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-        public event EventHandler DoubleClick;
-
         protected override void OnGridControlChanged()
         {
             GridControl.CurrentCellChanged += (s, e) => UpdateFocusedRow();
             GridControl.DataBindingComplete += (s, e) => UpdateFocusedRow();
-            GridControl.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
+            GridControl.DoubleClick += (s, e) => OnDoubleClick(e);
             GridControl.CellFormatting += OnCellFormatting;
             SyncColumns();
         }
@@ -405,6 +424,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceEvenRow { get; set; }
         public bool ShowFooter { get; set; }
         public bool ShowGroupPanel { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
     }
 
     public class GridViewAppearances
@@ -430,6 +450,73 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (optionsView.EnableAppearanceEvenRow && !appearance.EvenRow.BackColor.IsEmpty)
                 GridControl.AlternatingRowsDefaultCellStyle.BackColor = appearance.EvenRow.BackColor;
+        }
+
+        private Panel footer;
+
+        /// <summary>
+        /// With ShowFooter, a strip along the grid's bottom shows each column's summary (SummaryType over the
+        /// column's field, written with its DisplayFormat) under the column.
+        /// </summary>
+        protected override void OnGridControlChanged()
+        {
+            base.OnGridControlChanged();
+            GridControl grid = GridControl;
+            footer = new Panel { BackColor = SystemColors.Control, Visible = false };
+            grid.Controls.Add(footer);
+            footer.Paint += PaintFooter;
+            EventHandler place = (s, e) =>
+            {
+                footer.Visible = optionsView.ShowFooter;
+                footer.SetBounds(1, grid.Height - grid.RowTemplate.Height - 3, grid.Width - 2, grid.RowTemplate.Height + 2);
+                UpdateSummaries();
+                footer.Invalidate();
+            };
+            grid.Resize += place;
+            grid.DataBindingComplete += (s, e) => place(s, e);
+            grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
+            grid.Scroll += (s, e) => footer.Invalidate();
+        }
+
+        private void UpdateSummaries()
+        {
+            foreach (GridColumn column in Columns)
+            {
+                GridSummaryItem item = column.SummaryItem;
+                if (!optionsView.ShowFooter || item.SummaryType == DevExpress.Data.SummaryItemType.None || item.FieldName == null && item.DisplayFormat == null)
+                {
+                    item.SummaryValue = null;
+                    continue;
+                }
+                if (item.SummaryType == DevExpress.Data.SummaryItemType.Count)
+                {
+                    item.SummaryValue = RowCount;
+                    continue;
+                }
+                string field = item.FieldName ?? column.FieldName;
+                decimal[] values = Enumerable.Range(0, RowCount).Select(i => GetRowCellValue(i, field))
+                    .Where(v => v != null && v != DBNull.Value).Select(v => Convert.ToDecimal(v)).ToArray();
+                switch (item.SummaryType)
+                {
+                    case DevExpress.Data.SummaryItemType.Min: item.SummaryValue = values.Length == 0 ? 0m : values.Min(); break;
+                    case DevExpress.Data.SummaryItemType.Max: item.SummaryValue = values.Length == 0 ? 0m : values.Max(); break;
+                    case DevExpress.Data.SummaryItemType.Average: item.SummaryValue = values.Length == 0 ? 0m : values.Average(); break;
+                    default: item.SummaryValue = values.Sum(); break;
+                }
+            }
+        }
+
+        private void PaintFooter(object sender, PaintEventArgs e)
+        {
+            int x = -GridControl.HorizontalScrollingOffset;
+            foreach (DataGridViewColumn gridColumn in GridControl.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex))
+            {
+                GridColumn column = gridColumn.Tag as GridColumn;
+                if (column != null && column.SummaryItem.SummaryValue != null)
+                    TextRenderer.DrawText(e.Graphics, string.Format(column.SummaryItem.DisplayFormat ?? "{0}", column.SummaryItem.SummaryValue), GridControl.Font,
+                        new Rectangle(x, 0, gridColumn.Width - 4, footer.Height), Color.Black, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+                x += gridColumn.Width;
+            }
         }
     }
 }

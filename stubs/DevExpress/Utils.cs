@@ -11,6 +11,7 @@ namespace DevExpress.Utils
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
     }
 
     public class AppearanceOptions

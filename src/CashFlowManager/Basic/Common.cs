@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using CashFlowManager.Data;
 using DevExpress.XtraGrid;
@@ -26,9 +27,9 @@ namespace CashFlowManager.Basic
         }
 
         /// <summary>
-        /// 在主窗口中以新的文档页显示查询结果；查询中的 @from、@to 为日期范围
+        /// 在主窗口中以新的文档页显示查询结果；查询中的 @from、@to 为日期范围，args 为其他参数（名称,值…）
         /// </summary>
-        public static void OpenNewContentAsTab(string title, string query, DateTime from, DateTime to)
+        public static void OpenNewContentAsTab(string title, string query, DateTime from, DateTime to, params object[] args)
         {
             DockContent content = new DockContent();
             content.Text = title;
@@ -38,7 +39,7 @@ namespace CashFlowManager.Basic
             GridView view = new GridView();
             grid.MainView = view;
             grid.Dock = DockStyle.Fill;
-            grid.DataSource = DataMgr.Ins.ExecuteForTable(query, "from", from, "to", to);
+            grid.DataSource = DataMgr.Ins.ExecuteForTable(query, new object[] { "from", from, "to", to }.Concat(args).ToArray());
             content.Controls.Add(grid);
             content.Show(FindDockPanel());
         }

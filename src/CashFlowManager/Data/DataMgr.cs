@@ -17,6 +17,11 @@ namespace CashFlowManager.Data
         /// </summary>
         public const string DB_VERSION = "1.0.0.0";
 
+        /// <summary>
+        /// 查询条件中代表“全部”的一项
+        /// </summary>
+        public const string SQL_All = "全部";
+
         private static readonly DataMgr m_instance = new DataMgr(Ini.IniAppPath() + "/CashFlow.db");
 
         /// <summary>

@@ -168,5 +168,27 @@ namespace CashFlowManager.Data
         {
             File.AppendAllText(Ini.IniAppPath() + "/Log.txt", string.Format("{0:yyyy-MM-dd HH:mm:ss} {1}\r\n", DateTime.Now, strMsg));
         }
+
+        private static string FormConfigFile
+        {
+            get { return Ini.IniAppPath() + "/FormCfg.ini"; }
+        }
+
+        /// <summary>
+        /// 窗体的选项（程序目录下 FormCfg.ini 中 窗体名=选项 的一行），没有时为空串
+        /// </summary>
+        public static string LoadFormConfig(string strFormName)
+        {
+            if (!File.Exists(FormConfigFile))
+                return "";
+            string line = File.ReadAllLines(FormConfigFile).FirstOrDefault(l => l.StartsWith(strFormName + "="));
+            return line == null ? "" : line.Substring(strFormName.Length + 1);
+        }
+
+        public static void SaveFormConfig(string strFormName, string strConfig)
+        {
+            string[] lines = File.Exists(FormConfigFile) ? File.ReadAllLines(FormConfigFile) : new string[0];
+            File.WriteAllLines(FormConfigFile, lines.Where(l => !l.StartsWith(strFormName + "=")).Concat(new[] { strFormName + "=" + strConfig }));
+        }
     }
 }

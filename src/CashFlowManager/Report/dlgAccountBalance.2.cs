@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using CashFlowManager.DataAccess;
 
 namespace CashFlowManager.Report
 {

@@ -111,7 +111,7 @@ namespace CashFlowManager.Report
 
         internal static object GetIconResource()
         {
-            return CashFlowManager.Properties.Resources.Gr0FaH8lU1();
+            return CashFlowManager.Properties.Resources.help;
         }
 
         internal static void SetAppearanceImage(object appearance, object image)
@@ -152,7 +152,7 @@ namespace CashFlowManager.Report
 
         internal static object GetTipImageResource()
         {
-            return CashFlowManager.Properties.Resources.vEPFbmxZKE();
+            return CashFlowManager.Properties.Resources.info;
         }
 
         internal static void SetToolTipItemImage(object item, object image)
