@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -182,6 +183,40 @@ namespace CashFlowManager.Tests
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(3, lines.Length);
                 Assert.StartsWith("现金\t1,150.00\t300.00\t30.00\t1,420.00", lines[1]);
+            });
+        }
+
+        /// <summary>The program's user settings (Properties.Settings.Default).</summary>
+        private static ApplicationSettingsBase Settings
+        {
+            get { return (ApplicationSettingsBase)typeof(dlgHomepage).Assembly.GetType("CashFlowManager.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
+        [Fact]
+        public void TheHomepageChartsTheBalancesAndKeepsTheChoiceOfIncomeOrExpense()
+        {
+            Settings["dlgHomepageBalanceConfig"] = "1,0";
+            Settings.Save();
+            AddEntry(1, 1, 1, 80, 0, DateTime.Today);
+            Ui.Run(() =>
+            {
+                dlgHomepage page = Open(new dlgHomepage());
+                DataTable balances = (DataTable)Ui.Find<ChartControl>(page, "chartBalance").DataSource;
+                Assert.Equal(new object[] { "现金", 1500.0 }, balances.Rows[0].ItemArray);
+                Assert.Equal(new object[] { "银行", 5600.0 }, balances.Rows[1].ItemArray);
+                ChartControl subjects = Ui.Find<ChartControl>(page, "chartSubject");
+                Assert.Equal(80.0, ((DataTable)subjects.DataSource).Rows[0]["收入"]);
+                Ui.Find<CheckEdit>(page, "checkSecond").Checked = true;
+                Assert.False(Ui.Find<CheckEdit>(page, "checkFirst").Checked);
+                page.Close();
+
+                Settings.Reload();
+                page = Open(new dlgHomepage());
+                Assert.True(Ui.Find<CheckEdit>(page, "checkSecond").Checked);
+                Assert.False(Ui.Find<CheckEdit>(page, "checkFirst").Checked);
+                subjects = Ui.Find<ChartControl>(page, "chartSubject");
+                Assert.False(subjects.Series["收入"].Visible);
+                Assert.True(subjects.Series["支出"].Visible);
             });
         }
 

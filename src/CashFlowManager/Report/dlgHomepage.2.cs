@@ -1,11 +1,8 @@
 using System.Windows.Forms;
-using CashFlowManager.Function;
 using CashFlowManager.Properties;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using BrideDex;
 using BrideDex.Dev;
-using BrideDex.Function.Print;
 using BrideDex.Interface;
 using WeifenLuo.WinFormsUI.Docking;
 
