@@ -44,7 +44,33 @@ namespace DevExpress.XtraEditors
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         public AppearanceObject Appearance { get { return appearance; } }
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
+        private LabelAutoSizeMode autoSizeMode;
+
+        public LabelControl() { AutoSizeMode = LabelAutoSizeMode.Default; }
+
+        /// <summary>
+        /// Default and Horizontal grow the label to the width of its text, Vertical to the height of its text
+        /// wrapped at its width; None keeps the size it is given.
+        /// </summary>
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set
+            {
+                autoSizeMode = value;
+                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+                if (value == LabelAutoSizeMode.Vertical)
+                    Height = 0;
+            }
+        }
+
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (autoSizeMode == LabelAutoSizeMode.Vertical)
+                Height = 0;
+        }
+
         public ImageAlignToText ImageAlignToText { get; set; }
         public SuperToolTip SuperTip { get; set; }
     }

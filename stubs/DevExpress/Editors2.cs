@@ -322,10 +322,12 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl
     {
-        // A label is never lower than one line of its font: Mono draws no text in a lower label.
+        // A label is never lower than one line of its font: Mono draws no text in a lower label. With
+        // vertical auto-size it is as high as its text wrapped at its width.
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            base.SetBoundsCore(x, y, width, Math.Max(height, PreferredHeight), specified);
+            int least = AutoSizeMode == LabelAutoSizeMode.Vertical ? GetPreferredSize(new Size(width, 0)).Height : PreferredHeight;
+            base.SetBoundsCore(x, y, width, Math.Max(height, least), specified);
         }
     }
 

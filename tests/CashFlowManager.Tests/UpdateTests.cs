@@ -88,6 +88,8 @@ namespace CashFlowManager.Tests
                 LabelControl label = Ui.Find<LabelControl>(dlg, "label3");
                 Ui.WaitFor(() => label.Text != "大小：");
                 Assert.Equal("现在没有更新", label.Text);
+                // The whole message shows: the 60 px label of the designer grows to its text.
+                Assert.Equal(label.PreferredWidth, label.Width);
                 Assert.True(Ui.Find<MarqueeProgressBarControl>(dlg, "m_progBar").Properties.Stopped);
                 Assert.Null(Ui.OpenForm<MessageDialog>());
             });
