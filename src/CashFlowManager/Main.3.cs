@@ -1,4 +1,6 @@
+using System.Linq;
 using System.Windows.Forms;
+using BrideDex.Interface;
 
 using DevExpress.XtraPrinting.Localization;
 using DevExpress.XtraEditors;
@@ -28,5 +30,115 @@ namespace CashFlowManager {
 		/// </summary>
 		public static Main Instance;
         #endregion
+
+		/// <summary>
+		/// 关闭时是否需要确认（启动完成后才打开）
+		/// </summary>
+		private bool m_bCloseNeedConfirm = false;
+
+		/// <summary>
+		/// 启动是否已完成
+		/// </summary>
+		public bool IsStartupComplete = false;
+
+		/// <summary>
+		/// 是否已打开以 key 标识的停靠窗口（报表以类型全名，录入窗口以标签文字为 key）；已打开时将其激活
+		/// </summary>
+		public bool ExistsDockForm(string key)
+		{
+			foreach (IDockContent content in MainDockPanel.Contents)
+			{
+				if (content.GetType().ToString() == key || content.DockHandler.TabText == key)
+				{
+					content.DockHandler.Activate();
+					return true;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// 在主窗口中停靠显示窗口
+		/// </summary>
+		public void ShowDockContent(DockContent content)
+		{
+			ShowDockContent(content, DockState.Document);
+		}
+
+		public void ShowDockContent(DockContent content, DockState dockState)
+		{
+			content.Show(MainDockPanel, dockState);
+		}
+
+		/// <summary>
+		/// 刷新除 except 外所有打开的窗口
+		/// </summary>
+		public void 刷新(Form except)
+		{
+			foreach (IDockContent content in MainDockPanel.Contents.ToArray())
+			{
+				IRefresh refresh = content as IRefresh;
+				if (refresh != null && content != except)
+					refresh.RefreshTheData(null, System.EventArgs.Empty);
+			}
+		}
+
+		/// <summary>
+		/// 刷新所有打开的窗口
+		/// </summary>
+		public void 刷新()
+		{
+			刷新(null);
+		}
+
+		/// <summary>
+		/// 刷新当前窗口
+		/// </summary>
+		public void 刷新_当前()
+		{
+			IRefresh refresh = MainDockPanel.ActiveDocument as IRefresh;
+			if (refresh != null)
+				refresh.RefreshTheData(null, System.EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// 关闭当前窗口
+		/// </summary>
+		public void CloseChildActive()
+		{
+			if (MainDockPanel.ActiveDocument != null)
+				MainDockPanel.ActiveDocument.DockHandler.Close();
+		}
+
+		/// <summary>
+		/// 关闭所有打开的子窗口
+		/// </summary>
+		public void CloseAllChild()
+		{
+			foreach (IDockContent content in MainDockPanel.Documents.ToArray())
+				content.DockHandler.Close();
+		}
+
+		/// <summary>
+		/// 关闭当前窗口外的全部其他窗口
+		/// </summary>
+		public void CloseAllOtherChild()
+		{
+			foreach (IDockContent content in MainDockPanel.Documents.ToArray())
+			{
+				if (content != MainDockPanel.ActiveDocument)
+					content.DockHandler.Close();
+			}
+		}
+
+		/// <summary>
+		/// 设置屏幕操作锁定：锁定时窗口不能操作，重新登录后解锁
+		/// </summary>
+		public void Lock(bool bLock)
+		{
+			Enabled = !bLock;
+			if (bLock && new dlgLogin().ShowDialog() == DialogResult.OK)
+				Enabled = true;
+		}
     }
 }

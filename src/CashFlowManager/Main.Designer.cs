@@ -10,6 +10,24 @@ namespace CashFlowManager
 {
     partial class Main
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Disposes resources used by the form.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Vom Windows Form-Designer generierter Code
 
         /// <summary>
@@ -198,7 +216,7 @@ namespace CashFlowManager
             this.IconImageList.Images.SetKeyName(2, "B-circle-blue.png");
             this.IconImageList.Images.SetKeyName(3, "B-circleInv-blue.png");
             this.IconImageList.Images.SetKeyName(4, "B-circle-pink.png");
-            this.IconImageList.Images.SetKeyName(5, "B-circle-pink.png");
+            this.IconImageList.Images.SetKeyName(5, "B-circleInv-pink.png");
             this.IconImageList.Images.SetKeyName(6, "B-circle-black.png");
             this.IconImageList.Images.SetKeyName(7, "B-circleInv-black.png");
             this.IconImageList.Images.SetKeyName(8, "B-box-green.png");
@@ -215,7 +233,6 @@ namespace CashFlowManager
             this.TrayIcon.Icon = ((System.Drawing.Icon)(resources.GetObject("TrayIcon.Icon")));
             this.TrayIcon.Text = "Cash flow";
             this.TrayIcon.Visible = true;
-            this.TrayIcon.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.HandleTrayIconMouseDoubleClick);
             // 
             // TrayMenu
             // 
@@ -231,7 +248,6 @@ namespace CashFlowManager
             this.TrayMainItem.Name = "TrayMainItem";
             this.TrayMainItem.Size = new System.Drawing.Size(116, 22);
             this.TrayMainItem.Text = "主界面(&M)";
-            this.TrayMainItem.Click += new System.EventHandler(this.HandleTrayMainItemClick);
             // 
             // TraySeparator
             // 
@@ -243,12 +259,10 @@ namespace CashFlowManager
             this.TrayOutputItem.Name = "TrayOutputItem";
             this.TrayOutputItem.Size = new System.Drawing.Size(116, 22);
             this.TrayOutputItem.Text = "出力(外)";
-            this.TrayOutputItem.Click += new System.EventHandler(this.HandleTrayOutputItemClick);
             // 
             // CheckTimer
             // 
             this.CheckTimer.Interval = 1000;
-            this.CheckTimer.Tick += new System.EventHandler(this.HandleCheckTimerTick);
             // 
             // MainStatusStrip
             // 
@@ -301,7 +315,6 @@ namespace CashFlowManager
             this.StatusLinkLabel.Size = new System.Drawing.Size(103, 21);
             this.StatusLinkLabel.Text = "www.vendor.example";
             this.StatusLinkLabel.ToolTipText = "www.vendor.example";
-            this.StatusLinkLabel.Click += new System.EventHandler(this.HandleStatusLinkLabelClick);
             // 
             // StatusMessageLabel
             // 
@@ -358,7 +371,6 @@ namespace CashFlowManager
             this.ToolButton1.Size = new System.Drawing.Size(36, 53);
             this.ToolButton1.Text = "ToolButton1";
             this.ToolButton1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton1.Click += new System.EventHandler(this.HandleToolButton1Click);
             // 
             // ToolSeparator1
             // 
@@ -375,7 +387,6 @@ namespace CashFlowManager
             this.ToolButton2.Text = "ToolButton2";
             this.ToolButton2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ToolButton2.ToolTipText = "ToolButton2";
-            this.ToolButton2.Click += new System.EventHandler(this.HandleToolButton2Click);
             // 
             // ToolButton3
             // 
@@ -387,7 +398,6 @@ namespace CashFlowManager
             this.ToolButton3.Text = "ToolButton3";
             this.ToolButton3.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ToolButton3.ToolTipText = "ToolButton3";
-            this.ToolButton3.Click += new System.EventHandler(this.HandleToolButton3Click);
             // 
             // ToolButton4
             // 
@@ -399,7 +409,6 @@ namespace CashFlowManager
             this.ToolButton4.Text = "ToolButton4";
             this.ToolButton4.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ToolButton4.ToolTipText = "ToolButton4";
-            this.ToolButton4.Click += new System.EventHandler(this.HandleToolButton4Click);
             // 
             // ToolButton5
             // 
@@ -411,7 +420,6 @@ namespace CashFlowManager
             this.ToolButton5.Text = "ToolButton5";
             this.ToolButton5.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ToolButton5.ToolTipText = "ToolButton5";
-            this.ToolButton5.Click += new System.EventHandler(this.HandleToolButton5Click);
             // 
             // ToolSeparator2
             // 
@@ -428,7 +436,6 @@ namespace CashFlowManager
             this.ToolButton6.Text = "ToolButton6";
             this.ToolButton6.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ToolButton6.ToolTipText = "ToolButton6";
-            this.ToolButton6.Click += new System.EventHandler(this.HandleToolButton6Click);
             // 
             // ToolButton7
             // 
@@ -439,7 +446,6 @@ namespace CashFlowManager
             this.ToolButton7.Size = new System.Drawing.Size(60, 53);
             this.ToolButton7.Text = "ToolButton7";
             this.ToolButton7.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton7.Click += new System.EventHandler(this.HandleToolButton7Click);
             // 
             // ToolButton8
             // 
@@ -450,7 +456,6 @@ namespace CashFlowManager
             this.ToolButton8.Size = new System.Drawing.Size(60, 53);
             this.ToolButton8.Text = "ToolButton8";
             this.ToolButton8.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton8.Click += new System.EventHandler(this.HandleToolButton8Click);
             // 
             // ToolButton9
             // 
@@ -461,7 +466,6 @@ namespace CashFlowManager
             this.ToolButton9.Size = new System.Drawing.Size(60, 53);
             this.ToolButton9.Text = "ToolButton9";
             this.ToolButton9.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton9.Click += new System.EventHandler(this.HandleToolButton9Click);
             // 
             // ToolSeparator3
             // 
@@ -477,7 +481,6 @@ namespace CashFlowManager
             this.ToolButton10.Size = new System.Drawing.Size(36, 53);
             this.ToolButton10.Text = "ToolButton10";
             this.ToolButton10.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton10.Click += new System.EventHandler(this.HandleToolButton10Click);
             // 
             // ToolButton11
             // 
@@ -488,7 +491,6 @@ namespace CashFlowManager
             this.ToolButton11.Size = new System.Drawing.Size(36, 53);
             this.ToolButton11.Text = "ToolButton11";
             this.ToolButton11.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton11.Click += new System.EventHandler(this.HandleToolButton11Click);
             // 
             // ToolSeparator4
             // 
@@ -505,7 +507,6 @@ namespace CashFlowManager
             this.ToolButton12.Text = "ToolButton12";
             this.ToolButton12.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ToolButton12.ToolTipText = "ToolButton12";
-            this.ToolButton12.Click += new System.EventHandler(this.HandleToolButton12Click);
             // 
             // ToolSeparator5
             // 
@@ -521,7 +522,6 @@ namespace CashFlowManager
             this.ToolButton13.Size = new System.Drawing.Size(36, 53);
             this.ToolButton13.Text = "ToolButton13";
             this.ToolButton13.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton13.Click += new System.EventHandler(this.HandleToolButton13Click);
             // 
             // ToolButton14
             // 
@@ -532,7 +532,6 @@ namespace CashFlowManager
             this.ToolButton14.Size = new System.Drawing.Size(36, 53);
             this.ToolButton14.Text = "ToolButton14";
             this.ToolButton14.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton14.Click += new System.EventHandler(this.HandleToolButton14Click);
             // 
             // ToolSeparator6
             // 
@@ -548,7 +547,6 @@ namespace CashFlowManager
             this.ToolButton15.Size = new System.Drawing.Size(36, 53);
             this.ToolButton15.Text = "ToolButton15";
             this.ToolButton15.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton15.Click += new System.EventHandler(this.HandleToolButton15Click);
             // 
             // ToolButton16
             // 
@@ -560,7 +558,6 @@ namespace CashFlowManager
             this.ToolButton16.Text = "ToolButton16";
             this.ToolButton16.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ToolButton16.ToolTipText = "ToolButton16";
-            this.ToolButton16.Click += new System.EventHandler(this.HandleToolButton16Click);
             // 
             // ToolButton17
             // 
@@ -573,7 +570,6 @@ namespace CashFlowManager
             this.ToolButton17.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.ToolButton17.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ToolButton17.ToolTipText = "ToolButton17";
-            this.ToolButton17.Click += new System.EventHandler(this.HandleToolButton17Click);
             // 
             // ToolSeparator7
             // 
@@ -590,7 +586,6 @@ namespace CashFlowManager
             this.ToolButton18.Text = "ToolButton18";
             this.ToolButton18.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ToolButton18.ToolTipText = "看板茶水間";
-            this.ToolButton18.Click += new System.EventHandler(this.HandleToolButton18Click);
             // 
             // ToolButton19
             // 
@@ -601,7 +596,6 @@ namespace CashFlowManager
             this.ToolButton19.Size = new System.Drawing.Size(36, 53);
             this.ToolButton19.Text = "ToolButton19";
             this.ToolButton19.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ToolButton19.Click += new System.EventHandler(this.HandleToolButton19Click);
             // 
             // MainMenu
             // 
@@ -648,7 +642,6 @@ namespace CashFlowManager
             this.MergeFlowItem.ShortcutKeys = System.Windows.Forms.Keys.F5;
             this.MergeFlowItem.Size = new System.Drawing.Size(162, 22);
             this.MergeFlowItem.Text = "流水統合";
-            this.MergeFlowItem.Click += new System.EventHandler(this.HandleMergeFlowItemClick);
             // 
             // MainScreenSeparator1
             // 
@@ -661,7 +654,6 @@ namespace CashFlowManager
             this.VisualAnalysisItem.ShortcutKeys = System.Windows.Forms.Keys.F2;
             this.VisualAnalysisItem.Size = new System.Drawing.Size(162, 22);
             this.VisualAnalysisItem.Text = "可視化分析(F2)";
-            this.VisualAnalysisItem.Click += new System.EventHandler(this.HandleVisualAnalysisItemClick);
             // 
             // BoardItem
             // 
@@ -670,7 +662,6 @@ namespace CashFlowManager
             this.BoardItem.Size = new System.Drawing.Size(162, 22);
             this.BoardItem.Text = "看板茶水間";
             this.BoardItem.ToolTipText = "看板茶水間";
-            this.BoardItem.Click += new System.EventHandler(this.HandleBoardItemClick);
             // 
             // MainScreenSeparator2
             // 
@@ -683,7 +674,6 @@ namespace CashFlowManager
             this.ShortcutF11Item.ShortcutKeys = System.Windows.Forms.Keys.F11;
             this.ShortcutF11Item.Size = new System.Drawing.Size(162, 22);
             this.ShortcutF11Item.Text = "事件管理簿";
-            this.ShortcutF11Item.Click += new System.EventHandler(this.HandleShortcutF11ItemClick);
             // 
             // ShortcutF12Item
             // 
@@ -691,7 +681,6 @@ namespace CashFlowManager
             this.ShortcutF12Item.ShortcutKeys = System.Windows.Forms.Keys.F12;
             this.ShortcutF12Item.Size = new System.Drawing.Size(162, 22);
             this.ShortcutF12Item.Text = "CashRegister";
-            this.ShortcutF12Item.Click += new System.EventHandler(this.HandleShortcutF12ItemClick);
             // 
             // MainScreenSeparator3
             // 
@@ -713,14 +702,12 @@ namespace CashFlowManager
             this.AppExportItem.Name = "AppExportItem";
             this.AppExportItem.Size = new System.Drawing.Size(140, 22);
             this.AppExportItem.Text = "app連携出力";
-            this.AppExportItem.Click += new System.EventHandler(this.HandleAppExportItemClick);
             // 
             // AppAnalysisItem
             // 
             this.AppAnalysisItem.Name = "AppAnalysisItem";
             this.AppAnalysisItem.Size = new System.Drawing.Size(140, 22);
             this.AppAnalysisItem.Text = "app連携分析";
-            this.AppAnalysisItem.Click += new System.EventHandler(this.HandleAppAnalysisItemClick);
             // 
             // MainScreenSeparator4
             // 
@@ -732,7 +719,6 @@ namespace CashFlowManager
             this.ExternalOutputItem.Name = "ExternalOutputItem";
             this.ExternalOutputItem.Size = new System.Drawing.Size(162, 22);
             this.ExternalOutputItem.Text = "出力(外)";
-            this.ExternalOutputItem.Click += new System.EventHandler(this.HandleExternalOutputItemClick);
             // 
             // FileMenu
             // 
@@ -758,14 +744,12 @@ namespace CashFlowManager
             this.FileItem1.Name = "FileItem1";
             this.FileItem1.Size = new System.Drawing.Size(187, 22);
             this.FileItem1.Text = "FileItem1";
-            this.FileItem1.Click += new System.EventHandler(this.HandleFileItem1Click);
             // 
             // FileItem2
             // 
             this.FileItem2.Name = "FileItem2";
             this.FileItem2.Size = new System.Drawing.Size(187, 22);
             this.FileItem2.Text = "FileItem2";
-            this.FileItem2.Click += new System.EventHandler(this.HandleFileItem2Click);
             // 
             // FileSeparator1
             // 
@@ -777,14 +761,12 @@ namespace CashFlowManager
             this.FileItem3.Name = "FileItem3";
             this.FileItem3.Size = new System.Drawing.Size(187, 22);
             this.FileItem3.Text = "FileItem3";
-            this.FileItem3.Click += new System.EventHandler(this.HandleFileItem3Click);
             // 
             // FileItem4
             // 
             this.FileItem4.Name = "FileItem4";
             this.FileItem4.Size = new System.Drawing.Size(187, 22);
             this.FileItem4.Text = "FileItem4";
-            this.FileItem4.Click += new System.EventHandler(this.HandleFileItem4Click);
             // 
             // OptionItem
             // 
@@ -803,7 +785,6 @@ namespace CashFlowManager
             this.ChangeDateRestartItem.Name = "ChangeDateRestartItem";
             this.ChangeDateRestartItem.Size = new System.Drawing.Size(187, 22);
             this.ChangeDateRestartItem.Text = "当日を変更して起動";
-            this.ChangeDateRestartItem.Click += new System.EventHandler(this.HandleChangeDateRestartItemClick);
             // 
             // ReloadFileItem
             // 
@@ -822,14 +803,12 @@ namespace CashFlowManager
             this.FileItem5.Name = "FileItem5";
             this.FileItem5.Size = new System.Drawing.Size(187, 22);
             this.FileItem5.Text = "FileItem5";
-            this.FileItem5.Click += new System.EventHandler(this.HandleFileItem5Click);
             // 
             // FileItem6
             // 
             this.FileItem6.Name = "FileItem6";
             this.FileItem6.Size = new System.Drawing.Size(187, 22);
             this.FileItem6.Text = "FileItem6";
-            this.FileItem6.Click += new System.EventHandler(this.HandleFileItem6Click);
             // 
             // MaintenanceMenu
             // 
@@ -861,7 +840,6 @@ namespace CashFlowManager
             this.SymbolNoteItem.Name = "SymbolNoteItem";
             this.SymbolNoteItem.Size = new System.Drawing.Size(190, 22);
             this.SymbolNoteItem.Text = "記號備考登録";
-            this.SymbolNoteItem.Click += new System.EventHandler(this.HandleSymbolNoteItemClick);
             // 
             // MaintenanceSeparator1
             // 
@@ -873,14 +851,12 @@ namespace CashFlowManager
             this.ResetSubLedgerItem.Name = "ResetSubLedgerItem";
             this.ResetSubLedgerItem.Size = new System.Drawing.Size(190, 22);
             this.ResetSubLedgerItem.Text = "選択子帳項目初期化";
-            this.ResetSubLedgerItem.Click += new System.EventHandler(this.HandleResetSubLedgerItemClick);
             // 
             // ClearWalletLogItem
             // 
             this.ClearWalletLogItem.Name = "ClearWalletLogItem";
             this.ClearWalletLogItem.Size = new System.Drawing.Size(190, 22);
             this.ClearWalletLogItem.Text = "財布Log消去";
-            this.ClearWalletLogItem.Click += new System.EventHandler(this.HandleClearWalletLogItemClick);
             // 
             // MaintenanceSeparator2
             // 
@@ -892,7 +868,6 @@ namespace CashFlowManager
             this.CleanupItem.Name = "CleanupItem";
             this.CleanupItem.Size = new System.Drawing.Size(190, 22);
             this.CleanupItem.Text = "大扫除!";
-            this.CleanupItem.Click += new System.EventHandler(this.HandleCleanupItemClick);
             // 
             // MaintenanceSeparator3
             // 
@@ -911,14 +886,12 @@ namespace CashFlowManager
             this.DatabaseItem.Name = "DatabaseItem";
             this.DatabaseItem.Size = new System.Drawing.Size(190, 22);
             this.DatabaseItem.Text = "データベース";
-            this.DatabaseItem.Click += new System.EventHandler(this.HandleDatabaseItemClick);
             // 
             // MiscItem
             // 
             this.MiscItem.Name = "MiscItem";
             this.MiscItem.Size = new System.Drawing.Size(190, 22);
             this.MiscItem.Text = "雑用(その他)";
-            this.MiscItem.Click += new System.EventHandler(this.HandleMiscItemClick);
             // 
             // ToolsMenu
             // 
@@ -952,35 +925,30 @@ namespace CashFlowManager
             this.ToolsItem1.Name = "ToolsItem1";
             this.ToolsItem1.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem1.Text = "ToolsItem1";
-            this.ToolsItem1.Click += new System.EventHandler(this.HandleToolsItem1Click);
             // 
             // ToolsItem2
             // 
             this.ToolsItem2.Name = "ToolsItem2";
             this.ToolsItem2.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem2.Text = "ToolsItem2";
-            this.ToolsItem2.Click += new System.EventHandler(this.HandleToolsItem2Click);
             // 
             // ToolsItem3
             // 
             this.ToolsItem3.Name = "ToolsItem3";
             this.ToolsItem3.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem3.Text = "ToolsItem3";
-            this.ToolsItem3.Click += new System.EventHandler(this.HandleToolsItem3Click);
             // 
             // ToolsItem4
             // 
             this.ToolsItem4.Name = "ToolsItem4";
             this.ToolsItem4.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem4.Text = "ToolsItem4";
-            this.ToolsItem4.Click += new System.EventHandler(this.HandleToolsItem4Click);
             // 
             // ToolsItem5
             // 
             this.ToolsItem5.Name = "ToolsItem5";
             this.ToolsItem5.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem5.Text = "ToolsItem5";
-            this.ToolsItem5.Click += new System.EventHandler(this.HandleToolsItem5Click);
             // 
             // ToolsSeparator1
             // 
@@ -992,28 +960,24 @@ namespace CashFlowManager
             this.CompactViewItem.Name = "CompactViewItem";
             this.CompactViewItem.Size = new System.Drawing.Size(190, 22);
             this.CompactViewItem.Text = "画面表示 [縮小]";
-            this.CompactViewItem.Click += new System.EventHandler(this.HandleCompactViewItemClick);
             // 
             // ToolsItem6
             // 
             this.ToolsItem6.Name = "ToolsItem6";
             this.ToolsItem6.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem6.Text = "ToolsItem6";
-            this.ToolsItem6.Click += new System.EventHandler(this.HandleToolsItem6Click);
             // 
             // ToolsItem7
             // 
             this.ToolsItem7.Name = "ToolsItem7";
             this.ToolsItem7.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem7.Text = "ToolsItem7";
-            this.ToolsItem7.Click += new System.EventHandler(this.HandleToolsItem7Click);
             // 
             // ToolsItem8
             // 
             this.ToolsItem8.Name = "ToolsItem8";
             this.ToolsItem8.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem8.Text = "ToolsItem8";
-            this.ToolsItem8.Click += new System.EventHandler(this.HandleToolsItem8Click);
             // 
             // ToolsSeparator2
             // 
@@ -1025,21 +989,18 @@ namespace CashFlowManager
             this.ToolsItem9.Name = "ToolsItem9";
             this.ToolsItem9.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem9.Text = "ToolsItem9";
-            this.ToolsItem9.Click += new System.EventHandler(this.HandleToolsItem9Click);
             // 
             // ToolsItem10
             // 
             this.ToolsItem10.Name = "ToolsItem10";
             this.ToolsItem10.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem10.Text = "ToolsItem10";
-            this.ToolsItem10.Click += new System.EventHandler(this.HandleToolsItem10Click);
             // 
             // ToolsItem11
             // 
             this.ToolsItem11.Name = "ToolsItem11";
             this.ToolsItem11.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem11.Text = "ToolsItem11";
-            this.ToolsItem11.Click += new System.EventHandler(this.HandleToolsItem11Click);
             // 
             // OpenManualItem
             // 
@@ -1053,14 +1014,12 @@ namespace CashFlowManager
             this.ToolsItem12.Name = "ToolsItem12";
             this.ToolsItem12.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem12.Text = "ToolsItem12";
-            this.ToolsItem12.Click += new System.EventHandler(this.HandleToolsItem12Click);
             // 
             // ToolsItem13
             // 
             this.ToolsItem13.Name = "ToolsItem13";
             this.ToolsItem13.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem13.Text = "ToolsItem13";
-            this.ToolsItem13.Click += new System.EventHandler(this.HandleToolsItem13Click);
             // 
             // ToolsSeparator3
             // 
@@ -1072,14 +1031,12 @@ namespace CashFlowManager
             this.ToolsItem14.Name = "ToolsItem14";
             this.ToolsItem14.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem14.Text = "ToolsItem14";
-            this.ToolsItem14.Click += new System.EventHandler(this.HandleToolsItem14Click);
             // 
             // ToolsItem15
             // 
             this.ToolsItem15.Name = "ToolsItem15";
             this.ToolsItem15.Size = new System.Drawing.Size(190, 22);
             this.ToolsItem15.Text = "ToolsItem15";
-            this.ToolsItem15.Click += new System.EventHandler(this.HandleToolsItem15Click);
             // 
             // ReportsMenu
             // 
@@ -1099,7 +1056,6 @@ namespace CashFlowManager
             this.ReportsItem1.Name = "ReportsItem1";
             this.ReportsItem1.Size = new System.Drawing.Size(140, 22);
             this.ReportsItem1.Text = "ReportsItem1";
-            this.ReportsItem1.Click += new System.EventHandler(this.HandleReportsItem1Click);
             // 
             // ReportsSeparator1
             // 
@@ -1111,28 +1067,24 @@ namespace CashFlowManager
             this.ReportsItem2.Name = "ReportsItem2";
             this.ReportsItem2.Size = new System.Drawing.Size(140, 22);
             this.ReportsItem2.Text = "ReportsItem2";
-            this.ReportsItem2.Click += new System.EventHandler(this.HandleReportsItem2Click);
             // 
             // ReportsItem3
             // 
             this.ReportsItem3.Name = "ReportsItem3";
             this.ReportsItem3.Size = new System.Drawing.Size(140, 22);
             this.ReportsItem3.Text = "ReportsItem3";
-            this.ReportsItem3.Click += new System.EventHandler(this.HandleReportsItem3Click);
             // 
             // ReportsItem4
             // 
             this.ReportsItem4.Name = "ReportsItem4";
             this.ReportsItem4.Size = new System.Drawing.Size(140, 22);
             this.ReportsItem4.Text = "ReportsItem4";
-            this.ReportsItem4.Click += new System.EventHandler(this.HandleReportsItem4Click);
             // 
             // ReportsItem5
             // 
             this.ReportsItem5.Name = "ReportsItem5";
             this.ReportsItem5.Size = new System.Drawing.Size(140, 22);
             this.ReportsItem5.Text = "ReportsItem5";
-            this.ReportsItem5.Click += new System.EventHandler(this.HandleReportsItem5Click);
             // 
             // DataMenu
             // 
@@ -1155,14 +1107,12 @@ namespace CashFlowManager
             this.DataItem1.Name = "DataItem1";
             this.DataItem1.Size = new System.Drawing.Size(142, 22);
             this.DataItem1.Text = "DataItem1";
-            this.DataItem1.Click += new System.EventHandler(this.HandleDataItem1Click);
             // 
             // DataItem2
             // 
             this.DataItem2.Name = "DataItem2";
             this.DataItem2.Size = new System.Drawing.Size(142, 22);
             this.DataItem2.Text = "DataItem2";
-            this.DataItem2.Click += new System.EventHandler(this.HandleDataItem2Click);
             // 
             // DataSeparator1
             // 
@@ -1175,7 +1125,6 @@ namespace CashFlowManager
             this.DataDatabaseItem.Size = new System.Drawing.Size(142, 22);
             this.DataDatabaseItem.Text = "データベース";
             this.DataDatabaseItem.ToolTipText = "データベース";
-            this.DataDatabaseItem.Click += new System.EventHandler(this.HandleDataDatabaseItemClick);
             // 
             // DataSeparator2
             // 
@@ -1187,28 +1136,24 @@ namespace CashFlowManager
             this.DataItem3.Name = "DataItem3";
             this.DataItem3.Size = new System.Drawing.Size(142, 22);
             this.DataItem3.Text = "DataItem3";
-            this.DataItem3.Click += new System.EventHandler(this.HandleDataItem3Click);
             // 
             // DataItem4
             // 
             this.DataItem4.Name = "DataItem4";
             this.DataItem4.Size = new System.Drawing.Size(142, 22);
             this.DataItem4.Text = "DataItem4";
-            this.DataItem4.Click += new System.EventHandler(this.HandleDataItem4Click);
             // 
             // DataItem5
             // 
             this.DataItem5.Name = "DataItem5";
             this.DataItem5.Size = new System.Drawing.Size(142, 22);
             this.DataItem5.Text = "DataItem5";
-            this.DataItem5.Click += new System.EventHandler(this.HandleDataItem5Click);
             // 
             // DataItem6
             // 
             this.DataItem6.Name = "DataItem6";
             this.DataItem6.Size = new System.Drawing.Size(142, 22);
             this.DataItem6.Text = "DataItem6";
-            this.DataItem6.Click += new System.EventHandler(this.HandleDataItem6Click);
             // 
             // UtilityMenu
             // 
@@ -1229,14 +1174,12 @@ namespace CashFlowManager
             this.Base64Item.Name = "Base64Item";
             this.Base64Item.Size = new System.Drawing.Size(141, 22);
             this.Base64Item.Text = "be64変換";
-            this.Base64Item.Click += new System.EventHandler(this.HandleBase64ItemClick);
             // 
             // UtilityItem1
             // 
             this.UtilityItem1.Name = "UtilityItem1";
             this.UtilityItem1.Size = new System.Drawing.Size(141, 22);
             this.UtilityItem1.Text = "UtilityItem1";
-            this.UtilityItem1.Click += new System.EventHandler(this.HandleUtilityItem1Click);
             // 
             // UtilitySeparator1
             // 
@@ -1248,14 +1191,12 @@ namespace CashFlowManager
             this.UtilityItem2.Name = "UtilityItem2";
             this.UtilityItem2.Size = new System.Drawing.Size(141, 22);
             this.UtilityItem2.Text = "UtilityItem2";
-            this.UtilityItem2.Click += new System.EventHandler(this.HandleUtilityItem2Click);
             // 
             // UtilityItem3
             // 
             this.UtilityItem3.Name = "UtilityItem3";
             this.UtilityItem3.Size = new System.Drawing.Size(141, 22);
             this.UtilityItem3.Text = "UtilityItem3";
-            this.UtilityItem3.Click += new System.EventHandler(this.HandleUtilityItem3Click);
             // 
             // UtilitySeparator2
             // 
@@ -1267,7 +1208,6 @@ namespace CashFlowManager
             this.UtilityItem4.Name = "UtilityItem4";
             this.UtilityItem4.Size = new System.Drawing.Size(141, 22);
             this.UtilityItem4.Text = "UtilityItem4";
-            this.UtilityItem4.Click += new System.EventHandler(this.HandleUtilityItem4Click);
             // 
             // WindowMenu
             // 
@@ -1284,14 +1224,12 @@ namespace CashFlowManager
             this.WindowItem2.Name = "WindowItem2";
             this.WindowItem2.Size = new System.Drawing.Size(164, 22);
             this.WindowItem2.Text = "WindowItem2";
-            this.WindowItem2.Click += new System.EventHandler(this.HandleWindowItem2Click);
             // 
             // WindowItem1
             // 
             this.WindowItem1.Name = "WindowItem1";
             this.WindowItem1.Size = new System.Drawing.Size(164, 22);
             this.WindowItem1.Text = "WindowItem1";
-            this.WindowItem1.Click += new System.EventHandler(this.HandleWindowItem1Click);
             // 
             // ShortcutMenu
             // 
@@ -1313,42 +1251,36 @@ namespace CashFlowManager
             this.ShortcutF5Item.Name = "ShortcutF5Item";
             this.ShortcutF5Item.Size = new System.Drawing.Size(165, 22);
             this.ShortcutF5Item.Text = "流水統合(F5)";
-            this.ShortcutF5Item.Click += new System.EventHandler(this.HandleShortcutF5ItemClick);
             // 
             // ShortcutF2Item
             // 
             this.ShortcutF2Item.Name = "ShortcutF2Item";
             this.ShortcutF2Item.Size = new System.Drawing.Size(165, 22);
             this.ShortcutF2Item.Text = "可視化分析(F2)";
-            this.ShortcutF2Item.Click += new System.EventHandler(this.HandleShortcutF2ItemClick);
             // 
             // TertiaryMenuItem
             // 
             this.TertiaryMenuItem.Name = "TertiaryMenuItem";
             this.TertiaryMenuItem.Size = new System.Drawing.Size(165, 22);
             this.TertiaryMenuItem.Text = "看板茶水間(F10)";
-            this.TertiaryMenuItem.Click += new System.EventHandler(this.HandleTertiaryMenuItemClick);
             // 
             // ShortcutEventItem
             // 
             this.ShortcutEventItem.Name = "ShortcutEventItem";
             this.ShortcutEventItem.Size = new System.Drawing.Size(165, 22);
             this.ShortcutEventItem.Text = "事件管理簿(F11)";
-            this.ShortcutEventItem.Click += new System.EventHandler(this.HandleShortcutEventItemClick);
             // 
             // ShortcutRegisterItem
             // 
             this.ShortcutRegisterItem.Name = "ShortcutRegisterItem";
             this.ShortcutRegisterItem.Size = new System.Drawing.Size(165, 22);
             this.ShortcutRegisterItem.Text = "CashRegister(F12)";
-            this.ShortcutRegisterItem.Click += new System.EventHandler(this.HandleShortcutRegisterItemClick);
             // 
             // ShortcutAppExportItem
             // 
             this.ShortcutAppExportItem.Name = "ShortcutAppExportItem";
             this.ShortcutAppExportItem.Size = new System.Drawing.Size(165, 22);
             this.ShortcutAppExportItem.Text = "app連携(出力)";
-            this.ShortcutAppExportItem.Click += new System.EventHandler(this.HandleShortcutAppExportItemClick);
             // 
             // ShortcutSeparator
             // 
@@ -1360,7 +1292,6 @@ namespace CashFlowManager
             this.ShortcutExternalOutputItem.Name = "ShortcutExternalOutputItem";
             this.ShortcutExternalOutputItem.Size = new System.Drawing.Size(165, 22);
             this.ShortcutExternalOutputItem.Text = "出力(外)";
-            this.ShortcutExternalOutputItem.Click += new System.EventHandler(this.HandleShortcutExternalOutputItemClick);
             // 
             // SpareToolButton
             // 
@@ -1424,5 +1355,151 @@ namespace CashFlowManager
         }
 
         #endregion
+
+        private System.Windows.Forms.ToolStripMenuItem SpareMenuItem;
+        private System.Windows.Forms.ToolStripStatusLabel SpareStatusLabel;
+        private System.Windows.Forms.ToolStripMenuItem SpareDropDownItem;
+        private System.Windows.Forms.ImageList IconImageList;
+        private System.Windows.Forms.NotifyIcon TrayIcon;
+        private System.Windows.Forms.ContextMenuStrip TrayMenu;
+        private System.Windows.Forms.ToolStripMenuItem TrayMainItem;
+        private System.Windows.Forms.ToolStripSeparator TraySeparator;
+        private System.Windows.Forms.ToolStripMenuItem TrayOutputItem;
+        private System.Windows.Forms.Timer CheckTimer;
+        private System.Windows.Forms.StatusStrip MainStatusStrip;
+        private System.Windows.Forms.ToolStripStatusLabel StatusUserLabel;
+        private System.Windows.Forms.ToolStripStatusLabel StatusDaysLabel;
+        private System.Windows.Forms.ToolStripStatusLabel StatusExtraLabel;
+        private System.Windows.Forms.ToolStripStatusLabel StatusLinkLabel;
+        private System.Windows.Forms.ToolStripStatusLabel StatusMessageLabel;
+        private System.Windows.Forms.ToolStrip MainToolStrip;
+        private System.Windows.Forms.ToolStripButton ToolButton1;
+        private System.Windows.Forms.ToolStripSeparator ToolSeparator1;
+        private System.Windows.Forms.ToolStripButton ToolButton2;
+        private System.Windows.Forms.ToolStripButton ToolButton3;
+        private System.Windows.Forms.ToolStripButton ToolButton4;
+        private System.Windows.Forms.ToolStripButton ToolButton5;
+        private System.Windows.Forms.ToolStripSeparator ToolSeparator2;
+        private System.Windows.Forms.ToolStripButton ToolButton6;
+        private System.Windows.Forms.ToolStripButton ToolButton7;
+        private System.Windows.Forms.ToolStripButton ToolButton8;
+        private System.Windows.Forms.ToolStripButton ToolButton9;
+        private System.Windows.Forms.ToolStripSeparator ToolSeparator3;
+        private System.Windows.Forms.ToolStripButton ToolButton10;
+        private System.Windows.Forms.ToolStripButton ToolButton11;
+        private System.Windows.Forms.ToolStripSeparator ToolSeparator4;
+        private System.Windows.Forms.ToolStripButton ToolButton12;
+        private System.Windows.Forms.ToolStripSeparator ToolSeparator5;
+        private System.Windows.Forms.ToolStripButton ToolButton13;
+        private System.Windows.Forms.ToolStripButton ToolButton14;
+        private System.Windows.Forms.ToolStripSeparator ToolSeparator6;
+        private System.Windows.Forms.ToolStripButton ToolButton15;
+        private System.Windows.Forms.ToolStripButton ToolButton16;
+        private System.Windows.Forms.ToolStripButton ToolButton17;
+        private System.Windows.Forms.ToolStripSeparator ToolSeparator7;
+        private System.Windows.Forms.ToolStripButton ToolButton18;
+        private System.Windows.Forms.ToolStripButton ToolButton19;
+        private System.Windows.Forms.MenuStrip MainMenu;
+        private System.Windows.Forms.ToolStripMenuItem MainScreenMenu;
+        private System.Windows.Forms.ToolStripMenuItem MergeFlowItem;
+        private System.Windows.Forms.ToolStripSeparator MainScreenSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem VisualAnalysisItem;
+        private System.Windows.Forms.ToolStripMenuItem BoardItem;
+        private System.Windows.Forms.ToolStripSeparator MainScreenSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutF11Item;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutF12Item;
+        private System.Windows.Forms.ToolStripSeparator MainScreenSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem ExternalLinkItem;
+        private System.Windows.Forms.ToolStripMenuItem AppExportItem;
+        private System.Windows.Forms.ToolStripMenuItem AppAnalysisItem;
+        private System.Windows.Forms.ToolStripSeparator MainScreenSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem ExternalOutputItem;
+        private System.Windows.Forms.ToolStripMenuItem FileMenu;
+        private System.Windows.Forms.ToolStripMenuItem FileItem1;
+        private System.Windows.Forms.ToolStripMenuItem FileItem2;
+        private System.Windows.Forms.ToolStripSeparator FileSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem FileItem3;
+        private System.Windows.Forms.ToolStripMenuItem FileItem4;
+        private System.Windows.Forms.ToolStripMenuItem OptionItem;
+        private System.Windows.Forms.ToolStripSeparator FileSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem ChangeDateRestartItem;
+        private System.Windows.Forms.ToolStripMenuItem ReloadFileItem;
+        private System.Windows.Forms.ToolStripSeparator FileSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem FileItem5;
+        private System.Windows.Forms.ToolStripMenuItem FileItem6;
+        private System.Windows.Forms.ToolStripMenuItem MaintenanceMenu;
+        private System.Windows.Forms.ToolStripMenuItem AccountNameItem;
+        private System.Windows.Forms.ToolStripMenuItem SymbolNoteItem;
+        private System.Windows.Forms.ToolStripSeparator MaintenanceSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem ResetSubLedgerItem;
+        private System.Windows.Forms.ToolStripMenuItem ClearWalletLogItem;
+        private System.Windows.Forms.ToolStripSeparator MaintenanceSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem CleanupItem;
+        private System.Windows.Forms.ToolStripSeparator MaintenanceSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem SettingsItem;
+        private System.Windows.Forms.ToolStripMenuItem DatabaseItem;
+        private System.Windows.Forms.ToolStripMenuItem MiscItem;
+        private System.Windows.Forms.ToolStripMenuItem ToolsMenu;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem1;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem2;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem3;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem4;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem5;
+        private System.Windows.Forms.ToolStripSeparator ToolsSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem CompactViewItem;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem6;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem7;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem8;
+        private System.Windows.Forms.ToolStripSeparator ToolsSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem9;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem10;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem11;
+        private System.Windows.Forms.ToolStripMenuItem OpenManualItem;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem12;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem13;
+        private System.Windows.Forms.ToolStripSeparator ToolsSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem14;
+        private System.Windows.Forms.ToolStripMenuItem ToolsItem15;
+        private System.Windows.Forms.ToolStripMenuItem ReportsMenu;
+        private System.Windows.Forms.ToolStripMenuItem ReportsItem1;
+        private System.Windows.Forms.ToolStripSeparator ReportsSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem ReportsItem2;
+        private System.Windows.Forms.ToolStripMenuItem ReportsItem3;
+        private System.Windows.Forms.ToolStripMenuItem ReportsItem4;
+        private System.Windows.Forms.ToolStripMenuItem ReportsItem5;
+        private System.Windows.Forms.ToolStripMenuItem DataMenu;
+        private System.Windows.Forms.ToolStripMenuItem DataItem1;
+        private System.Windows.Forms.ToolStripMenuItem DataItem2;
+        private System.Windows.Forms.ToolStripSeparator DataSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem DataDatabaseItem;
+        private System.Windows.Forms.ToolStripSeparator DataSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem DataItem3;
+        private System.Windows.Forms.ToolStripMenuItem DataItem4;
+        private System.Windows.Forms.ToolStripMenuItem DataItem5;
+        private System.Windows.Forms.ToolStripMenuItem DataItem6;
+        private System.Windows.Forms.ToolStripMenuItem UtilityMenu;
+        private System.Windows.Forms.ToolStripMenuItem Base64Item;
+        private System.Windows.Forms.ToolStripMenuItem UtilityItem1;
+        private System.Windows.Forms.ToolStripSeparator UtilitySeparator1;
+        private System.Windows.Forms.ToolStripMenuItem UtilityItem2;
+        private System.Windows.Forms.ToolStripMenuItem UtilityItem3;
+        private System.Windows.Forms.ToolStripSeparator UtilitySeparator2;
+        private System.Windows.Forms.ToolStripMenuItem UtilityItem4;
+        private System.Windows.Forms.ToolStripMenuItem WindowMenu;
+        private System.Windows.Forms.ToolStripMenuItem WindowItem2;
+        private System.Windows.Forms.ToolStripMenuItem WindowItem1;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutMenu;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutF5Item;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutF2Item;
+        private System.Windows.Forms.ToolStripMenuItem TertiaryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutEventItem;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutRegisterItem;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutAppExportItem;
+        private System.Windows.Forms.ToolStripSeparator ShortcutSeparator;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutExternalOutputItem;
+        private System.Windows.Forms.ToolStripButton SpareToolButton;
+        private DevExpress.LookAndFeel.DefaultLookAndFeel AppLookAndFeel;
+        private WeifenLuo.WinFormsUI.Docking.DockPanel MainDockPanel;
+        private System.Windows.Forms.ToolStripMenuItem CloseWindowItem;
     }
 }

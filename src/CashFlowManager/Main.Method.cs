@@ -27,10 +27,10 @@ namespace CashFlowManager
 		/// </summary>
 		private void ShowRegisterDialog()
 		{
-			// Unlike the docked windows, this dialog has no key check. A new instance goes to
-			// Qw0Aeu9I1cGaxFJAG4F on every call.
+			// Unlike the docked windows, this dialog has no key check. A new instance is shown
+			// modally on every call.
 			CashFlowManager.SysManage.dlgReg dlg = new CashFlowManager.SysManage.dlgReg();
-			Qw0Aeu9I1cGaxFJAG4F(dlg);
+			dlg.ShowDialog(this);
 		}
 
 		/// <summary>
@@ -38,10 +38,10 @@ namespace CashFlowManager
 		/// </summary>
 		private void OpenHelpBook()
 		{
-			// The help book is created and docked only when Th0hgZhFiV returns false for its key.
+			// The help book is created and docked only when ExistsDockForm returns false for its key.
 			// Each docked window below follows this pattern, so a new one needs its own distinct
 			// key or its check will interfere with the others.
-			if (!Th0hgZhFiV("HelpBookKey"))
+			if (!ExistsDockForm("HelpBookKey"))
 			{
 				CashFlowManager.Help.dlgBook form = new CashFlowManager.Help.dlgBook();
 				ShowDockContent(form);
@@ -55,7 +55,7 @@ namespace CashFlowManager
 		{
 			// Same guard pattern with its own key. The notebook form is built only after the
 			// check, so no form is constructed when the check returns true.
-			if (!Th0hgZhFiV("NotebookKey"))
+			if (!ExistsDockForm("NotebookKey"))
 			{
 				CashFlowManager.Basic.dlgNotebook form = new CashFlowManager.Basic.dlgNotebook();
 				ShowDockContent(form);
@@ -67,7 +67,7 @@ namespace CashFlowManager
 		/// </summary>
 		private void OpenMemorandumList()
 		{
-			if (!Th0hgZhFiV("MemorandumListKey"))
+			if (!ExistsDockForm("MemorandumListKey"))
 			{
 				CashFlowManager.BasicInfo.dlgMemorandumList form = new CashFlowManager.BasicInfo.dlgMemorandumList();
 				ShowDockContent(form);
@@ -81,12 +81,7 @@ namespace CashFlowManager
 		{
 			// No key check here either, so every call builds a fresh configuration dialog.
 			CashFlowManager.SysManage.dlgConfig dlg = new CashFlowManager.SysManage.dlgConfig();
-			Qw0Aeu9I1cGaxFJAG4F(dlg);
-		}
-
-		private void ProcessMainMenu()
-		{
-			qGKovneZYern5BKGqDd(L7wU8EZ3hi);
+			dlg.ShowDialog(this);
 		}
 
 		/// <summary>
@@ -96,16 +91,14 @@ namespace CashFlowManager
 		{
 			// Also unguarded. A new standard dialog is created on every call.
 			CashFlowManager.SysManage.dlgStandard dlg = new CashFlowManager.SysManage.dlgStandard();
-			Qw0Aeu9I1cGaxFJAG4F(dlg);
+			dlg.ShowDialog(this);
 		}
 
 		private void OpenProductList()
 		{
-			// The window key is not a literal here: the type from the token is passed to
-			// pOB8Diedie9FuDJfB4X and the result is cast to string. The cast throws
-			// InvalidCastException if the result is some other type; a null result passes through
-			// unchanged.
-			if (!Th0hgZhFiV((string)pOB8Diedie9FuDJfB4X(ResolveType(GetTypeHandleFromToken(33554462)))))
+			// The window key is not a literal here: it is the name of the type from the token, and
+			// null when the token resolves to no type.
+			if (!ExistsDockForm(TypeName(ResolveType(GetTypeHandleFromToken(33554462)))))
 			{
 				CashFlowManager.Help.dlgProductList form = new CashFlowManager.Help.dlgProductList();
 				ShowDockContent(form);
@@ -128,16 +121,6 @@ namespace CashFlowManager
 			OpenHomepage();
 		}
 
-		private void navCommand3_Click(object sender, System.EventArgs e)
-		{
-			eiThJyDQ1d();
-		}
-
-		private void navCommand4_Click(object sender, System.EventArgs e)
-		{
-			BA7hLa6AN2();
-		}
-
 		private void navBorrowEntry_Click(object sender, System.EventArgs e)
 		{
 			OpenBorrowEntry();
@@ -148,16 +131,6 @@ namespace CashFlowManager
 			OpenBorrowPayEntry();
 		}
 
-		private void navCommand7_Click(object sender, System.EventArgs e)
-		{
-			VuZMtK53aK();
-		}
-
-		private void navCommand8_Click(object sender, System.EventArgs e)
-		{
-			n2UMhsdgmV();
-		}
-
 		private void navAccountBalanceReport_Click(object sender, System.EventArgs e)
 		{
 			OpenAccountBalanceReport();
@@ -166,16 +139,6 @@ namespace CashFlowManager
 		private void navRecPayEntry_Click(object sender, System.EventArgs e)
 		{
 			OpenRecPayEntry();
-		}
-
-		private void navCommand11_Click(object sender, System.EventArgs e)
-		{
-			NedM1Ad1ct();
-		}
-
-		private void navCommand12_Click(object sender, System.EventArgs e)
-		{
-			Ko6MSxr46G();
 		}
 
 		private void navRefreshCurrent_Click(object sender, System.EventArgs e)
@@ -193,16 +156,6 @@ namespace CashFlowManager
 			OpenMemorandumList();
 		}
 
-		private void navCommand16_Click(object sender, System.EventArgs e)
-		{
-			XBDMaqY8Mb();
-		}
-
-		private void navCommand17_Click(object sender, System.EventArgs e)
-		{
-			XPDMCvMAlV();
-		}
-
 		private void navRegister_Click(object sender, System.EventArgs e)
 		{
 			ShowRegisterDialog();
@@ -211,16 +164,6 @@ namespace CashFlowManager
 		private void navHelpBook_Click(object sender, System.EventArgs e)
 		{
 			OpenHelpBook();
-		}
-
-		private void navCommand20_Click(object sender, System.EventArgs e)
-		{
-			BdFMd8K5Vf();
-		}
-
-		private void navCommand21_Click(object sender, System.EventArgs e)
-		{
-			Tp7M8Y1RMa();
 		}
 
 		private void navAccountEntry_Click(object sender, System.EventArgs e)
@@ -238,44 +181,9 @@ namespace CashFlowManager
 			RefreshMainWindow();
 		}
 
-		private void toolCommand2_Click(object sender, System.EventArgs e)
-		{
-			skVMPiXm8M();
-		}
-
 		private void toolRefreshCurrent_Click(object sender, System.EventArgs e)
 		{
 			刷新_当前();
-		}
-
-		private void toolCommand4_Click(object sender, System.EventArgs e)
-		{
-			NedM1Ad1ct();
-		}
-
-		private void toolCommand5_Click(object sender, System.EventArgs e)
-		{
-			Ko6MSxr46G();
-		}
-
-		private void toolCommand6_Click(object sender, System.EventArgs e)
-		{
-			aLbMA4aPj1();
-		}
-
-		private void toolCommand7_Click(object sender, System.EventArgs e)
-		{
-			Vo4M7ddZO3();
-		}
-
-		private void toolCommand8_Click(object sender, System.EventArgs e)
-		{
-			BdFMd8K5Vf();
-		}
-
-		private void toolCommand9_Click(object sender, System.EventArgs e)
-		{
-			Tp7M8Y1RMa();
 		}
 
 		/// <summary>
@@ -303,54 +211,9 @@ namespace CashFlowManager
 			CloseAllOtherChild();
 		}
 
-		private void menuCommand3_Click(object sender, System.EventArgs e)
-		{
-			eiThJyDQ1d();
-		}
-
-		private void menuCommand4_Click(object sender, System.EventArgs e)
-		{
-			BA7hLa6AN2();
-		}
-
-		private void menuCommand5_Click(object sender, System.EventArgs e)
-		{
-			L8HhRO5jgO();
-		}
-
 		private void menuRecPayEntry_Click(object sender, System.EventArgs e)
 		{
 			OpenRecPayEntry();
-		}
-
-		private void menuCommand7_Click(object sender, System.EventArgs e)
-		{
-			qgBhu1TOOw();
-		}
-
-		private void menuCommand8_Click(object sender, System.EventArgs e)
-		{
-			OCthED4x5O();
-		}
-
-		private void menuCommand9_Click(object sender, System.EventArgs e)
-		{
-			sMdhzV8Fig();
-		}
-
-		private void menuCommand10_Click(object sender, System.EventArgs e)
-		{
-			AX3MwJlDUh();
-		}
-
-		private void menuCommand11_Click(object sender, System.EventArgs e)
-		{
-			VuZMtK53aK();
-		}
-
-		private void menuCommand12_Click(object sender, System.EventArgs e)
-		{
-			n2UMhsdgmV();
 		}
 
 		private void menuCustomerInOutReport_Click(object sender, System.EventArgs e)
@@ -361,11 +224,6 @@ namespace CashFlowManager
 		private void menuTransHistoryReport_Click(object sender, System.EventArgs e)
 		{
 			OpenTransHistoryReport();
-		}
-
-		private void menuCommand15_Click(object sender, System.EventArgs e)
-		{
-			mY4MMMEFuL();
 		}
 
 		private void menuCollectMonthReport_Click(object sender, System.EventArgs e)
@@ -400,7 +258,7 @@ namespace CashFlowManager
 
 		private void menuCommand22_Click(object sender, System.EventArgs e)
 		{
-			camMfeg7n0();
+			OpenSubjectTrendReport();
 		}
 
 		private void menuSubjectStatisticsReport_Click(object sender, System.EventArgs e)
@@ -441,31 +299,6 @@ namespace CashFlowManager
 			借款报账明细统计();
 		}
 
-		private void menuCommand30_Click(object sender, System.EventArgs e)
-		{
-			p9MMWYWfis();
-		}
-
-		private void menuCommand31_Click(object sender, System.EventArgs e)
-		{
-			WMEModCG4V();
-		}
-
-		private void menuCommand32_Click(object sender, System.EventArgs e)
-		{
-			MGeMsUwOTy();
-		}
-
-		private void menuCommand33_Click(object sender, System.EventArgs e)
-		{
-			JbNMOS5De6();
-		}
-
-		private void menuCommand34_Click(object sender, System.EventArgs e)
-		{
-			lncMTB4Z9W();
-		}
-
 		/// <summary>
 		/// 往来明细统计
 		/// </summary>
@@ -478,16 +311,6 @@ namespace CashFlowManager
 		private void btnRecPayAnalyseReport_Click(object sender, System.EventArgs e)
 		{
 			OpenRecPayAnalyseReport();
-		}
-
-		private void btnCommand2_Click(object sender, System.EventArgs e)
-		{
-			MGeMsUwOTy();
-		}
-
-		private void btnCommand3_Click(object sender, System.EventArgs e)
-		{
-			JbNMOS5De6();
 		}
 
 		private void btnAccountEntry_Click(object sender, System.EventArgs e)
@@ -523,50 +346,6 @@ namespace CashFlowManager
 			ShowConfigDialog();
 		}
 
-		private void btnCommand10_Click(object sender, System.EventArgs e)
-		{
-			RSHM3ocUHK();
-		}
-
-		private void btnCommand11_Click(object sender, System.EventArgs e)
-		{
-			EENMVNPbov();
-		}
-
-		private void btnCommand12_Click(object sender, System.EventArgs e)
-		{
-			gb6MiMqFBD();
-		}
-
-		private void btnCommand13_Click(object sender, System.EventArgs e)
-		{
-			kZhMG52Va6();
-		}
-
-		private void btnCommand14_Click(object sender, System.EventArgs e)
-		{
-			RNyMFSxi6l();
-		}
-
-		private void btnCommand15_Click(object sender, System.EventArgs e)
-		{
-			IQaMp1BG25();
-		}
-
-		/// <summary>
-		/// The two check buttons differ only in the suffix passed to hZ3q4teKUYXnYcrUg0U. Any
-		/// further variant should pass its own suffix rather than duplicate the method.
-		/// </summary>
-		private void btnCheck03_Click(object sender, System.EventArgs e)
-		{
-			hZ3q4teKUYXnYcrUg0U("-03");
-		}
-
-		private void btnCheck05_Click(object sender, System.EventArgs e)
-		{
-			hZ3q4teKUYXnYcrUg0U("-05");
-		}
-
 		private void btnNotebook_Click(object sender, System.EventArgs e)
 		{
 			OpenNotebook();
@@ -579,26 +358,6 @@ namespace CashFlowManager
 
 		private void btnNone_Click(object sender, System.EventArgs e)
 		{
-		}
-
-		private void btnMainMenu_Click(object sender, System.EventArgs e)
-		{
-			ProcessMainMenu();
-		}
-
-		private void btnCommand22_Click(object sender, System.EventArgs e)
-		{
-			XBDMaqY8Mb();
-		}
-
-		private void btnCommand23_Click(object sender, System.EventArgs e)
-		{
-			XPDMCvMAlV();
-		}
-
-		private void btnCommand24_Click(object sender, System.EventArgs e)
-		{
-			oUcMYN7dTm();
 		}
 
 		private void btnRegister_Click(object sender, System.EventArgs e)
@@ -633,11 +392,6 @@ namespace CashFlowManager
 			Lock(true);
 		}
 
-		private void btnCommand30_Click(object sender, System.EventArgs e)
-		{
-			BdFMd8K5Vf();
-		}
-
 		/// <summary>
 		/// This is a mouse event handler, so whatever control it is attached to locks the screen on
 		/// that mouse event, the same as the lock button.
@@ -646,6 +400,36 @@ namespace CashFlowManager
 		{
 			// 设置屏幕操作锁定
 			Lock(true);
+		}
+
+		private void HandleOptionItemClick(object sender, System.EventArgs e)
+		{
+			ShowConfigDialog();
+		}
+
+		private void HandleSettingsItemClick(object sender, System.EventArgs e)
+		{
+			ShowConfigDialog();
+		}
+
+		private void HandleOpenManualItemClick(object sender, System.EventArgs e)
+		{
+			OpenHelpBook();
+		}
+
+		private void HandleStatusExtraLabelClick(object sender, System.EventArgs e)
+		{
+			ShowRegisterDialog();
+		}
+
+		private void HandleReloadFileItemClick(object sender, System.EventArgs e)
+		{
+			刷新_当前();
+		}
+
+		private void HandleAccountNameItemClick(object sender, System.EventArgs e)
+		{
+			OpenAccountEntry();
 		}
 
 		/// <summary>
@@ -683,6 +467,11 @@ namespace CashFlowManager
 		internal static System.RuntimeTypeHandle GetTypeHandleFromToken(int token)
 		{
 			return TokenResolver.QYvydqgwpURNMr0qhi.vJCh0wTQfi7dj(token);
+		}
+
+		internal static string TypeName(System.Type type)
+		{
+			return type == null ? null : type.ToString();
 		}
 
 		internal static System.Type ResolveType(System.RuntimeTypeHandle handle)

@@ -14,7 +14,6 @@ using DevExpress.XtraReports.UI;
 using Dl.Database;
 using BrideDex.Database;
 using BrideDex.Dev;
-using BrideDex.Dev.DevFunc;
 using BrideDex.Dev.DevUI;
 using BrideDex.Format;
 using BrideDex.Update;
@@ -33,6 +32,8 @@ namespace CashFlowManager
             // during designer setup already finds this window.
             Instance = this;
             InitializeComponent();
+            // DockPanel Suite shows no content until its dock panel has a theme.
+            MainDockPanel.Theme = new DockTheme.PlainTheme();
             SlcCnPrint forPrint = new SlcCnPrint();
             ShortCutHandler.AddShortCut(this);
         }
@@ -166,7 +167,7 @@ namespace CashFlowManager
             if (SysCfg.m_bImeInform)
             {
                 var m = new ImePatchChecker();
-                ImePatchChecker.Check(m);
+                m.Check();
             }
             DevDateEdit.AutoRefreshDateComboEvent = SysCfg.m_bImmediateRefresh;
             // The two callbacks hand the trial check and the registration check to CrackHandler so
@@ -184,18 +185,6 @@ namespace CashFlowManager
             if (navLinkTag == null) return;
             switch (navLinkTag)
             {
-                case "渤海职务犯罪":
-                    eiThJyDQ1d();
-                    break;
-                case "渤海职司犯罪":
-                    BA7hLa6AN2();
-                    break;
-                case "渤海腐败犯罪":
-                    qgBhu1TOOw();
-                    break;
-                case "渤海权力寻租":
-                    OCthED4x5O();
-                    break;
                 case "渤海渎职犯罪":
                     往来明细统计();
                     break;
@@ -208,35 +197,14 @@ namespace CashFlowManager
                 case "渤海经济主宰":
                     OpenBorrowPayEntry();
                     break;
-                case "渤海经济主委":
-                    p9MMWYWfis();
-                    break;
-                case "渤海经济主持":
-                    WMEModCG4V();
-                    break;
-                case "渤海教育主导":
-                    L8HhRO5jgO();
-                    break;
                 case "渤海军事主体":
                     内资明细统计();
                     break;
                 case "渤海法治主流":
                     借款报账明细统计();
                     break;
-                case "渤海法治主任":
-                    lncMTB4Z9W();
-                    break;
-                case "渤海科技主导":
-                    VuZMtK53aK();
-                    break;
-                case "渤海法人主长":
-                    n2UMhsdgmV();
-                    break;
                 case "渤海宜商主导":
                     OpenAccountBalanceReport();
-                    break;
-                case "渤海宜业主长":
-                    mY4MMMEFuL();
                     break;
                 case "渤海公民主权":
                     OpenCollectMonthReport();
@@ -245,7 +213,7 @@ namespace CashFlowManager
                     OpenSubjectStructureReport();
                     break;
                 case "渤海外资主体":
-                    camMfeg7n0();
+                    OpenSubjectTrendReport();
                     break;
                 case "渤海部队主长":
                     OpenSubjectStatisticsReport();
@@ -264,12 +232,6 @@ namespace CashFlowManager
                     break;
                 case "渤海司法文化":
                     OpenCustomerTrendAnalyseReport();
-                    break;
-                case "渤海司法经济":
-                    MGeMsUwOTy();
-                    break;
-                case "渤海系统法治":
-                    JbNMOS5De6();
                     break;
                 case "渤海人人法治":
                     OpenTransHistoryReport();
@@ -292,26 +254,8 @@ namespace CashFlowManager
                 case "渤海经济寻租":
                     OpenEmployeeEntry();
                     break;
-                case "渤海规划设计":
-                    RSHM3ocUHK();
-                    break;
-                case "渤海国民教育":
-                    EENMVNPbov();
-                    break;
                 case "渤海国民商业":
                     RefreshMainWindow();
-                    break;
-                case "渤海国家主席":
-                    HCfM6bnWy2();
-                    break;
-                case "渤海科学研究":
-                    XPDMCvMAlV();
-                    break;
-                case "渤海国家主权":
-                    WerMKJq2ID();
-                    break;
-                case "渤海企业主宰":
-                    FwYM9qhgDI();
                     break;
             }
         }

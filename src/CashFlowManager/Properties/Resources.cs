@@ -34,5 +34,50 @@ namespace CashFlowManager.Properties
         {
             get { return (Bitmap)ResourceManager.GetObject("help_large"); }
         }
+
+        internal static Bitmap ToolButton3Image
+        {
+            get { return (Bitmap)ResourceManager.GetObject("ToolButton3Image"); }
+        }
+
+        internal static Bitmap ToolButton4Image
+        {
+            get { return (Bitmap)ResourceManager.GetObject("ToolButton4Image"); }
+        }
+
+        internal static Bitmap ToolButton6Image
+        {
+            get { return (Bitmap)ResourceManager.GetObject("ToolButton6Image"); }
+        }
+
+        internal static Bitmap ToolButton7Image
+        {
+            get { return (Bitmap)ResourceManager.GetObject("ToolButton7Image"); }
+        }
+
+        internal static Bitmap ToolButton8Image
+        {
+            get { return (Bitmap)ResourceManager.GetObject("ToolButton8Image"); }
+        }
+
+        internal static Bitmap ToolButton10Image
+        {
+            get { return (Bitmap)ResourceManager.GetObject("ToolButton10Image"); }
+        }
+
+        internal static Bitmap ToolButton12Image
+        {
+            get { return (Bitmap)ResourceManager.GetObject("ToolButton12Image"); }
+        }
+
+        internal static Bitmap ToolButton13Image
+        {
+            get { return (Bitmap)ResourceManager.GetObject("ToolButton13Image"); }
+        }
+
+        internal static Bitmap ToolButton17Image
+        {
+            get { return (Bitmap)ResourceManager.GetObject("ToolButton17Image"); }
+        }
     }
 }
