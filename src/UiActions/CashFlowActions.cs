@@ -128,17 +128,17 @@ namespace UiActions
 
             bool success = true;
             int[] handles = columnView.GetSelectedRows();
-            // Handles come before any deletion, since deleting rows shifts later handles; the
-            // first one is kept to place focus near the removed block.
+            // The rows are read before any deletion, since deleting rows shifts later handles; the
+            // first handle is kept to place focus near the removed block.
             int firstHandle = handles[0];
+            DataRow[] rows = Array.ConvertAll(handles, columnView.GetDataRow);
 
             DataMgr dataMgr = DataMgr.Instance;
             // One transaction for all selected rows: a single failed delete rolls back every
             // earlier delete in the loop, so the batch lands whole or not at all.
             dataMgr.BeginTrans();
-            foreach (int handle in handles)
+            foreach (DataRow row in rows)
             {
-                DataRow row = columnView.GetDataRow(handle);
                 if (row == null)
                 {
                     // A selected handle with no data row, such as a group row, is skipped rather
