@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BrideDex.Utility;
 using CashFlowManager.Data;
 using CashFlowManager.Report;
+using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -130,10 +131,12 @@ namespace CashFlowManager.Tests
                 Ui.Find<ComboBoxEdit>(share, "kindEdit").SelectedIndex = 1;
                 Assert.Equal(200, Cell(share, "渤海商行", "金额"), 2);
                 Assert.Equal(150 * 100 / 350.0, Cell(share, "远东贸易", "占比"), 2);
+                Assert.Same(View(share).GridControl.DataSource, Ui.Find<ChartControl>(share, "chartControl").DataSource);
 
                 dlgReportBase trend = Open(typeof(dlgCustomerTrendAnalyse), jan1, feb29);
                 Ui.Find<ComboBoxEdit>(trend, "itemEdit").SelectedIndex = 1;
                 Assert.Equal(150, Cell(trend, "2024-02", "支出"), 2);
+                Assert.Same(View(trend).GridControl.DataSource, Ui.Find<ChartControl>(trend, "chartControl").DataSource);
 
                 foreach (Type report in typeof(dlgReportBase).Assembly.GetTypes().Where(t => t.BaseType == typeof(dlgReportBase)))
                 {

@@ -9,6 +9,7 @@ namespace CashFlowManager.Report
             : base("客户结构分析", ShareBy("k.客户名称 AS 客户", "JOIN 客户 k ON k.ID = s.客户ID", "k.ID"), "客户", "金额", "占比")
         {
             UseKind();
+            UseChart(true);
         }
     }
 }

@@ -9,6 +9,7 @@ namespace CashFlowManager.Report
             : base("客户趋势分析", InOutBy("strftime('%Y-%m', s.日期) AS 月份", "", " AND s.客户ID = @id", "月份"), "月份", "收入", "支出", "净额")
         {
             UseItems("客户", "SELECT ID, 客户名称 FROM 客户 ORDER BY ID");
+            UseChart(false);
         }
     }
 }

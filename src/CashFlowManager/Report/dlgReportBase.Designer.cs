@@ -15,9 +15,11 @@ namespace CashFlowManager.Report
             this.gridControl = new DevExpress.XtraGrid.GridControl();
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.totalLabel = new DevExpress.XtraEditors.LabelControl();
+            this.chartControl = new DevExpress.XtraCharts.ChartControl();
             ((System.ComponentModel.ISupportInitialize)(this.topPanel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chartControl)).BeginInit();
             this.topPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -118,12 +120,21 @@ namespace CashFlowManager.Report
             this.totalLabel.Size = new System.Drawing.Size(760, 22);
             this.totalLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
+            // chartControl
+            // 
+            this.chartControl.Dock = System.Windows.Forms.DockStyle.Right;
+            this.chartControl.Name = "chartControl";
+            this.chartControl.Size = new System.Drawing.Size(340, 424);
+            this.chartControl.TabIndex = 6;
+            this.chartControl.Visible = false;
+            // 
             // dlgReportBase
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 480);
             this.Controls.Add(this.gridControl);
+            this.Controls.Add(this.chartControl);
             this.Controls.Add(this.totalLabel);
             this.Controls.Add(this.topPanel);
             this.DockAreas = WeifenLuo.WinFormsUI.Docking.DockAreas.Document;
@@ -132,6 +143,7 @@ namespace CashFlowManager.Report
             ((System.ComponentModel.ISupportInitialize)(this.topPanel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chartControl)).EndInit();
             this.topPanel.ResumeLayout(false);
             this.ResumeLayout(false);
         }
@@ -147,5 +159,6 @@ namespace CashFlowManager.Report
         private DevExpress.XtraGrid.GridControl gridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView;
         private DevExpress.XtraEditors.LabelControl totalLabel;
+        private DevExpress.XtraCharts.ChartControl chartControl;
     }
 }

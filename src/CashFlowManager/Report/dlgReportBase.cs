@@ -4,6 +4,7 @@ using System.Data;
 using BrideDex.Interface;
 using CashFlowManager.Data;
 using DevExpress.Utils;
+using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using WeifenLuo.WinFormsUI.Docking;
 
@@ -89,6 +90,25 @@ namespace CashFlowManager.Report
             kindEdit.Visible = true;
         }
 
+        /// <summary>
+        /// 在表格右侧显示图表：pie 为各项金额的饼图（标签为占比），否则为各月收入、支出的柱形图
+        /// </summary>
+        protected void UseChart(bool pie)
+        {
+            foreach (string value in pie ? new[] { "金额" } : new[] { "收入", "支出" })
+            {
+                Series series = new Series { Name = value, ArgumentDataMember = gridView.Columns[0].FieldName, ValueDataMembersSerializable = value };
+                if (pie)
+                {
+                    series.View = new PieSeriesView();
+                    series.PointOptions.ValueNumericOptions.Format = NumericFormat.Percent;
+                }
+                chartControl.Series.Add(series);
+            }
+            chartControl.Titles.Add(new ChartTitle { Text = Text });
+            chartControl.Visible = true;
+        }
+
         private void dlgReportBase_Load(object sender, EventArgs e)
         {
             if (m_strItemQuery != null)
@@ -122,6 +142,7 @@ namespace CashFlowManager.Report
             }
             DataTable dt = DataMgr.Ins.ExecuteForTable(m_strQuery, args.ToArray());
             gridControl.DataSource = dt;
+            chartControl.DataSource = dt;
             string text = "合计";
             for (int i = 1; i < gridView.Columns.Count; i++)
             {

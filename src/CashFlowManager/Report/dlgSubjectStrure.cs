@@ -9,6 +9,7 @@ namespace CashFlowManager.Report
             : base("科目结构", ShareBy("IFNULL(k.SName, '') AS 科目", "LEFT JOIN CF_SubjectType k ON k.ID = s.科目ID", "s.科目ID"), "科目", "金额", "占比")
         {
             UseKind();
+            UseChart(true);
         }
     }
 }
