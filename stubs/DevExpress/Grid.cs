@@ -32,7 +32,26 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+        /// <summary>The total over the view's rows, shown in the footer; null while the footer is off.</summary>
+        public object SummaryValue { get; internal set; }
     }
+
+}
+
+namespace DevExpress.XtraGrid.Repository
+{
+    public class ViewRepositoryCollection : Collection<BaseView>
+    {
+        public void AddRange(BaseView[] views)
+        {
+            foreach (BaseView view in views)
+                Add(view);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
 
     public class GridControl : DataGridView, IPrintable
     {
@@ -87,20 +106,7 @@ namespace DevExpress.XtraGrid
             File.WriteAllText(filePath, text.ToString(), Encoding.UTF8);
         }
 
-        private readonly DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
-    }
-}
-
-namespace DevExpress.XtraGrid.Repository
-{
-    public class ViewRepositoryCollection : Collection<BaseView>
-    {
-        public void AddRange(BaseView[] views)
-        {
-            foreach (BaseView view in views)
-                Add(view);
-        }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 }
 
@@ -203,14 +209,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string Name { get; set; }
 
-        public event EventHandler DoubleClick;
-
-        internal void OnDoubleClick(EventArgs e)
-        {
-            if (DoubleClick != null)
-                DoubleClick(this, e);
-        }
-
         public GridControl GridControl
         {
             get { return gridControl; }
@@ -230,6 +228,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginInit() { }
 
         public virtual void EndInit() { }
+
+        public event EventHandler DoubleClick;
+
+        protected void OnDoubleClick(EventArgs e)
+        {
+            if (DoubleClick != null)
+                DoubleClick(this, e);
+        }
     }
 
     /// <summary>
@@ -251,7 +257,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-
         protected override void OnGridControlChanged()
         {
             GridControl.CurrentCellChanged += (s, e) => UpdateFocusedRow();
@@ -473,6 +478,73 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (optionsView.EnableAppearanceEvenRow && !appearance.EvenRow.BackColor.IsEmpty)
                 GridControl.AlternatingRowsDefaultCellStyle.BackColor = appearance.EvenRow.BackColor;
             GridControl.MultiSelect = optionsSelection.MultiSelect;
+        }
+
+        private Panel footer;
+
+        /// <summary>
+        /// With ShowFooter, a strip along the grid's bottom shows each column's summary (SummaryType over the
+        /// column's field, written with its DisplayFormat) under the column.
+        /// </summary>
+        protected override void OnGridControlChanged()
+        {
+            base.OnGridControlChanged();
+            GridControl grid = GridControl;
+            footer = new Panel { BackColor = SystemColors.Control, Visible = false };
+            grid.Controls.Add(footer);
+            footer.Paint += PaintFooter;
+            EventHandler place = (s, e) =>
+            {
+                footer.Visible = optionsView.ShowFooter;
+                footer.SetBounds(1, grid.Height - grid.RowTemplate.Height - 3, grid.Width - 2, grid.RowTemplate.Height + 2);
+                UpdateSummaries();
+                footer.Invalidate();
+            };
+            grid.Resize += place;
+            grid.DataBindingComplete += (s, e) => place(s, e);
+            grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
+            grid.Scroll += (s, e) => footer.Invalidate();
+        }
+
+        private void UpdateSummaries()
+        {
+            foreach (GridColumn column in Columns)
+            {
+                GridSummaryItem item = column.SummaryItem;
+                if (!optionsView.ShowFooter || item.SummaryType == DevExpress.Data.SummaryItemType.None || item.FieldName == null && item.DisplayFormat == null)
+                {
+                    item.SummaryValue = null;
+                    continue;
+                }
+                if (item.SummaryType == DevExpress.Data.SummaryItemType.Count)
+                {
+                    item.SummaryValue = RowCount;
+                    continue;
+                }
+                string field = item.FieldName ?? column.FieldName;
+                decimal[] values = Enumerable.Range(0, RowCount).Select(i => GetRowCellValue(i, field))
+                    .Where(v => v != null && v != DBNull.Value).Select(v => Convert.ToDecimal(v)).ToArray();
+                switch (item.SummaryType)
+                {
+                    case DevExpress.Data.SummaryItemType.Min: item.SummaryValue = values.Length == 0 ? 0m : values.Min(); break;
+                    case DevExpress.Data.SummaryItemType.Max: item.SummaryValue = values.Length == 0 ? 0m : values.Max(); break;
+                    case DevExpress.Data.SummaryItemType.Average: item.SummaryValue = values.Length == 0 ? 0m : values.Average(); break;
+                    default: item.SummaryValue = values.Sum(); break;
+                }
+            }
+        }
+
+        private void PaintFooter(object sender, PaintEventArgs e)
+        {
+            int x = -GridControl.HorizontalScrollingOffset;
+            foreach (DataGridViewColumn gridColumn in GridControl.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex))
+            {
+                GridColumn column = gridColumn.Tag as GridColumn;
+                if (column != null && column.SummaryItem.SummaryValue != null)
+                    TextRenderer.DrawText(e.Graphics, string.Format(column.SummaryItem.DisplayFormat ?? "{0}", column.SummaryItem.SummaryValue), GridControl.Font,
+                        new Rectangle(x, 0, gridColumn.Width - 4, footer.Height), Color.Black, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+                x += gridColumn.Width;
+            }
         }
 
         private readonly GridOptionsSelection optionsSelection = new GridOptionsSelection();
