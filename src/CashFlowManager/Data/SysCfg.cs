@@ -14,7 +14,7 @@ namespace CashFlowManager.Data
     /// <summary>
     /// 系统设置，保存在程序目录下的 SysCfg.ini（每行 名称=值）
     /// </summary>
-    public static class SysCfg
+    public static partial class SysCfg
     {
         public static bool m_bUpdateInform = true;       // 启动时检查更新
         public static bool m_bImeInform = true;          // 提示输入法补丁
