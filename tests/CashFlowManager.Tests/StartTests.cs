@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -130,6 +131,84 @@ namespace CashFlowManager.Tests
                 Assert.Equal(new[] { "注册码无效!" }, texts);
                 Assert.False(new RegServer().IsRegistered());
             });
+        }
+
+        [Fact]
+        public void FirstUserLogsInAndAWrongPasswordIsRefusedWithTheDialogStaying()
+        {
+            Ui.Run(() =>
+            {
+                dlgLogin.dctEmployee = null;
+                bool stayed = false;
+                List<string> texts = null;
+                Ui.OnDialog<dlgLogin>(dlg =>
+                {
+                    Assert.Equal("系统管理员", Ui.Find<ComboBoxEdit>(dlg, "cbUserName").Text);
+                    Ui.Find<TextEdit>(dlg, "txtPassword").Text = "guess";
+                    texts = OnMessageBox(DialogResult.OK);
+                    Ui.Find<SimpleButton>(dlg, "btnOK").PerformClick();
+                    stayed = dlg.Visible && dlg.DialogResult == DialogResult.None && dlgLogin.dctEmployee == null;
+                    Ui.Find<TextEdit>(dlg, "txtPassword").Text = "admin";
+                    Ui.Find<SimpleButton>(dlg, "btnOK").PerformClick();
+                });
+                Assert.Equal(DialogResult.OK, new dlgLogin().ShowDialog());
+                Assert.True(stayed);
+                Assert.Equal(new[] { "用户名称或登录密码错误!" }, texts);
+                Assert.Equal(1, dlgLogin.dctEmployee.id);
+                Assert.Equal("系统管理员", dlgLogin.dctEmployee.sUserName);
+            });
+        }
+        [Fact]
+        public void ASecondCopyInTheSameFolderIsDetectedWhileTheFirstRuns()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "cfm-single-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string script = Path.Combine(dir, "first.cs");
+            File.WriteAllText(script, "BrideDex.Utility.AppSingle.IsMutextExist(\"" + dir + "\");\nSystem.Console.WriteLine(\"started\");\nSystem.Console.ReadLine();\n");
+            // The first copy is another process (Mono's C# shell running the program's own check), as at a real start.
+            ProcessStartInfo info = new ProcessStartInfo("csharp", "-r:\"" + typeof(AppSingle).Assembly.Location + "\" \"" + script + "\"")
+            {
+                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
+            };
+            using (Process first = Process.Start(info))
+            {
+                string line;
+                while ((line = first.StandardOutput.ReadLine()) != "started")
+                    Assert.NotNull(line);
+                Assert.True(AppSingle.IsMutextExist(dir));
+                first.StandardInput.Close();
+                first.WaitForExit();
+            }
+            Assert.False(AppSingle.IsMutextExist(dir));
+        }
+        [Fact]
+        public void CloseOffersABackupAndTheDatabaseIsCopiedToTheBackupPath()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "cfm-bak-" + Guid.NewGuid().ToString("N"));
+            string savedPath = SysCfg.m_strBackupPath;
+            SysCfg.m_strBackupPath = dir + "\\";
+            try
+            {
+                Ui.Run(() =>
+                {
+                    DataMgr.Ins.ExecuteNonQuery("INSERT INTO 记事本 (内容) VALUES (@c)", "c", "月底盘点");
+                    OnMessageBox(DialogResult.Cancel);
+                    Assert.Equal(DialogResult.Cancel, OtherOperations.AlarmBackup());
+                    OtherOperations.BackUpDb(Ui.Host);
+                    Assert.False(Directory.Exists(dir));
+
+                    List<string> texts = OnMessageBox(DialogResult.Yes);
+                    Assert.Equal(DialogResult.Yes, OtherOperations.AlarmBackup());
+                    Assert.Equal(new[] { "退出前是否备份数据库?" }, texts);
+                    OtherOperations.BackUpDb(Ui.Host);
+                });
+                string copy = Directory.GetFiles(dir, "CashFlow*.db").Single();
+                Assert.Equal("月底盘点", new DataMgr(copy).ExecuteScale("SELECT 内容 FROM 记事本"));
+            }
+            finally
+            {
+                SysCfg.m_strBackupPath = savedPath;
+            }
         }
     }
 }

@@ -114,5 +114,13 @@ namespace BrideDex.Db
             }
             return true;
         }
+
+        /// <summary>
+        /// 数据库文件
+        /// </summary>
+        public string DbFile
+        {
+            get { return m_strFile; }
+        }
     }
 }

@@ -42,6 +42,10 @@ namespace CashFlowManager.Data
         {
             CreateTables();
             ExecuteNonQuery("INSERT INTO 版本 (版本号) VALUES (@v)", "v", DB_VERSION);
+            // 登录用户：员工资料画面同时建立的两个用户，系统管理员（密码 admin）与超级用户（密码 super）
+            const string sAddSQL = "INSERT INTO dtEmployee (sCode, sUserName, sPassword, sCategory, fStatus, mRemark) VALUES (@c, @u, @p, @k, @s, '')";
+            ExecuteNonQuery(sAddSQL, "c", "010-123-555", "u", "系统管理员", "p", BrideDex.Security.GetPwdMD5("admin"), "k", "系统管理员", "s", BrideDex.Security.AdminPower);
+            ExecuteNonQuery(sAddSQL, "c", "010-123-000", "u", "超级用户", "p", BrideDex.Security.GetPwdMD5("super"), "k", "普通员工", "s", BrideDex.Security.Power);
         }
 
         /// <summary>
