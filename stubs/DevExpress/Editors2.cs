@@ -301,6 +301,7 @@ namespace DevExpress.XtraEditors
     {
         object EditValue { get; set; }
         bool TabStop { get; set; }
+        event EventHandler EditValueChanged;
     }
 
     public interface BaseControl

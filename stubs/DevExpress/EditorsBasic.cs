@@ -18,6 +18,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         private readonly RepositoryItemTimeEdit vistaTimeProperties = new RepositoryItemTimeEdit();
         public RepositoryItemTimeEdit VistaTimeProperties { get { return vistaTimeProperties; } }
+        private readonly RepositoryItemTimeEdit calendarTimeProperties = new RepositoryItemTimeEdit();
+        public RepositoryItemTimeEdit CalendarTimeProperties { get { return calendarTimeProperties; } }
     }
 
 

@@ -32,7 +32,10 @@ namespace DevExpress.XtraGrid
         public string DisplayFormat { get; set; }
         public DevExpress.Data.SummaryItemType SummaryType { get; set; }
     }
+}
 
+namespace DevExpress.XtraGrid.Repository
+{
     public class ViewRepositoryCollection : Collection<BaseView>
     {
         public void AddRange(BaseView[] views)
@@ -41,6 +44,11 @@ namespace DevExpress.XtraGrid
                 Add(view);
         }
     }
+}
+
+namespace DevExpress.XtraGrid
+{
+    using DevExpress.XtraGrid.Repository;
 
     public class GridControl : DataGridView, IPrintable
     {
@@ -94,6 +102,9 @@ namespace DevExpress.XtraGrid
                 text.AppendLine(string.Join("\t", columns.Select(c => Convert.ToString(row.Cells[c.Index].FormattedValue))));
             File.WriteAllText(filePath, text.ToString(), Encoding.UTF8);
         }
+
+        private readonly DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
     }
 }
 
@@ -193,6 +204,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginInit() { }
 
         public virtual void EndInit() { }
+
+        public event EventHandler DoubleClick;
+
+        protected void OnDoubleClick(EventArgs e)
+        {
+            if (DoubleClick != null)
+                DoubleClick(this, e);
+        }
     }
 
     /// <summary>
@@ -209,13 +228,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-        public event EventHandler DoubleClick;
 
         protected override void OnGridControlChanged()
         {
             GridControl.CurrentCellChanged += (s, e) => UpdateFocusedRow();
             GridControl.DataBindingComplete += (s, e) => UpdateFocusedRow();
-            GridControl.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
+            GridControl.DoubleClick += (s, e) => OnDoubleClick(e);
             GridControl.CellFormatting += OnCellFormatting;
             SyncColumns();
         }
@@ -394,6 +412,21 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             SyncColumns();
         }
+
+        /// <summary>
+        /// Raised when the columns' filter changes; the stand-in grid has no column filter, so never.
+        /// </summary>
+        public event EventHandler ColumnFilterChanged;
+
+        public int SelectedRowsCount
+        {
+            get { return GetSelectedRows().Length; }
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get { return GridControl == null || GridControl.CurrentCell == null ? null : GridControl.CurrentCell.OwningColumn.Tag as GridColumn; }
+        }
     }
 }
 
@@ -431,5 +464,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (optionsView.EnableAppearanceEvenRow && !appearance.EvenRow.BackColor.IsEmpty)
                 GridControl.AlternatingRowsDefaultCellStyle.BackColor = appearance.EvenRow.BackColor;
         }
+
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
+        private GridOptionsSelection optionsSelection;
+        public GridOptionsSelection OptionsSelection { get { return optionsSelection ?? (optionsSelection = new GridOptionsSelection(this)); } }
     }
 }

@@ -1,14 +1,206 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using BrideDex;
 using BrideDex.Dev;
+using CashFlowManager.Data;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace CashFlowManager.Report
 {
     public partial class dlgAccountStatistics : WeifenLuo.WinFormsUI.Docking.DockContent, 
         BrideDex.Interface.IRefresh, BrideDex.Interface.IPrint, BrideDex.Interface.IExport
     {
+        /// <summary>
+        /// 统计的查询、条件和提示是隐藏字符串；它们在字符串表中的键随原来的代码丢失，这里按用途编号
+        /// </summary>
+        private enum HiddenText { 统计查询, 未选收款项, 选项条件, 空项条件, 红色字段, 记录数 }
+
+        private static string Hidden(HiddenText key)
+        {
+            return (string)LookupOption((int)key);
+        }
+
+        public dlgAccountStatistics()
+        {
+            InitializeComponent();
+            ThisPublic.InitDetailGridComplete(gridViewStatistics);
+            gridViewStatistics.DoubleClick += delegate { EditFocusedRow(this, gridViewStatistics); };
+            DevColumnConfig.Instance.InitGridColumnConfig(gridViewStatistics, contextMenuGrid, Name);
+            DevDateEdit.InitAutoSelectDay(dateStart);
+            DevDateEdit.InitAutoSelectDay(dateEnd);
+            dateStart.DateTime = new DateTime(DateTime.Now.Year, 1, 1);
+            dateEnd.DateTime = DateTime.Now.Date;
+        }
+
+        private void dlgAccountStatistics_Load(object sender, EventArgs e)
+        {
+            CashFlowManager.TempInstance.DevGridLookUpEditListInstance.AccountQuery(lookUpItem, true, false, false);
+        }
+
+        /// <summary>
+        /// 按所选的收款项（账户）和日期范围统计
+        /// </summary>
+        public void RefreshTheData(object sender, EventArgs e)
+        {
+            object item = BrideDex.Dev.PublicFunc.IsNull(lookUpItem.EditValue, null);
+            if (item == null)
+                return;
+            string sql = string.Format(Hidden(HiddenText.统计查询), item, DevDateEdit.FormatDateTime(dateStart, 0), DevDateEdit.FormatDateTime(dateEnd, 1),
+                cboType.SelectedIndex, chkByMonth.Checked ? 1 : 0, chkRelated.Checked ? 1 : 0);
+            gridStatistics.DataSource = DataMgr.Instance.ExecuteForTable(sql);
+            lblItemValue.Text = lookUpItem.Text;
+            lblYearValue.Text = dateStart.DateTime.ToShortDateString() + " - " + dateEnd.DateTime.ToShortDateString();
+            ApplyOptions();
+        }
+
+        /// <summary>
+        /// 选项行：取消勾选的类别和（不显示空项时）空项从表格中筛去
+        /// </summary>
+        private void ApplyOptions()
+        {
+            DataTable dt = gridStatistics.DataSource as DataTable;
+            if (dt == null)
+                return;
+            string filter = "";
+            CheckEdit[] options = { chkOption1, chkOption2, chkOption3, chkOption4, chkOption5, chkOption6 };
+            for (int i = 0; i < options.Length; i++)
+            {
+                if (!options[i].Checked)
+                    filter += string.Format(Hidden(HiddenText.选项条件), i + 1);
+            }
+            if (!chkShowEmpty.Checked)
+                filter += Hidden(HiddenText.空项条件);
+            dt.DefaultView.RowFilter = filter;
+            ShowCount();
+        }
+
+        private void ShowCount()
+        {
+            lblNoteValue.Text = string.Format(Hidden(HiddenText.记录数), gridViewStatistics.RowCount);
+        }
+
+        private void btnStatistics_Click(object sender, EventArgs e)
+        {
+            if (BrideDex.Dev.PublicFunc.IsNull(lookUpItem.EditValue, null) == null)
+            {
+                DevFunc.TextEditMsgError(lookUpItem, Hidden(HiddenText.未选收款项));
+                return;
+            }
+            RefreshTheData(sender, e);
+        }
+
+        private void lookUpItem_EditValueChanged(object sender, EventArgs e)
+        {
+            RefreshTheData(sender, e);
+        }
+
+        private void date_EditValueChanged(object sender, EventArgs e)
+        {
+            if (DevDateEdit.AutoRefreshDateComboEvent)
+                RefreshTheData(sender, e);
+        }
+
+        private void cboType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            RefreshTheData(sender, e);
+        }
+
+        private void chkRelated_CheckedChanged(object sender, EventArgs e)
+        {
+            RefreshTheData(sender, e);
+        }
+
+        private void CheckOption_CheckedChanged(object sender, EventArgs e)
+        {
+            if (sender == chkByMonth)
+                RefreshTheData(sender, e);
+            else
+                ApplyOptions();
+        }
+
+        private void gridViewStatistics_ColumnFilterChanged(object sender, EventArgs e)
+        {
+            ShowCount();
+        }
+
+        private void gridViewStatistics_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
+        {
+            DevFunc.SetCellRedColor(e, new string[] { Hidden(HiddenText.红色字段) });
+        }
+
+        private void menuChooseColumns_Click(object sender, EventArgs e)
+        {
+            gridViewStatistics.ColumnsCustomization();
+        }
+
+        private void menuHideColumn_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.HideColumn(gridViewStatistics);
+        }
+
+        private void menuUngroup_Click(object sender, EventArgs e)
+        {
+            gridViewStatistics.ClearGrouping();
+        }
+
+        private void menuTotal_Click(object sender, EventArgs e)
+        {
+            gridViewStatistics.OptionsView.ShowFooter = !gridViewStatistics.OptionsView.ShowFooter;
+        }
+
+        private void menuSaveLayout_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.SaveLayout(gridViewStatistics, false);
+        }
+
+        private void menuDeleteLayout_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.DeleteLayout(gridViewStatistics);
+        }
+
+        private void menuResetLayout_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.ResetLayout(gridViewStatistics);
+        }
+
+        private void menuExpandAll_Click(object sender, EventArgs e)
+        {
+            gridViewStatistics.ExpandAllGroups();
+        }
+
+        private void menuSaveGroupingOnly_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.SaveLayout(gridViewStatistics, true);
+        }
+
+        private void menuCopy_Click(object sender, EventArgs e)
+        {
+            ThisPublic.Copy(gridViewStatistics);
+        }
+
+        private void menuRestoreFromFile_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.RestoreFromFile(gridViewStatistics);
+        }
+
+        private void menuSaveToFile_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.SaveToFile(gridViewStatistics);
+        }
+
+        public void Print(bool bPreview)
+        {
+            ThisPublic.Print(gridStatistics, TabText);
+        }
+
+        public void Export()
+        {
+            ThisPublic.Export(gridStatistics, TabText);
+        }
+
         internal static void RunStartupSetupCall() { DataInitHelper.Bootstrap.Initialize(); }
         internal static bool AlwaysTrue() { return true; }
         internal static bool AlwaysFalse() { return false; }
@@ -17,7 +209,7 @@ namespace CashFlowManager.Report
         /// of being ignored.
         /// </summary>
         internal static void SetItemVisible(object item, bool visible) { ((ToolStripItem)item).Visible = visible; }
-        internal static void InitDetailGrid(object view) { InitDetailGridComplete((DevExpress.XtraGrid.Views.Grid.GridView)view); }
+        internal static void InitDetailGrid(object view) { ThisPublic.InitDetailGridComplete((DevExpress.XtraGrid.Views.Grid.GridView)view); }
         internal static void InitDateEditAutoSelect(object edit) { DevDateEdit.InitAutoSelectDay((DevExpress.XtraEditors.DateEdit)edit); }
         /// <summary>
         /// Local wall-clock time, not UTC, so values built from it follow the machine's time zone
@@ -71,7 +263,7 @@ namespace CashFlowManager.Report
         internal static void AddCustomDrawCellHandler(object view, object handler) { ((DevExpress.XtraGrid.Views.Grid.GridView)view).CustomDrawCell += (DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler)handler; }
         internal static void ApplyRedCellColor(object args, object fieldNames) { DevFunc.SetCellRedColor((DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs)args, (string[])fieldNames); }
         internal static object GetEditValue(object edit) { return ((DevExpress.XtraEditors.BaseEdit)edit).EditValue; }
-        internal static object IsNullValue(object value, object defaultValue) { return PublicFunc.IsNull(value, defaultValue); }
+        internal static object IsNullValue(object value, object defaultValue) { return BrideDex.Dev.PublicFunc.IsNull(value, defaultValue); }
         internal static void ShowTextEditError(object edit, object message) { DevFunc.TextEditMsgError((DevExpress.XtraEditors.TextEdit)edit, (string)message); }
         internal static object FormatDateEditValue(object edit, int mode) { return DevDateEdit.FormatDateTime((DevExpress.XtraEditors.DateEdit)edit, mode); }
         /// <summary>
@@ -133,8 +325,8 @@ namespace CashFlowManager.Report
         /// text; for example "abcd" with 2 and 3.
         /// </summary>
         internal static object RemoveText(object text, int startIndex, int count) { return ((string)text).Remove(startIndex, count); }
-        internal static bool AreValuesEqual(object left, object right) { return UiActions.CashFlowActions.EditFocusedRow(left, right); }
-        internal static bool AreValuesDifferent(object left, object right) { return UiActions.CashFlowActions.DeleteSelectedRows(left, right); }
+        internal static bool EditFocusedRow(object left, object right) { return UiActions.CashFlowActions.EditFocusedRow(left, right); }
+        internal static bool DeleteSelectedRows(object left, object right) { return UiActions.CashFlowActions.DeleteSelectedRows(left, right); }
         internal static void CopyGridView(object view) { CashFlowManager.Data.ThisPublic.Copy((DevExpress.XtraGrid.Views.Grid.GridView)view); }
         internal static object GetControlText(object control) { return ((System.Windows.Forms.Control)control).Text; }
         internal static bool IsTextEqual(object left, object right) { return (string)left == (string)right; }
@@ -163,7 +355,7 @@ namespace CashFlowManager.Report
         /// NullReferenceException on null.
         /// </summary>
         internal static void DisposeObject(object value) { ((System.IDisposable)value).Dispose(); }
-        internal static void DisposeForm(object form, bool disposing) { ((System.Windows.Forms.Form)form).Dispose(disposing); }
+        internal static void DisposeForm(object form, bool disposing) { ((dlgAccountStatistics)form).Dispose(disposing); }
         /// <summary>
         /// Every BeginInit must be matched by EndInit on the same component, or it keeps deferring
         /// its initialization.

@@ -270,7 +270,7 @@ namespace CashFlowManager.Report
 		{
 			// SetAppearanceImage casts whatever this returns to Image, so the resource has to be
 			// an Image.
-			return Resources.Gr0FaH8lU1();
+			return Resources.help;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -330,7 +330,7 @@ namespace CashFlowManager.Report
 		internal static object GetImageResource()
 		{
 			// SetToolTipItemImage casts this to Image, so the resource has to be an Image.
-			return Resources.vEPFbmxZKE();
+			return Resources.info;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,19 +1,16 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CashFlowManager.Class;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using BrideDex;
 using BrideDex.Interface;
 using System.Drawing;
 using System.Collections.Generic;
-using DevExpress.XtraReports.UI;
 
 namespace CashFlowManager.Report
 {
@@ -644,7 +641,7 @@ namespace CashFlowManager.Report
             // lblChart
             // 
             this.lblChart.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblChart.Appearance.Image = global::CashFlowManager.Properties.Resources.ChartImage;
+            this.lblChart.Appearance.Image = global::CashFlowManager.Properties.Resources.help;
             this.lblChart.Appearance.Options.UseImage = true;
             this.lblChart.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblChart.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -652,9 +649,9 @@ namespace CashFlowManager.Report
             this.lblChart.Location = new System.Drawing.Point(752, 3);
             this.lblChart.Name = "lblChart";
             this.lblChart.Size = new System.Drawing.Size(49, 22);
-            toolTipItem5.Appearance.Image = global::CashFlowManager.Properties.Resources.ToolTipImage;
+            toolTipItem5.Appearance.Image = global::CashFlowManager.Properties.Resources.info;
             toolTipItem5.Appearance.Options.UseImage = true;
-            toolTipItem5.Image = global::CashFlowManager.Properties.Resources.ToolTipImage;
+            toolTipItem5.Image = global::CashFlowManager.Properties.Resources.info;
             toolTipItem5.Text = "";
             superToolTip5.Items.Add(toolTipItem5);
             this.lblChart.SuperTip = superToolTip5;
@@ -707,5 +704,68 @@ namespace CashFlowManager.Report
             this.ResumeLayout(false);
 
         }
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private DevExpress.XtraGrid.GridControl gridStatistics;
+        private System.Windows.Forms.ContextMenuStrip contextMenuGrid;
+        private System.Windows.Forms.ToolStripMenuItem menuChooseColumns;
+        private System.Windows.Forms.ToolStripMenuItem menuHideColumn;
+        private System.Windows.Forms.ToolStripSeparator separator1;
+        private System.Windows.Forms.ToolStripMenuItem menuUngroup;
+        private System.Windows.Forms.ToolStripSeparator separator2;
+        private System.Windows.Forms.ToolStripMenuItem menuTotal;
+        private System.Windows.Forms.ToolStripMenuItem menuSaveLayout;
+        private System.Windows.Forms.ToolStripSeparator separator3;
+        private System.Windows.Forms.ToolStripMenuItem menuDeleteLayout;
+        private System.Windows.Forms.ToolStripMenuItem menuResetLayout;
+        private System.Windows.Forms.ToolStripSeparator separator4;
+        private System.Windows.Forms.ToolStripMenuItem menuExpandAll;
+        private System.Windows.Forms.ToolStripMenuItem menuSaveGroupingOnly;
+        private System.Windows.Forms.ToolStripSeparator separator5;
+        private System.Windows.Forms.ToolStripMenuItem menuCopy;
+        private System.Windows.Forms.ToolStripMenuItem menuRestoreFromFile;
+        private System.Windows.Forms.ToolStripMenuItem menuSaveToFile;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewStatistics;
+        private DevExpress.XtraEditors.CheckEdit chkRelated;
+        private System.Windows.Forms.Label lblAtLeastValue;
+        private System.Windows.Forms.Label lblYearValue;
+        private System.Windows.Forms.Label lblNoteValue;
+        private System.Windows.Forms.Label lblItemValue;
+        private System.Windows.Forms.Label lblAtLeast;
+        private System.Windows.Forms.Label lblYear;
+        private System.Windows.Forms.Label lblNote;
+        private System.Windows.Forms.Label lblItem;
+        private System.Windows.Forms.Label lblStatItem;
+        private DevExpress.XtraEditors.PanelControl panelTop;
+        private DevExpress.XtraEditors.LabelControl lblMainItems;
+        private DevExpress.XtraEditors.GridLookUpEdit lookUpItem;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridLookUpView;
+        private DevExpress.XtraEditors.SimpleButton btnStatistics;
+        private DevExpress.XtraEditors.ComboBoxEdit cboType;
+        private DevExpress.XtraEditors.LabelControl lblDays;
+        private DevExpress.XtraEditors.DateEdit dateEnd;
+        private DevExpress.XtraEditors.DateEdit dateStart;
+        private DevExpress.XtraEditors.LabelControl lblShowEmpty;
+        private DevExpress.XtraEditors.PanelControl panelOptions;
+        private DevExpress.XtraEditors.CheckEdit chkOption1;
+        private DevExpress.XtraEditors.CheckEdit chkOption2;
+        private DevExpress.XtraEditors.CheckEdit chkOption3;
+        private DevExpress.XtraEditors.CheckEdit chkShowEmpty;
+        private DevExpress.XtraEditors.CheckEdit chkOption4;
+        private DevExpress.XtraEditors.CheckEdit chkByMonth;
+        private DevExpress.XtraEditors.CheckEdit chkOption5;
+        private DevExpress.XtraEditors.CheckEdit chkOption6;
+        private DevExpress.XtraEditors.PanelControl panelInfo;
+        private DevExpress.XtraEditors.LabelControl lblChart;
     }
 }
