@@ -35,7 +35,6 @@ namespace DevExpress.XtraGrid
         /// <summary>The total over the view's rows, shown in the footer; null while the footer is off.</summary>
         public object SummaryValue { get; internal set; }
     }
-
 }
 
 namespace DevExpress.XtraGrid.Repository
@@ -439,6 +438,21 @@ namespace DevExpress.XtraGrid.Views.Base
                 column.Visible = bool.Parse(element.GetAttribute("Visible"));
             }
             SyncColumns();
+        }
+
+        /// <summary>
+        /// Raised when the columns' filter changes; the stand-in grid has no column filter, so never.
+        /// </summary>
+        public event EventHandler ColumnFilterChanged;
+
+        public int SelectedRowsCount
+        {
+            get { return GetSelectedRows().Length; }
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get { return GridControl == null || GridControl.CurrentCell == null ? null : GridControl.CurrentCell.OwningColumn.Tag as GridColumn; }
         }
     }
 }
