@@ -107,6 +107,28 @@ namespace DevExpress.XtraGrid
         }
 
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellClick(e);
+            DevExpress.XtraEditors.Repository.RepositoryItem edit = ColumnEditAt(e);
+            if (edit != null)
+                edit.RaiseClick(false);
+        }
+
+        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellDoubleClick(e);
+            DevExpress.XtraEditors.Repository.RepositoryItem edit = ColumnEditAt(e);
+            if (edit != null)
+                edit.RaiseClick(true);
+        }
+
+        private DevExpress.XtraEditors.Repository.RepositoryItem ColumnEditAt(DataGridViewCellEventArgs e)
+        {
+            GridColumn column = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null;
+            return column == null ? null : column.ColumnEdit;
+        }
     }
 }
 
@@ -129,6 +151,7 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceHeader { get { return appearanceHeader; } }
         public FormatInfo DisplayFormat { get { return displayFormat; } }
         public GridSummaryItem SummaryItem { get { return summaryItem; } }
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
     }
 
     public class GridColumnCollection : Collection<GridColumn>
@@ -213,6 +236,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (DoubleClick != null)
                 DoubleClick(this, e);
+        }
+
+        /// <summary>The key events of the view's grid.</summary>
+        public event KeyEventHandler KeyDown
+        {
+            add { gridControl.KeyDown += value; }
+            remove { gridControl.KeyDown -= value; }
         }
     }
 
@@ -413,6 +443,11 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             SyncColumns();
         }
+
+        public int SelectedRowsCount
+        {
+            get { return GetSelectedRows().Length; }
+        }
     }
 }
 
@@ -425,6 +460,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooter { get; set; }
         public bool ShowGroupPanel { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
+        public bool ShowAutoFilterRow { get; set; }
     }
 
     public class GridViewAppearances
@@ -517,6 +553,28 @@ namespace DevExpress.XtraGrid.Views.Grid
                         new Rectangle(x, 0, gridColumn.Width - 4, footer.Height), Color.Black, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
                 x += gridColumn.Width;
             }
+        }
+
+        /// <summary>Sizes every column to its contents.</summary>
+        public void BestFitColumns()
+        {
+            GridControl.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        }
+
+        /// <summary>Shows the column chooser: a list of the columns, whose ticks show or hide them.</summary>
+        public void ColumnsCustomization()
+        {
+            Form chooser = new Form { Text = "Customization", Size = new Size(200, 300), FormBorderStyle = FormBorderStyle.SizableToolWindow, ShowInTaskbar = false };
+            CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+            foreach (GridColumn column in Columns)
+                list.Items.Add(column.Caption ?? column.FieldName, column.Visible);
+            list.ItemCheck += (s, e) =>
+            {
+                Columns[e.Index].Visible = e.NewValue == CheckState.Checked;
+                GridControl.BeginInvoke(new Action(SyncColumns));
+            };
+            chooser.Controls.Add(list);
+            chooser.Show(GridControl.FindForm());
         }
     }
 }

@@ -11,6 +11,7 @@ namespace BrideDex.Utility
         标记颜色,
         自定字段,
         收支科目设置,
+        历史明细统计,
     }
 
     /// <summary>

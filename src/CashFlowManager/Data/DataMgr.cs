@@ -18,9 +18,10 @@ namespace CashFlowManager.Data
         public const string DB_VERSION = "1.0.0.0";
 
         /// <summary>
-        /// 查询条件中代表“全部”的一项
+        /// 所有收支记录，带账户、科目、客户的名称
         /// </summary>
-        public const string SQL_All = "全部";
+        public const string SQL_All = "SELECT s.*, IFNULL(a.账户名称, '') AS 账户名称, IFNULL(t.SName, '') AS 科目, IFNULL(c.客户名称, '') AS 客户名称 " +
+            "FROM 收支 s LEFT JOIN 账户 a ON a.ID=s.账户ID LEFT JOIN CF_SubjectType t ON t.ID=s.科目ID LEFT JOIN 客户 c ON c.ID=s.客户ID";
 
         private static readonly DataMgr m_instance = new DataMgr(Ini.IniAppPath() + "/CashFlow.db");
 

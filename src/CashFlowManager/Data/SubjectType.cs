@@ -7,6 +7,7 @@ namespace CashFlowManager.Data
     {
         收入科目 = 0,
         支出科目 = 1,
-        收支科目 = 2
+        收支科目 = 2,
+        全部科目 = 3
     }
 }

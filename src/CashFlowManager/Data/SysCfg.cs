@@ -60,6 +60,7 @@ namespace CashFlowManager.Data
         public static bool m_bUseGridColumnHeaderFilter = false; // 表格列头筛选
         public static Color m_clrTag = Color.LightYellow; // 默认标记颜色
         public static Color[] m_clrTags = Enumerable.Repeat(Color.LightYellow, 9).ToArray(); // 标记 1..9 的颜色
+        public static string m_strCertificatePath = Ini.IniAppPath() + "/Certificate/"; // 凭证图片的目录
 
         // 另一版本的设置对话框对同一设置的叫法
         public static bool Config_BillUseDefault { get { return UseCustomBillConfig; } set { UseCustomBillConfig = value; } }

@@ -6,14 +6,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
+using DevExpress.XtraEditors;
 using System.IO;
 using WeifenLuo.WinFormsUI.Docking;
 using BrideDex.Dev;
 using BrideDex.Utility;
 using CashFlowManager.Data;
 using BrideDex.Interface;
-using BrideDex.Data;
-using BrideDex.Gui;
 using UiActions;
 
 namespace CashFlowManager.Report
@@ -28,16 +27,53 @@ namespace CashFlowManager.Report
             InitializeComponent();
         }
 
+        /// <summary>
+        /// 只勾选 types 中的单据类型（往来、借款报账、内资明细统计）
+        /// </summary>
+        public dlgDetailHistory(params OperType[] types) : this()
+        {
+            CheckEdit[] boxes = TypeBoxes;
+            for (int i = 0; i < boxes.Length; i++)
+                boxes[i].Checked = Array.IndexOf(types, (OperType)i) >= 0;
+        }
+
+        /// <summary>
+        /// 单据类型的勾选框，自左至右依次为 OperType 的 收入 至 其他支出
+        /// </summary>
+        private CheckEdit[] TypeBoxes
+        {
+            get { return new CheckEdit[] { WmESJmA2K7, bl7SRKsoOS, j4KSCBT5c5, SNGSadw2UW, SAQS3VEENM, jZNSbjHDB9, WdhSlawdDo, TfoS9S5HCE, MRiSYBl00b, dhVSPDklB5, qpmSLmS1nb, UvYSySnAOu }; }
+        }
+
+        /// <summary>
+        /// 勾选的单据类型的过滤条件；全部勾选或全不勾选时为空
+        /// </summary>
+        private string GetCheckFilter()
+        {
+            string str = "";
+            int nChecked = 0;
+            CheckEdit[] boxes = TypeBoxes;
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                if (boxes[i].Checked)
+                {
+                    str += i + ",";
+                    nChecked++;
+                }
+            }
+            if (nChecked == 0 || nChecked == boxes.Length)
+                return "";
+            return string.Format("类型ID IN ({0})", str.Remove(str.Length - 1));
+        }
+
         void dlgDetailHistory_Load(object sender, EventArgs e)
         {
-            GridHelper.HideGridColumns(MHMS2nt3SR);
+            ThisPublic.InitDetailGridHistory(MHMS2nt3SR);
             MHMS2nt3SR.Columns[GetResourceString(123142)].ColumnEdit.Click += new EventHandler(CertificateColumn_Click);
             MHMS2nt3SR.CustomDrawCell += new RowCellCustomDrawEventHandler(dlgDetailHistory_CustomDrawCell);
-            MHMS2nt3SR.KeyDown += new KeyEventHandler(GridHistory_KeyDown);
-            InitializeGridLayout();
-            UIUtil.InitializeMenu(ThisPublic.MainForm, MHMS2nt3SR, gBpSDIfxoh, this.Text);
+            DevColumnConfig.Instance.InitGridColumnConfig(MHMS2nt3SR, gBpSDIfxoh, this.Name);
 
-            UIHelper.InitializeDateType(R2LAwJmPpZ, tYhSzBrKc7, gvISu3F4Lw, new EventHandler(RefreshTheData));
+            DevDateEdit.SetDateCombo(R2LAwJmPpZ, tYhSzBrKc7, gvISu3F4Lw, new EventHandler(RefreshTheData));
 
             // RefreshTheData is wired as a date-change handler above, but it returns at once while
             // this flag is false. Setting the flag here means the first query runs only at the
@@ -66,18 +102,17 @@ namespace CashFlowManager.Report
             if (!File.Exists(certificateFile))
             {
                 // A missing voucher file shows a message and stops before any copy.
-                MessageBox.Show(GetResourceString(144954));
+                BrideDex.Dev.PublicFunc.MsgError(GetResourceString(144954));
                 return;
             }
 
-            string strDestPath = ThisPublic.GetTempPath() + filename;
+            string strDestPath = Path.GetTempPath() + filename;
             // The file is opened from a copy in the temp folder, and only if the copy reports
             // success.
-            if (ThisPublic.CopyFileBroken(certificateFile, strDestPath))
+            if (DlFile.Copy(certificateFile, strDestPath))
             {
-                // Process pending window messages before handing the file to the external opener.
-                Application.DoEvents();
-                ThisPublic.OpenFile(strDestPath);
+                BrideDex.PublicFunc.PlayOKSound();
+                BrideDex.PublicFunc.ExecFile(strDestPath, false, new string[0]);
             }
         }
 
@@ -87,9 +122,8 @@ namespace CashFlowManager.Report
         private void InitializeHelp()
         {
             //历史明细
-            HelpHelper.Instance.SetHelp(this, HelpType.历史明细统计);
-            HelpHelper.Instance.SetHelp(OHQAnq0pyd, HelpType.历史明细统计);
-            HelpHelper.Instance.SetHelp(b2bAf7ZMeZ, HelpType.历史明细统计);
+            HelpManager.Instance.Add(this, HelpType.历史明细统计);
+            HelpManager.Instance.AddClick(OHQAnq0pyd, HelpType.历史明细统计);
         }
 
         /// <summary>
@@ -101,31 +135,35 @@ namespace CashFlowManager.Report
             // not query the database.
             if (!MppAc6rkQ0) return;
 
-            string sSql = ThisPublic.DataAccessProvider.BuildGetSubSheetsSQL();
+            string sSql = DataMgr.SQL_All;
             // The date condition is added only when the date-type box is not set to this resource
             // text. The clause below is always appended.
             if (gvISu3F4Lw.Text != GetResourceString(4248))
             {
-                sSql += string.Format(GetResourceString(4256), DevDateEdit.GetDateCondition(R2LAwJmPpZ, tYhSzBrKc7, DevDateEdit.FormatType.DateTime, GetResourceString(4282)));
+                sSql += string.Format(GetResourceString(4256), DevDateEdit.FormatBetweenDateTime(R2LAwJmPpZ, tYhSzBrKc7, DevDateEdit.FormatType.DateTime, GetResourceString(4282)));
             }
             sSql += string.Format(GetResourceString(4290), new object[0]);
 
-            DataTable dt = ThisPublic.DBHelper.FillDataTable(sSql);
+            DataTable dt = DataMgr.Instance.ExecuteForTable(sSql);
             // When the query gives no table, the grid keeps its previous data.
             if (dt == null) return;
 
             // This image column is filled here, not by the query, and is the column whose editor
             // opens the voucher.
             dt.Columns.Add(GetResourceString(123142), typeof(Image));
-            foreach (DataRow row in dt.Rows)
+            // A query without the file name column gives no voucher icons.
+            if (dt.Columns.Contains(GetResourceString(97338)))
             {
-                // A row whose file name is an empty string gets no voucher icon.
-                if ((row[GetResourceString(97338)] as string) == "") continue;
-                row[GetResourceString(123142)] = Properties.Resources.Certificate;
+                foreach (DataRow row in dt.Rows)
+                {
+                    // A row with no file name, empty or NULL, gets no voucher icon.
+                    if (string.IsNullOrEmpty(row[GetResourceString(97338)] as string)) continue;
+                    row[GetResourceString(123142)] = Properties.Resources.Certificate;
+                }
             }
             // Accept the icon values just written so the rows do not start out marked as modified.
             dt.AcceptChanges();
-            t8dSkwZSWa.DataSource = dt;
+            detailGrid.DataSource = dt;
 
             ThisPublic.SetDtFieldNull(dt, new string[] { GetResourceString(8914), GetResourceString(8510), GetResourceString(8556) });
             ApplyFilter();
@@ -136,11 +174,11 @@ namespace CashFlowManager.Report
         /// </summary>
         private void ApplyFilter()
         {
-            DataTable dt = t8dSkwZSWa.DataSource as DataTable;
+            DataTable dt = detailGrid.DataSource as DataTable;
             if (dt == null) return;
 
             string sFilter = GetCheckFilter();
-            string sExtra = GetExtraFilter();
+            string sExtra = GetFilterText();
             // Both parts present: join them with the combining format. Only the extra part: use it
             // alone. Only the check part: keep it as it is. Both empty: the empty string clears
             // the row filter.
@@ -189,16 +227,17 @@ namespace CashFlowManager.Report
 
         private void ResetColumnWidth()
         {
-            GridHelper.ResetColumnWidth(this, MHMS2nt3SR);
+            MHMS2nt3SR.BestFitColumns();
         }
 
         /// <summary>画单元格</summary>
         void dlgDetailHistory_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
             DataRow row = MHMS2nt3SR.GetDataRow(e.RowHandle);
-            if (row == null) return;
+            // The statistics query's table may have no tag column, and a tag may be NULL.
+            if (row == null || !row.Table.Columns.Contains(GetResourceString(144986)) || row[GetResourceString(144986)] == DBNull.Value) return;
 
-            long iTagID = (long)row[GetResourceString(144986)];
+            long iTagID = Convert.ToInt64(row[GetResourceString(144986)]);
             if (iTagID <= 0 || iTagID > 9) return;
 
             // Tag IDs 1 to 9 map to slots 0 to 8 of the tag colour table, so tag 3 takes slot 2.
@@ -228,17 +267,17 @@ namespace CashFlowManager.Report
             CashFlowActions.ShowOperDialog(OperType.应付款项, this);
         }
 
-        /// <summary>修改标签</summary>
+        /// <summary>修改标签：选中的记录换用焦点行之后的下一个标签，第 8 个之后回到默认</summary>
         private void modifyTag_Click(object sender, EventArgs e)
         {
             DataRow row = MHMS2nt3SR.GetFocusedDataRow();
-            CashFlowActions.ShowOperDialog(OperType.ModifyTag, this, row);
+            if (row == null) return;
+            SetMeun((TagColorType)((Convert.ToInt64(row["标签"]) + 1) % 9));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            DataRow row = MHMS2nt3SR.GetFocusedDataRow();
-            CashFlowActions.ShowOperDialog(OperType.删除, this, row);
+            CashFlowActions.DeleteSelectedRows(this, MHMS2nt3SR);
         }
 
         private void toolStripMenuItem11_Click(object sender, EventArgs e)
@@ -273,12 +312,12 @@ namespace CashFlowManager.Report
 
         private void ExportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DockControlBase.ExportToExcel(this, MHMS2nt3SR);
+            Export();
         }
 
         private void ColumnChooserToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            GridHelper.ShowColumnChooser(MHMS2nt3SR);
+            MHMS2nt3SR.ColumnsCustomization();
         }
 
         private void DefaultColorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -287,6 +326,136 @@ namespace CashFlowManager.Report
             // With no rows selected, the colour is left unchanged.
             if (intIndexs.Length == 0) return;
             SetMeun(TagColorType.tctColorDefault);
+        }
+
+        /// <summary>
+        /// 选中的记录都设为标签 tctType，全部成功才保存
+        /// </summary>
+        private void SetMeun(TagColorType tctType)
+        {
+            DataRow[] rows = Array.ConvertAll(MHMS2nt3SR.GetSelectedRows(), MHMS2nt3SR.GetDataRow);
+            DataMgr.Instance.BeginTrans();
+            foreach (DataRow row in rows)
+            {
+                if (row != null && !DataCRUD.SaveRecordTag((OperType)Convert.ToInt32(row["类型ID"]), Convert.ToInt64(row["ID"]), tctType))
+                {
+                    DataMgr.Instance.Rollback();
+                    BrideDex.PublicFunc.PlayErrorSound();
+                    return;
+                }
+            }
+            DataMgr.Instance.Commit();
+            RefreshTheData(null, EventArgs.Empty);
+        }
+
+        public void Print(bool bPreview)
+        {
+            ThisPublic.Print(detailGrid, TabText);
+        }
+
+        public void Export()
+        {
+            ThisPublic.Export(detailGrid, TabText);
+        }
+
+        private void NtL17YuVPT(object sender, EventArgs e)
+        {
+            dlgDetailHistory_Load(sender, e);
+        }
+
+        private void B2a16qQb4l(object sender, EventArgs e)
+        {
+            EnableDetailHistory(sender, e);
+        }
+
+        private void Xv81KfcDld(object sender, EventArgs e)
+        {
+            chkSelectAll_CheckedChanged(sender, e);
+        }
+
+        private void gWZ195NXK8(object sender, EventArgs e)
+        {
+            CashFlowActions.EditFocusedRow(this, MHMS2nt3SR);
+        }
+
+        private void VSJ1JL5g20(object sender, EventArgs e)
+        {
+            IncomeToolStripMenuItem_Click(sender, e);
+        }
+
+        private void bIa1L4SJC0(object sender, EventArgs e)
+        {
+            ExpendToolStripMenuItem_Click(sender, e);
+        }
+
+        private void GVM1RvcEYc(object sender, EventArgs e)
+        {
+            toolStripMenuItem8_Click(sender, e);
+        }
+
+        private void tUx1uPywS8(object sender, EventArgs e)
+        {
+            toolStripMenuItem9_Click(sender, e);
+        }
+
+        private void eyj1E0Y3di(object sender, EventArgs e)
+        {
+            modifyTag_Click(sender, e);
+        }
+
+        private void Rrx1zKG8rW(object sender, EventArgs e)
+        {
+            btnDelete_Click(sender, e);
+        }
+
+        private void mgASwbmVl1(object sender, EventArgs e)
+        {
+            toolStripMenuItem11_Click(sender, e);
+        }
+
+        private void HCyStY2Bq0(object sender, EventArgs e)
+        {
+            toolStripMenuItem12_Click(sender, e);
+        }
+
+        private void wwiSh6dfDw(object sender, EventArgs e)
+        {
+            OtherIncomeToolStripMenuItem_Click(sender, e);
+        }
+
+        private void dYVSMu2WLt(object sender, EventArgs e)
+        {
+            OtherExpendToolStripMenuItem_Click(sender, e);
+        }
+
+        private void dVrSQoFAfW(object sender, EventArgs e)
+        {
+            toolStripMenuItem14_Click(sender, e);
+        }
+
+        private void VK1SUqcyXc(object sender, EventArgs e)
+        {
+            resetTableColumnWidthToolStripMenuItem_Click(sender, e);
+        }
+
+        private void EjdSm0llEP(object sender, EventArgs e)
+        {
+            ExportToolStripMenuItem_Click(sender, e);
+        }
+
+        private void lJRSx0TyqV(object sender, EventArgs e)
+        {
+            ThisPublic.Copy(MHMS2nt3SR);
+        }
+
+        private void KfNSBGOcXV(object sender, EventArgs e)
+        {
+            ColumnChooserToolStripMenuItem_Click(sender, e);
+        }
+
+        private void EjNSfdgLWQ(object sender, EventArgs e)
+        {
+            DefaultColorToolStripMenuItem_Click(sender, e);
         }
     }
 }

@@ -8,16 +8,12 @@ using WeifenLuo.WinFormsUI.Docking;
 using DevExpress.XtraEditors.Controls;
 using CashFlowManager.Data;
 using System.Drawing.Imaging;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.Data.Linq;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Repository;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraPrinting;
+using CashFlowManager.TempInstance;
 
 namespace CashFlowManager.Report
 {
@@ -41,6 +37,7 @@ namespace CashFlowManager.Report
             {
                 return value;
             }
+            value = value.Replace("'", "''");
 
             // With no field chosen, the value is matched against every field in the list below,
             // one clause per field.
@@ -60,7 +57,7 @@ namespace CashFlowManager.Report
 
                 foreach (string field in fields)
                 {
-                    str = str + (GetResourceString(4490) + field + value);
+                    str = str + string.Format(GetResourceString(4490), field, value);
                 }
 
                 // Each appended clause starts with the 3-character separator from resource 4490,
@@ -72,7 +69,7 @@ namespace CashFlowManager.Report
 
             // The key of the chosen item is the field name used in the single-field clause.
             BrideDex.ItemKeyValue<string, string> tag = subjectComboBox.SelectedItem as BrideDex.ItemKeyValue<string, string>;
-            str = GetResourceString(4632) + tag.Key + value;
+            str = string.Format(GetResourceString(4632), tag.Key, value);
             return str;
         }
 
@@ -82,8 +79,8 @@ namespace CashFlowManager.Report
             // from the previous field is left behind.
             if (subjectComboBox.EditValue == null)
             {
-                PrepareLookup(gridLookUpEdit查询值);
-                ClearLookup(gridLookUpEdit查询值);
+                DevGridLookUpEditListInstance.Reset(gridLookUpEdit查询值);
+                DevGridLookUpEditListInstance.NothingQuery(gridLookUpEdit查询值);
                 return;
             }
 
@@ -99,44 +96,45 @@ namespace CashFlowManager.Report
             // picker as it was.
             if (key == GetResourceString(4670))
             {
-                PrepareLookup(gridLookUpEdit查询值);
-                BindLookupStyle1(gridLookUpEdit查询值, false, true, false);
+                DevGridLookUpEditListInstance.Reset(gridLookUpEdit查询值);
+                DevGridLookUpEditListInstance.CustomerQuery(gridLookUpEdit查询值, false, true, false);
             }
             else if (key == GetResourceString(4440))
             {
-                PrepareLookup(gridLookUpEdit查询值);
-                BindLookupStyle2(gridLookUpEdit查询值, true, true, false);
+                DevGridLookUpEditListInstance.Reset(gridLookUpEdit查询值);
+                DevGridLookUpEditListInstance.AccountQuery(gridLookUpEdit查询值, true, true, false);
             }
             else if (key == GetResourceString(4474))
             {
-                PrepareLookup(gridLookUpEdit查询值);
-                BindSubjectLookup(gridLookUpEdit查询值, SubjectType.全部科目, false, true, false);
+                DevGridLookUpEditListInstance.Reset(gridLookUpEdit查询值);
+                DevGridLookUpEditListInstance.SubjectQuery(gridLookUpEdit查询值, SubjectType.全部科目, false, true, false);
             }
             else if (key == GetResourceString(4452))
             {
-                PrepareLookup(gridLookUpEdit查询值);
-                BindLookupStyle3(gridLookUpEdit查询值, false, true, false);
+                DevGridLookUpEditListInstance.Reset(gridLookUpEdit查询值);
+                DevGridLookUpEditListInstance.PayTypeQuery(gridLookUpEdit查询值, false, true, false);
             }
             else if (key == GetResourceString(4464) || key == GetResourceString(4432))
             {
-                PrepareLookup(gridLookUpEdit查询值);
-                BindLookupStyle4(gridLookUpEdit查询值, false, true, false);
+                DevGridLookUpEditListInstance.Reset(gridLookUpEdit查询值);
+                DevGridLookUpEditListInstance.EmployeeQuery(gridLookUpEdit查询值, false, true, false);
             }
             else if (key == GetResourceString(4482))
             {
-                PrepareLookup(gridLookUpEdit查询值);
-                BindLookupStyle5(gridLookUpEdit查询值, false, true, false);
+                DevGridLookUpEditListInstance.Reset(gridLookUpEdit查询值);
+                DevGridLookUpEditListInstance.VoucherQuery(gridLookUpEdit查询值, false, true, false);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void HandleRefresh(object sender, EventArgs e) {
-            RefreshData();
+            RefreshTheData(sender, e);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void LoadStatisticsData(object sender, EventArgs e) {
             dlgAccountStatisticsQuery dlg = new dlgAccountStatisticsQuery();
             DataTable dt = null;
+            dlg.IsHistoryQuery = true;
 
             // TopMost keeps the query dialog above the docked window while it is open.
             dlg.TopMost = true;
@@ -147,7 +145,7 @@ namespace CashFlowManager.Report
 
             // The query dialog's where clause drives the statistics query; a null result leaves
             // the grid unchanged.
-            dt = Biz单据帐LvDao.Instance.Select统计明细帐(dlg.GetWhereClause() as string);
+            dt = DataMgr.Instance.ExecuteForTable(DataMgr.SQL_All + " WHERE " + dlg.GetWhereClause(), dlg.GetWhereArgs());
 
             if (dt != null)
             {

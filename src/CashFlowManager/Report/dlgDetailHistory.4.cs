@@ -44,7 +44,7 @@ namespace CashFlowManager.Report
         {
             // Generated resource properties build a new image from the resource manager on each
             // access, so every call returns a separate object.
-            return CashFlowManager.Properties.Resources.LabelImage;
+            return CashFlowManager.Properties.Resources.help;
         }
 
         internal static void SetAppearanceImage(object appearance, object image)
@@ -89,7 +89,7 @@ namespace CashFlowManager.Report
 
         internal static object GetResourceIcon()
         {
-            return CashFlowManager.Properties.Resources.ToolTipImage;
+            return CashFlowManager.Properties.Resources.help_large;
         }
 
         internal static void SetToolTipImage(object item, object image)
@@ -356,7 +356,7 @@ namespace CashFlowManager.Report
 
         internal static bool ExecuteFile(object path)
         {
-            return BrideDex.PublicFunc.ExecFile((string)path);
+            return BrideDex.PublicFunc.ExecFile((string)path, false, new string[0]);
         }
 
         internal static object GetHelpManager()
@@ -459,7 +459,7 @@ namespace CashFlowManager.Report
 
         internal static object GetResourceBitmap()
         {
-            return CashFlowManager.Properties.Resources.RowImage;
+            return CashFlowManager.Properties.Resources.Certificate;
         }
 
         internal static void SetDataRowValue(object row, object columnName, object value)
@@ -474,7 +474,7 @@ namespace CashFlowManager.Report
 
         internal static void HandleCustomColumnDecimal(object table)
         {
-            ThisPublic.HandleCustomColumnDecimal((DataTable)table);
+            ThisPublic.SetDtFieldNull((DataTable)table, new string[] { GetResourceString(8914), GetResourceString(8510), GetResourceString(8556) });
         }
 
         internal static void SetGridDataSource(object grid, object dataSource)
