@@ -144,8 +144,22 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; }
         public string FieldName { get; set; }
         public string Name { get; set; }
-        public bool Visible { get; set; }
-        public int VisibleIndex { get; set; }
+        private bool visible;
+        private int visibleIndex;
+        internal ColumnView View;
+
+        // A change of a shown column's place or visibility rebuilds the grid's columns
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; if (View != null && View.ColumnsSynced) View.SyncColumns(); }
+        }
+
+        public int VisibleIndex
+        {
+            get { return visibleIndex; }
+            set { visibleIndex = value; if (View != null && View.ColumnsSynced) View.SyncColumns(); }
+        }
         public int Width { get; set; }
         public AppearanceObject AppearanceCell { get { return appearanceCell; } }
         public AppearanceObject AppearanceHeader { get { return appearanceHeader; } }
@@ -156,6 +170,14 @@ namespace DevExpress.XtraGrid.Columns
 
     public class GridColumnCollection : Collection<GridColumn>
     {
+        internal ColumnView Owner;
+
+        protected override void InsertItem(int index, GridColumn item)
+        {
+            item.View = Owner;
+            base.InsertItem(index, item);
+        }
+
         public void AddRange(GridColumn[] columns)
         {
             foreach (GridColumn column in columns)
@@ -252,6 +274,11 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnView : BaseView
     {
         private readonly GridColumnCollection columns = new GridColumnCollection();
+
+        public ColumnView()
+        {
+            columns.Owner = this;
+        }
         private int focusedRowHandle = GridControl.InvalidRowHandle;
 
         internal bool ColumnsSynced { get; private set; }
@@ -486,6 +513,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (optionsView.EnableAppearanceEvenRow && !appearance.EvenRow.BackColor.IsEmpty)
                 GridControl.AlternatingRowsDefaultCellStyle.BackColor = appearance.EvenRow.BackColor;
+            GridControl.MultiSelect = optionsSelection.MultiSelect;
         }
 
         private Panel footer;
@@ -555,6 +583,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        private readonly GridOptionsSelection optionsSelection = new GridOptionsSelection();
+        public GridOptionsSelection OptionsSelection { get { return optionsSelection; } }
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
         /// <summary>Sizes every column to its contents.</summary>
         public void BestFitColumns()
         {
@@ -568,11 +600,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
             foreach (GridColumn column in Columns)
                 list.Items.Add(column.Caption ?? column.FieldName, column.Visible);
-            list.ItemCheck += (s, e) =>
-            {
-                Columns[e.Index].Visible = e.NewValue == CheckState.Checked;
-                GridControl.BeginInvoke(new Action(SyncColumns));
-            };
+            list.ItemCheck += (s, e) => Columns[e.Index].Visible = e.NewValue == CheckState.Checked;
             chooser.Controls.Add(list);
             chooser.Show(GridControl.FindForm());
         }
