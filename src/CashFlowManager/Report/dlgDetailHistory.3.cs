@@ -68,7 +68,7 @@ namespace CashFlowManager.Report
             }
 
             // The key of the chosen item is the field name used in the single-field clause.
-            BrideDex.ItemKeyValue<string, string> tag = subjectComboBox.SelectedItem as BrideDex.ItemKeyValue<string, string>;
+            BrideDex.Dev.KeyValuePairEx<string, string> tag = subjectComboBox.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>;
             str = string.Format(GetResourceString(4632), tag.Key, value);
             return str;
         }
@@ -89,7 +89,7 @@ namespace CashFlowManager.Report
                 return;
             }
 
-            BrideDex.ItemKeyValue<string, string> tag = subjectComboBox.SelectedItem as BrideDex.ItemKeyValue<string, string>;
+            BrideDex.Dev.KeyValuePairEx<string, string> tag = subjectComboBox.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>;
             string key = tag.Key;
 
             // Each field key gets the value list that fits it; keys not listed here leave the
