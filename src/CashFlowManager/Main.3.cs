@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BrideDex.Interface;
 
-using DevExpress.XtraPrinting.Localization;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
 
@@ -12,11 +11,8 @@ using BrideDex.Dev;
 using CashFlowManager.Data;
 using CashFlowManager.SysManage;
 using System.Drawing.Drawing2D;
-using CashFlowManager.Business;
-using CashFlowManager.Query;
 using BrideDex;
 using System.Management;
-using CashFlowManager.Data.Bak;
 using CashFlowManager.SysManage.Upgrade;
 
 namespace CashFlowManager {

@@ -3,16 +3,7 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 
 using BrideDex;
-using BrideDex.Data;
 using BrideDex.Dev;
-using BrideDex.MessageBox;
-using BrideDex.OutlookView;
-using BrideDex.ProcessClass;
-using BrideDex.Sheet;
-using BrideDex.Tools;
-using BrideDex.UI;
-using BrideDex.WinForm;
-using BrideDex.String;
 
 using WeifenLuo.WinFormsUI.Docking;
 using DevExpress.XtraEditors;

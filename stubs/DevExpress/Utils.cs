@@ -55,4 +55,12 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; }
     }
+
+    /// <summary>The look and feel of the whole program; skins are plain properties here.</summary>
+    public class DefaultLookAndFeel : System.ComponentModel.Component
+    {
+        private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+        public DefaultLookAndFeel(System.ComponentModel.IContainer container) { container.Add(this); }
+        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+    }
 }

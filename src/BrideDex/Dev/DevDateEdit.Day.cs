@@ -17,14 +17,6 @@ namespace BrideDex.Dev
             };
         }
 
-        /// <summary>
-        /// 供 SQL 使用的日期时间：mode 为 0 时取当日开始，否则取当日结束
-        /// </summary>
-        public static string FormatDateTime(DateTime date, int mode)
-        {
-            return date.Date.ToString(mode == 0 ? "yyyy-MM-dd 00:00:00" : "yyyy-MM-dd 23:59:59");
-        }
-
         public static string FormatDateTime(DateEdit edit, int mode)
         {
             return FormatDateTime(edit.DateTime, mode);
