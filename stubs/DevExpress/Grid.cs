@@ -431,5 +431,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (optionsView.EnableAppearanceEvenRow && !appearance.EvenRow.BackColor.IsEmpty)
                 GridControl.AlternatingRowsDefaultCellStyle.BackColor = appearance.EvenRow.BackColor;
         }
+
+        private readonly GridOptionsSelection optionsSelection = new GridOptionsSelection();
+        public GridOptionsSelection OptionsSelection { get { return optionsSelection; } }
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
     }
 }

@@ -93,5 +93,20 @@ namespace DevExpress.XtraPrinting
             preview.Controls.Add(page);
             preview.Show();
         }
+
+        /// <summary>
+        /// Prints the page on the named printer (null: the default one).
+        /// </summary>
+        public void Print(string printerName)
+        {
+            using (Bitmap page = CreatePage())
+            using (System.Drawing.Printing.PrintDocument document = new System.Drawing.Printing.PrintDocument())
+            {
+                if (printerName != null)
+                    document.PrinterSettings.PrinterName = printerName;
+                document.PrintPage += (s, e) => e.Graphics.DrawImage(page, e.MarginBounds.Location);
+                document.Print();
+            }
+        }
     }
 }

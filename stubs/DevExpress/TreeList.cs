@@ -250,6 +250,8 @@ namespace DevExpress.XtraTreeList
                 treeList.AllowDrop = value;
             }
         }
+
+        public bool AllowExpandOnDblClick { get; set; }
     }
 
     public class TreeListOptionsSelection
@@ -290,6 +292,8 @@ namespace DevExpress.XtraTreeList
         }
 
         public TreeListNode Node { get; private set; }
+
+        public HitInfoType HitInfoType { get { return Node == null ? HitInfoType.None : HitInfoType.Cell; } }
     }
 
     public class TreeList : TreeView, ISupportInitialize, IPrintable
@@ -708,6 +712,32 @@ namespace DevExpress.XtraTreeList
             foreach (string[] line in lines)
                 text.AppendLine(string.Join("\t", line));
             File.WriteAllText(fileName, text.ToString(), Encoding.Unicode);
+        }
+
+        /// <summary>
+        /// The first node, depth first, whose value in the field equals the value (compared as text); null when none.
+        /// </summary>
+        public TreeListNode FindNodeByFieldValue(string fieldName, object value)
+        {
+            return FindNode(nodes, fieldName, Convert.ToString(value, CultureInfo.InvariantCulture));
+        }
+
+        private static TreeListNode FindNode(TreeListNodes list, string fieldName, string value)
+        {
+            foreach (TreeListNode node in list)
+            {
+                if (Convert.ToString(node.GetValue(fieldName), CultureInfo.InvariantCulture) == value)
+                    return node;
+                TreeListNode found = FindNode(node.Nodes, fieldName, value);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        public void SetFocusedNode(TreeListNode node)
+        {
+            FocusedNode = node;
         }
     }
 }

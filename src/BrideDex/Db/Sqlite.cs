@@ -114,5 +114,14 @@ namespace BrideDex.Db
             }
             return true;
         }
+
+        /// <summary>
+        /// 程序的数据库中，表的该列是否已有这个名称
+        /// </summary>
+        public static bool IsExistToAdd(string table, string column, string name)
+        {
+            return System.Convert.ToInt64(CashFlowManager.Data.DataMgr.Instance.ExecuteScale(
+                "SELECT COUNT(*) FROM [" + table + "] WHERE [" + column + "]=@name", "name", name)) > 0;
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace CashFlowManager.Data
     /// <summary>
     /// 程序的数据库：程序目录下的 CashFlow.db，第一次打开时按 Schema.sql 建立
     /// </summary>
-    public class DataMgr : Sqlite
+    public partial class DataMgr : Sqlite
     {
         /// <summary>
         /// 本程序使用的数据库版本

@@ -14,7 +14,7 @@ namespace CashFlowManager.SybedorManager
         /// <summary>
         /// Subclasses can override this to change the printed slip fields.
         /// </summary>
-        protected virtual BillCommonInfo GetPrintingInfo()
+        protected override BillCommonInfo GetPrintingInfo()
         {
             BillCommonInfo bci = new BillCommonInfo();
 
@@ -34,7 +34,7 @@ namespace CashFlowManager.SybedorManager
             // The operation type is always the loan type here, whatever values were entered in the
             // dialog.
             bci.操作类型 = OperType.借款;
-            bci.事由 = (string)TrimString(GetControlText(xyXoNqxExw));
+            bci.事由 = (string)TrimString(GetControlText(controlGoodsType));
 
             return bci;
         }

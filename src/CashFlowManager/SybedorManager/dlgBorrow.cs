@@ -2,37 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CashFlowManager.Temp;
-using CashFlowManager.Banks;
 using CashFlowManager.TelvoNorr;
 using BrideDex;
-using CashFlowManager.Proxy;
-using CashFlowManager.Dal.Finance;
-using CashFlowManager.Dal.XForm;
-using CashFlowManager.Dal.Query.Pick;
-using CashFlowManager.Dal.Enum;
-using DevExpress.XtraEditors.DXErrorProvider;
-using BrideDex.Ctrl.Finance;
 using DevExpress.XtraEditors.Mask;
-using CashFlowManager.Dal.Archive.Member;
-using CashFlowManager.Archive.Member;
-using CashFlowManager.Dal.Archive.Account;
-using CashFlowManager.Dal.Archive.Order;
-using CashFlowManager.Dal.Archive.Index;
-using CashFlowManager.Dal.Cash;
-using CashFlowManager.Dal.System.Proxy;
-using CashFlowManager.Dal.Archive.Indent;
-using CashFlowManager.Dal.Finance.Proxy;
-using CashFlowManager.Dal.Out;
-using CashFlowManager.Dal.AccRead;
 using DevExpress.XtraEditors;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms.Design;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
-using CashFlowManager.Global;
-using CashFlowManager.Dal.Archive.UserSetting;
-using CashFlowManager.Dal.Data;
-using CashFlowManager.SybedorManager.Report.reportInOutCash.reportCashFlow;
 
 namespace CashFlowManager.SybedorManager
 {
@@ -529,5 +506,34 @@ namespace CashFlowManager.SybedorManager
             ((System.ComponentModel.ISupportInitialize)(this.textEdit备注.Properties)).EndInit();
             this.ResumeLayout(false);
         }
+
+        private System.Windows.Forms.ToolTip toolTip1;
+        private DevExpress.XtraEditors.GroupControl groupControl信息;
+        private BrideDex.Dev.Temp.ControlGoodsType controlGoodsType;
+        private DevExpress.XtraEditors.LabelControl labelControlHelp;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.CalcEdit calcEdit尚欠金额;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        private DevExpress.XtraEditors.LabelControl labelControl账户余额;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit交易账户;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView交易账户;
+        private DevExpress.XtraEditors.LabelControl labelControl交易账户;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.CalcEdit calcEdit借款金额;
+        private DevExpress.XtraEditors.CalcEdit calcEdit账户余额;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit凭证;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView凭证;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit支付方式;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView支付方式;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView经手人员;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit借款人员;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView借款人员;
+        private DevExpress.XtraEditors.GroupControl groupControl2;
     }
 }

@@ -616,7 +616,7 @@ namespace BrideDex.Dev.Temp
             catch (Exception ex)
             {
                 // A failure to reset the filter is logged, not thrown.
-                BrideDex.Utility.ZenvaVik.Log(ex, new string[] { GetResourceString(99726), strFilter });
+                BrideDex.Utility.DlLog.Log(ex, GetResourceString(99726), strFilter);
             }
 
             treeListData.ExpandAll();
@@ -738,6 +738,30 @@ namespace BrideDex.Dev.Temp
         }
 
         #endregion
+
+        /// <summary>
+        /// 是否可选有下级的节点
+        /// </summary>
+        public bool AllowSelectParent { get; set; }
+
+        /// <summary>
+        /// 默认展开的层级
+        /// </summary>
+        public int DefaultLevel { get; set; }
+
+        /// <summary>
+        /// 树的根节点
+        /// </summary>
+        public TreeListNode ParentNode { get; set; }
+
+        /// <summary>
+        /// 树的数据源
+        /// </summary>
+        public object DataSource
+        {
+            get { return treeListData.DataSource; }
+            set { treeListData.DataSource = value; }
+        }
 
         /// <summary>
         /// 初始化弹出框的宽度

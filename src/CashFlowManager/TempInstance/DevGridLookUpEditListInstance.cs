@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+using System.Runtime.CompilerServices;
+using CashFlowManager.Data;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+
+namespace CashFlowManager.TempInstance
+{
+    /// <summary>
+    /// 查找框的列表。bAllowInputNew 时可输入列表中没有的名称（值为 -1），bAllowSaveNew 时再由
+    /// DevGridLookUpEditListSaver 把它存为新记录并选中
+    /// </summary>
+    public static class DevGridLookUpEditListInstance
+    {
+        private static readonly ConditionalWeakTable<GridLookUpEdit, ProcessNewValueEventHandler> m_newValueHandlers =
+            new ConditionalWeakTable<GridLookUpEdit, ProcessNewValueEventHandler>();
+
+        public static object CustomerQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            return Query(list, DataMgr.Instance.GetCustomer(bUseVisible), "客户名称", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewCustomer, null);
+        }
+
+        public static object AccountQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            return Query(list, DataMgr.Instance.GetAccount(bUseVisible), "账户名称", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewAccount, null);
+        }
+
+        public static object EmployeeQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            return Query(list, DataMgr.Instance.GetEmployee(bUseVisible), "姓名", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewEmployee, null);
+        }
+
+        public static object SubjectQuery(GridLookUpEdit list, SubjectType stType, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            return Query(list, DataMgr.Instance.GetSubject(stType, bUseVisible), "SName", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewSubject, stType);
+        }
+
+        public static object PayTypeQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            return Query(list, DataMgr.Instance.GetPayType(bUseVisible), "Name", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewBasic, "支付方式");
+        }
+
+        public static object VoucherQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            return Query(list, DataMgr.Instance.GetVoucher(bUseVisible), "Name", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewBasic, "凭证");
+        }
+
+        /// <summary>
+        /// 空列表
+        /// </summary>
+        public static object NothingQuery(GridLookUpEdit list)
+        {
+            return Query(list, null, "", false, false, null, null);
+        }
+
+        /// <summary>
+        /// 清除所选的值，换列表之前调用
+        /// </summary>
+        public static void Reset(GridLookUpEdit list)
+        {
+            list.EditValue = null;
+        }
+
+        private static object Query(GridLookUpEdit list, DataTable dt, string displayMember, bool bAllowInputNew, bool bAllowSaveNew,
+            Func<GridLookUpEdit, object, bool> saver, object argSave)
+        {
+            list.Properties.DisplayMember = displayMember;
+            list.Properties.ValueMember = "ID";
+            list.Properties.DataSource = dt;
+
+            ProcessNewValueEventHandler handler;
+            if (m_newValueHandlers.TryGetValue(list, out handler))
+            {
+                list.ProcessNewValue -= handler;
+                m_newValueHandlers.Remove(list);
+            }
+            if (bAllowInputNew)
+            {
+                handler = (sender, e) =>
+                {
+                    list.EditValue = -1L;
+                    e.Handled = true;
+                    if (bAllowSaveNew)
+                        saver(list, argSave);
+                };
+                list.ProcessNewValue += handler;
+                m_newValueHandlers.Add(list, handler);
+            }
+            return dt;
+        }
+    }
+}
