@@ -64,34 +64,6 @@ namespace DevExpress.XtraEditors.Repository
         public string SelectAllItemCaption { get; set; }
         public int DropDownRows { get; set; }
     }
-
-    public class RepositoryItemGridLookUpEdit : RepositoryItemButtonEdit
-    {
-        internal GridLookUpEdit Owner;
-        private object dataSource;
-        private string displayMember = "";
-        private string valueMember = "";
-
-        public GridView View { get; set; }
-
-        public object DataSource
-        {
-            get { return dataSource; }
-            set { dataSource = value; Owner.Bind(); }
-        }
-
-        public string DisplayMember
-        {
-            get { return displayMember; }
-            set { displayMember = value ?? ""; Owner.Bind(); }
-        }
-
-        public string ValueMember
-        {
-            get { return valueMember; }
-            set { valueMember = value ?? ""; Owner.Bind(); }
-        }
-    }
 }
 
 namespace DevExpress.XtraEditors
@@ -158,79 +130,6 @@ namespace DevExpress.XtraEditors
             ToolStripDropDown dropDown = new ToolStripDropDown();
             dropDown.Items.Add(new ToolStripControlHost(list));
             dropDown.Show(this, 0, Height);
-        }
-    }
-
-    /// <summary>
-    /// A drop-down of the rows of Properties.DataSource; typing a value that is not in the list is allowed.
-    /// </summary>
-    public class GridLookUpEdit : ComboBox, BaseEdit
-    {
-        private readonly RepositoryItemGridLookUpEdit properties = new RepositoryItemGridLookUpEdit();
-
-        public GridLookUpEdit()
-        {
-            properties.Owner = this;
-        }
-
-        public RepositoryItemGridLookUpEdit Properties { get { return properties; } }
-
-        public string ToolTip { get; set; }
-        public SuperToolTip SuperTip { get; set; }
-        public UserLookAndFeel LookAndFeel { get { return properties.LookAndFeel; } }
-        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
-        public bool EnterMoveNextControl { get; set; }
-
-        public event EventHandler EditValueChanged;
-
-        internal void Bind()
-        {
-            DataSource = null;
-            if (properties.DataSource == null)
-                return;
-            DisplayMember = properties.DisplayMember;
-            ValueMember = properties.ValueMember;
-            DataSource = properties.DataSource;
-            SelectedIndex = -1;
-            Text = "";
-        }
-
-        /// <summary>
-        /// The chosen row's value, or the typed text when no row is chosen (null when empty).
-        /// </summary>
-        public object EditValue
-        {
-            get
-            {
-                if (SelectedIndex >= 0)
-                    return ValueMember.Length > 0 ? SelectedValue : SelectedItem;
-                return Text.Length > 0 ? Text : null;
-            }
-            set
-            {
-                if (DataSource != null && value != null && ValueMember.Length > 0)
-                {
-                    SelectedValue = value;
-                    if (SelectedIndex >= 0)
-                        return;
-                }
-                SelectedIndex = -1;
-                Text = value == null ? "" : value.ToString();
-            }
-        }
-
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            if (EditValueChanged != null)
-                EditValueChanged(this, EventArgs.Empty);
-        }
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            if (SelectedIndex < 0 && EditValueChanged != null)
-                EditValueChanged(this, EventArgs.Empty);
         }
     }
 }

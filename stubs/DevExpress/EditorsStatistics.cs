@@ -1,5 +1,4 @@
-// Stand-in for the DevExpress members of the account statistics screen: the grid view's layout and column-chooser
-// calls. The stand-in grid shows no groups, so clearing and expanding groups have nothing to do.
+// Stand-in for the DevExpress members of the account statistics screen: the grid view's layout calls. The stand-in grid shows no groups, so clearing and expanding groups have nothing to do.
 using System;
 using System.Data;
 using System.IO;
@@ -35,26 +34,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 xml.AppendFormat("<Column FieldName=\"{0}\" Width=\"{1}\" VisibleIndex=\"{2}\" Visible=\"{3}\" />\r\n",
                     System.Security.SecurityElement.Escape(column.FieldName), column.Width, column.VisibleIndex, column.Visible);
             File.WriteAllText(xmlFile, xml.Append("</Layout>\r\n").ToString());
-        }
-
-        /// <summary>
-        /// The column chooser: a box for each column; the ticked ones are shown.
-        /// </summary>
-        public static void ColumnsCustomization(this ColumnView view)
-        {
-            using (Form form = new Form { Text = "选择列", FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.CenterParent, Size = new System.Drawing.Size(220, 300) })
-            {
-                CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
-                foreach (GridColumn column in view.Columns)
-                    list.Items.Add(column.Caption, column.Visible);
-                list.ItemCheck += (s, e) =>
-                {
-                    view.Columns[e.Index].Visible = e.NewValue == CheckState.Checked;
-                    view.SyncColumns();
-                };
-                form.Controls.Add(list);
-                form.ShowDialog();
-            }
         }
 
         public static void ClearGrouping(this GridView view)

@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using CashFlowManager.Data;
 using DevExpress.XtraEditors;
@@ -20,65 +22,86 @@ namespace CashFlowManager.TempInstance
     }
 
     /// <summary>
-    /// 查询值下拉列表：列出基础资料的名称，值为其 ID
+    /// 查找框的列表。bAllowInputNew 时可输入列表中没有的名称（值为 -1），bAllowSaveNew 时再由
+    /// DevGridLookUpEditListSaver 把它存为新记录并选中
     /// </summary>
     public static class DevGridLookUpEditListInstance
     {
-        public static void Reset(GridLookUpEdit edit)
+        private static readonly ConditionalWeakTable<GridLookUpEdit, ProcessNewValueEventHandler> m_newValueHandlers =
+            new ConditionalWeakTable<GridLookUpEdit, ProcessNewValueEventHandler>();
+
+        public static object CustomerQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
         {
-            edit.Properties.DataSource = null;
-            edit.EditValue = null;
+            return Query(list, DataMgr.Instance.GetCustomer(bUseVisible), "客户名称", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewCustomer, null);
         }
 
-        public static object NothingQuery(GridLookUpEdit edit)
+        public static object AccountQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
         {
-            edit.Properties.DataSource = null;
-            edit.DropDownStyle = ComboBoxStyle.DropDown;
-            return null;
+            return Query(list, DataMgr.Instance.GetAccount(bUseVisible), "账户名称", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewAccount, null);
         }
 
-        // bAllowInputNew 为真时可输入列表中没有的值；bUseVisible 为真时只列出未隐藏的项
-        private static object Query(GridLookUpEdit edit, string table, string name, bool bUseVisible, bool bAllowInputNew)
+        public static object EmployeeQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
         {
-            DataTable dt = DataMgr.Instance.ExecuteForTable("SELECT ID, " + name + " FROM " + table + (bUseVisible ? " WHERE Visible=1" : "") + " ORDER BY ID");
-            edit.DropDownStyle = bAllowInputNew ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            edit.Properties.DisplayMember = name;
-            edit.Properties.ValueMember = "ID";
-            edit.Properties.DataSource = dt;
-            return dt;
+            return Query(list, DataMgr.Instance.GetEmployee(bUseVisible), "姓名", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewEmployee, null);
         }
 
-        public static object CustomerQuery(GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        public static object SubjectQuery(GridLookUpEdit list, SubjectType stType, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
         {
-            return Query(edit, "客户", "客户名称", bUseVisible, bAllowInputNew);
+            return Query(list, DataMgr.Instance.GetSubject(stType, bUseVisible), "SName", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewSubject, stType);
         }
 
-        public static object AccountQuery(GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        public static object PayTypeQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
         {
-            return Query(edit, "账户", "账户名称", bUseVisible, bAllowInputNew);
+            return Query(list, DataMgr.Instance.GetPayType(bUseVisible), "Name", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewBasic, "支付方式");
+        }
+
+        public static object VoucherQuery(GridLookUpEdit list, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            return Query(list, DataMgr.Instance.GetVoucher(bUseVisible), "Name", bAllowInputNew, bAllowSaveNew, DevGridLookUpEditListSaver.SaveNewBasic, "凭证");
         }
 
         /// <summary>
-        /// CF_SubjectType 中没有类别列，所以列出全部科目
+        /// 空列表
         /// </summary>
-        public static object SubjectQuery(GridLookUpEdit edit, SubjectType stType, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        public static object NothingQuery(GridLookUpEdit list)
         {
-            return Query(edit, "CF_SubjectType", "SName", false, bAllowInputNew);
+            return Query(list, null, "", false, false, null, null);
         }
 
-        public static object PayTypeQuery(GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        /// <summary>
+        /// 清除所选的值，换列表之前调用
+        /// </summary>
+        public static void Reset(GridLookUpEdit list)
         {
-            return Query(edit, "支付方式", "Name", bUseVisible, bAllowInputNew);
+            list.EditValue = null;
         }
 
-        public static object EmployeeQuery(GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        private static object Query(GridLookUpEdit list, DataTable dt, string displayMember, bool bAllowInputNew, bool bAllowSaveNew,
+            Func<GridLookUpEdit, object, bool> saver, object argSave)
         {
-            return Query(edit, "员工", "姓名", bUseVisible, bAllowInputNew);
-        }
+            list.Properties.DisplayMember = displayMember;
+            list.Properties.ValueMember = "ID";
+            list.Properties.DataSource = dt;
 
-        public static object VoucherQuery(GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
-        {
-            return Query(edit, "凭证", "Name", bUseVisible, bAllowInputNew);
+            ProcessNewValueEventHandler handler;
+            if (m_newValueHandlers.TryGetValue(list, out handler))
+            {
+                list.ProcessNewValue -= handler;
+                m_newValueHandlers.Remove(list);
+            }
+            if (bAllowInputNew)
+            {
+                handler = (sender, e) =>
+                {
+                    list.EditValue = -1L;
+                    e.Handled = true;
+                    if (bAllowSaveNew)
+                        saver(list, argSave);
+                };
+                list.ProcessNewValue += handler;
+                m_newValueHandlers.Add(list, handler);
+            }
+            return dt;
         }
     }
 
