@@ -40,9 +40,9 @@ namespace CashFlowManager
 
         private void OpenTransHistoryReport()
         {
-            if (!ExistsDockForm(typeof(Report.dlgTransHistory).ToString()))
+            if (!ExistsDockForm(typeof(Report.dlgDetailHistory).ToString()))
             {
-                ShowDockContent(new Report.dlgTransHistory());
+                ShowDockContent(new Report.dlgDetailHistory());
             }
         }
 

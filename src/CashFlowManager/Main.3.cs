@@ -128,6 +128,40 @@ namespace CashFlowManager {
 		}
 
 		/// <summary>
+		/// 往来明细统计：应收应付及其入账
+		/// </summary>
+		private void 往来明细统计()
+		{
+			明细统计(OperType.应收款项, OperType.应付款项, OperType.应收入账, OperType.应付入账);
+		}
+
+		/// <summary>
+		/// 借款报账明细统计
+		/// </summary>
+		private void 借款报账明细统计()
+		{
+			明细统计(OperType.借款, OperType.报账还款);
+		}
+
+		/// <summary>
+		/// 内资明细统计：账户间的转账
+		/// </summary>
+		private void 内资明细统计()
+		{
+			明细统计(OperType.转入, OperType.转出);
+		}
+
+		/// <summary>
+		/// 在所有发生的记录中只列出这些类型的单据，代替已打开的记录窗口
+		/// </summary>
+		private void 明细统计(params OperType[] types)
+		{
+			foreach (Report.dlgDetailHistory history in MainDockPanel.Contents.OfType<Report.dlgDetailHistory>().ToArray())
+				history.Close();
+			ShowDockContent(new Report.dlgDetailHistory(types));
+		}
+
+		/// <summary>
 		/// 设置屏幕操作锁定：锁定时窗口不能操作，重新登录后解锁
 		/// </summary>
 		public void Lock(bool bLock)

@@ -167,8 +167,6 @@ namespace CashFlowManager
             // The two callbacks hand the trial check and the registration check to CrackHandler so
             // it can run them again later.
             CrackHandler.Ins.Init(this, () => DoCheckTrial(), () => DoCheck());
-            // The hot key needs the window handle, so it is registered here after the form exists.
-            RegisterHotKeyClass.Ins.Init(this.Handle, new RegisterHotKeyClass.HotKeyPass(ATbhySgi1x));
         }
         #endregion
 

@@ -1,4 +1,4 @@
-// Stand-in for the protection runtime's hidden string table (ObjectBoxer.ResourceStrings).
+// Stand-in for the protection runtime's hidden string tables (ObjectBoxer.ResourceStrings, AppResources).
 // It decodes nothing: every lookup answers the empty string.
 namespace ObjectBoxer
 {
@@ -18,5 +18,15 @@ namespace ObjectBoxer
         {
             return "";
         }
+    }
+}
+
+public class AppResources
+{
+    public static readonly AppResources Current = new AppResources();
+
+    public string tIVzVRCfQK(int id)
+    {
+        return "";
     }
 }

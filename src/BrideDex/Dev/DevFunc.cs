@@ -27,5 +27,13 @@ namespace BrideDex.Dev
             edit.Focus();
             edit.SelectAll();
         }
+
+        /// <summary>
+        /// 表格当前行的数据，没有当前行时为 null
+        /// </summary>
+        public static System.Data.DataRow GetCurrentDataRow(DevExpress.XtraGrid.Views.Grid.GridView view)
+        {
+            return view.GetDataRow(view.FocusedRowHandle);
+        }
     }
 }

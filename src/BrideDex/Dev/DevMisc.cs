@@ -32,7 +32,7 @@ namespace BrideDex.Dev
         /// </summary>
         public static bool ShowQuestionMsg(string msg)
         {
-            return MessageBox.Show(msg, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+            return PublicFunc.MsgQuestion(msg);
         }
 
         /// <summary>

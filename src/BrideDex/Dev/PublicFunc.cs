@@ -21,5 +21,13 @@ namespace BrideDex.Dev
         {
             MessageBox.Show(strMsg, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
+
+        /// <summary>
+        /// 询问，回答“是”时返回 true
+        /// </summary>
+        public static bool MsgQuestion(string strMsg)
+        {
+            return MessageBox.Show(strMsg, "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
     }
 }

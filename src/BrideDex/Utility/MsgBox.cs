@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-
 namespace BrideDex.Utility
 {
     public static class MsgBox
@@ -10,7 +7,7 @@ namespace BrideDex.Utility
         /// </summary>
         public static bool Confirm(string msg)
         {
-            return XtraMessageBox.Show(msg, "CashFlowManager", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+            return BrideDex.Dev.PublicFunc.MsgQuestion(msg);
         }
     }
 }

@@ -42,6 +42,7 @@ namespace CashFlowManager.Data
             };
             view.OptionsSelection.MultiSelect = true;
             DevFunc.InitGrid(view, true, false, false, new[] { columns[3], columns[4] });
+            view.LayoutChanged();
         }
 
         /// <summary>

@@ -13,16 +13,6 @@ namespace CashFlowManager.Report
     public partial class dlgAccountStatistics : WeifenLuo.WinFormsUI.Docking.DockContent, 
         BrideDex.Interface.IRefresh, BrideDex.Interface.IPrint, BrideDex.Interface.IExport
     {
-        /// <summary>
-        /// 统计的查询、条件和提示是隐藏字符串；它们在字符串表中的键随原来的代码丢失，这里按用途编号
-        /// </summary>
-        private enum HiddenText { 统计查询, 未选收款项, 选项条件, 空项条件, 红色字段, 记录数 }
-
-        private static string Hidden(HiddenText key)
-        {
-            return (string)LookupOption((int)key);
-        }
-
         public dlgAccountStatistics()
         {
             InitializeComponent();
@@ -48,45 +38,36 @@ namespace CashFlowManager.Report
             object item = BrideDex.Dev.PublicFunc.IsNull(lookUpItem.EditValue, null);
             if (item == null)
                 return;
-            string sql = string.Format(Hidden(HiddenText.统计查询), item, DevDateEdit.FormatDateTime(dateStart, 0), DevDateEdit.FormatDateTime(dateEnd, 1),
-                cboType.SelectedIndex, chkByMonth.Checked ? 1 : 0, chkRelated.Checked ? 1 : 0);
-            gridStatistics.DataSource = DataMgr.Instance.ExecuteForTable(sql);
+            gridStatistics.DataSource = DataMgr.Instance.ExecuteForTable(
+                "SELECT ID, 类型ID, 日期, 单据编号, 摘要, 收入, 支出 FROM 收支 WHERE 账户ID=@item AND 日期 BETWEEN @from AND @to ORDER BY 日期, ID",
+                "item", item, "from", DevDateEdit.FormatDateTime(dateStart.DateTime, 1), "to", DevDateEdit.FormatDateTime(dateEnd.DateTime, 2));
             lblItemValue.Text = lookUpItem.Text;
             lblYearValue.Text = dateStart.DateTime.ToShortDateString() + " - " + dateEnd.DateTime.ToShortDateString();
             ApplyOptions();
         }
 
         /// <summary>
-        /// 选项行：取消勾选的类别和（不显示空项时）空项从表格中筛去
+        /// 选项行：不显示空项时，收入和支出都为 0 的记录从表格中筛去
         /// </summary>
         private void ApplyOptions()
         {
             DataTable dt = gridStatistics.DataSource as DataTable;
             if (dt == null)
                 return;
-            string filter = "";
-            CheckEdit[] options = { chkOption1, chkOption2, chkOption3, chkOption4, chkOption5, chkOption6 };
-            for (int i = 0; i < options.Length; i++)
-            {
-                if (!options[i].Checked)
-                    filter += string.Format(Hidden(HiddenText.选项条件), i + 1);
-            }
-            if (!chkShowEmpty.Checked)
-                filter += Hidden(HiddenText.空项条件);
-            dt.DefaultView.RowFilter = filter;
+            dt.DefaultView.RowFilter = chkShowEmpty.Checked ? "" : "收入 <> 0 OR 支出 <> 0";
             ShowCount();
         }
 
         private void ShowCount()
         {
-            lblNoteValue.Text = string.Format(Hidden(HiddenText.记录数), gridViewStatistics.RowCount);
+            lblNoteValue.Text = gridViewStatistics.RowCount.ToString();
         }
 
         private void btnStatistics_Click(object sender, EventArgs e)
         {
             if (BrideDex.Dev.PublicFunc.IsNull(lookUpItem.EditValue, null) == null)
             {
-                DevFunc.TextEditMsgError(lookUpItem, Hidden(HiddenText.未选收款项));
+                lookUpItem.Focus();
                 return;
             }
             RefreshTheData(sender, e);
@@ -128,7 +109,7 @@ namespace CashFlowManager.Report
 
         private void gridViewStatistics_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
-            DevFunc.SetCellRedColor(e, new string[] { Hidden(HiddenText.红色字段) });
+            DevFunc.SetCellRedColor(e, new string[] { "收入", "支出" });
         }
 
         private void menuChooseColumns_Click(object sender, EventArgs e)
