@@ -187,7 +187,7 @@ namespace CashFlowManager
         private void OpenCustomerEntry()
         {
             //客户(货主、单位) 
-            if (!ExistsDockForm("客户 "))
+            if (!ExistsDockForm("客户"))
             {
                 ShowDockContent(new Basic.dlgCustomer());
             }

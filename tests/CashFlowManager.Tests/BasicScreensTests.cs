@@ -71,24 +71,6 @@ namespace CashFlowManager.Tests
             return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, fieldName))).ToList();
         }
 
-        /// <summary>Answers the next message box with the given result and keeps its text.</summary>
-        private static List<string> OnMessageBox(DialogResult answer)
-        {
-            List<string> texts = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
-                if (box == null)
-                    return;
-                timer.Dispose();
-                texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                box.DialogResult = answer;
-            };
-            timer.Start();
-            return texts;
-        }
-
         private static DataTable Rows(string sql)
         {
             return DataMgr.Ins.ExecuteForTable(sql);
@@ -183,12 +165,12 @@ namespace CashFlowManager.Tests
                 GridView view = View(dlg, "customerGrid");
                 view.FocusedRowHandle = 1;
 
-                List<string> asked = OnMessageBox(DialogResult.No);
+                List<string> asked = Ui.OnMessageBox(DialogResult.No);
                 Click(dlg, "deleteButton");
                 Assert.Equal(new[] { "删除所选中的数据记录，确定吗？" }, asked);
                 Assert.Equal(2, view.RowCount);
 
-                OnMessageBox(DialogResult.Yes);
+                Ui.OnMessageBox(DialogResult.Yes);
                 Click(dlg, "deleteButton");
                 Assert.Equal(new[] { "渤海商行" }, Column(view, "PersonCompany"));
                 Assert.Equal(1L, DataMgr.Ins.ExecuteScale("SELECT COUNT(*) FROM 客户"));
@@ -203,7 +185,7 @@ namespace CashFlowManager.Tests
                 dlgCustomer dlg = Open(new dlgCustomer());
                 AddCustomer(dlg, "渤海商行", "王经理", 0);
 
-                List<string> said = OnMessageBox(DialogResult.OK);
+                List<string> said = Ui.OnMessageBox(DialogResult.OK);
                 AddCustomer(dlg, "   ", "李会计", 0);
                 Assert.Equal(new[] { "名称不能为空！" }, said);
                 Assert.Equal(1L, DataMgr.Ins.ExecuteScale("SELECT COUNT(*) FROM 客户"));
@@ -297,7 +279,7 @@ namespace CashFlowManager.Tests
                 GridView view = View(dlg, "gridControl");
 
                 view.FocusedRowHandle = 2;
-                List<string> asked = OnMessageBox(DialogResult.Yes);
+                List<string> asked = Ui.OnMessageBox(DialogResult.Yes);
                 Click(dlg, "btnDelete");
                 Assert.Equal(new[] { "删除所选中的数据记录，确定吗？" }, asked);
                 Assert.Equal(new[] { "系统管理员", "超级用户", "李四" }, Column(view, "用户名称"));
@@ -314,10 +296,10 @@ namespace CashFlowManager.Tests
                 GridView view = View(dlg, "gridControl");
                 view.FocusedRowHandle = 0;
 
-                List<string> said = OnMessageBox(DialogResult.OK);
+                List<string> said = Ui.OnMessageBox(DialogResult.OK);
                 Click(dlg, "btnModify");
                 Assert.Equal(new[] { "系统管理员不允许删除和修改！" }, said);
-                said = OnMessageBox(DialogResult.OK);
+                said = Ui.OnMessageBox(DialogResult.OK);
                 Click(dlg, "btnDelete");
                 Assert.Equal(new[] { "系统管理员不允许删除和修改！" }, said);
                 Assert.Equal(3L, DataMgr.Ins.ExecuteScale("SELECT COUNT(*) FROM dtEmployee"));
@@ -383,7 +365,7 @@ namespace CashFlowManager.Tests
                 Assert.Equal(2500.0, row["账户余额"]);
 
                 Click(dlg, "clearButton");
-                List<string> said = OnMessageBox(DialogResult.OK);
+                List<string> said = Ui.OnMessageBox(DialogResult.OK);
                 Click(dlg, "saveButton");
                 Assert.Equal(new[] { "账户名称不能为空！" }, said);
                 Assert.Equal(2, view.RowCount);
@@ -424,7 +406,7 @@ namespace CashFlowManager.Tests
                 Assert.Equal(0L, row["Visible"]);
 
                 Click(dlg, "clearButton");
-                List<string> said = OnMessageBox(DialogResult.OK);
+                List<string> said = Ui.OnMessageBox(DialogResult.OK);
                 Click(dlg, "saveButton");
                 Assert.Equal(new[] { "名称不能为空！" }, said);
                 Assert.Equal(1L, DataMgr.Ins.ExecuteScale("SELECT COUNT(*) FROM 凭证"));
@@ -448,7 +430,7 @@ namespace CashFlowManager.Tests
                 Assert.Equal(new[] { "买打印纸", "交房租" }, Column(View(dlg, "noteGrid"), "内容"));
 
                 Click(dlg, "clearButton");
-                List<string> said = OnMessageBox(DialogResult.OK);
+                List<string> said = Ui.OnMessageBox(DialogResult.OK);
                 Click(dlg, "saveButton");
                 Assert.Equal(new[] { "内容不能为空！" }, said);
                 Assert.Equal(2L, DataMgr.Ins.ExecuteScale("SELECT COUNT(*) FROM 记事本"));
@@ -482,7 +464,7 @@ namespace CashFlowManager.Tests
                 Assert.False(DataMgr.Ins.HasMemorandum());
 
                 Click(dlg, "clearButton");
-                List<string> said = OnMessageBox(DialogResult.OK);
+                List<string> said = Ui.OnMessageBox(DialogResult.OK);
                 Click(dlg, "saveButton");
                 Assert.Equal(new[] { "内容不能为空！" }, said);
             });

@@ -95,21 +95,6 @@ namespace CashFlowManager.Tests
             Field<GridControl>(dlg, "detailGrid").ContextMenuStrip.Items[index].PerformClick();
         }
 
-        /// <summary>Answers Yes to the next message box.</summary>
-        private static void AnswerYes()
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
-                if (box == null)
-                    return;
-                timer.Dispose();
-                box.DialogResult = DialogResult.Yes;
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void TypeBoxesFilterTheBills()
         {
@@ -199,14 +184,29 @@ namespace CashFlowManager.Tests
             {
                 dlgDetailHistory dlg = Open(new dlgDetailHistory());
                 Select(dlg, 2);
-                AnswerYes();
+                Ui.OnMessageBox(DialogResult.Yes);
                 Menu(dlg, 7);
                 Assert.Equal(new[] { "单0", "单1", "单3", "单4", "单5", "单6", "单7" }, Stored());
                 dlg.RefreshTheData(null, EventArgs.Empty);
                 Select(dlg, 0, 3, 5);
-                AnswerYes();
+                Ui.OnMessageBox(DialogResult.Yes);
                 Menu(dlg, 7);
                 Assert.Equal(new[] { "单1", "单3", "单5", "单7" }, Stored());
+            });
+        }
+
+        [Fact]
+        public void DeleteOfSelectedBillsIsAllOrNothing()
+        {
+            Ui.Run(() =>
+            {
+                dlgDetailHistory dlg = Open(new dlgDetailHistory());
+                Select(dlg, 0, 3, 5);
+                // The middle bill is gone before the delete reaches it: the first one is put back too.
+                DataMgr.Ins.ExecuteNonQuery("DELETE FROM 收支 WHERE 摘要='单3'");
+                Ui.OnMessageBox(DialogResult.Yes);
+                Menu(dlg, 7);
+                Assert.Equal(new[] { "单0", "单1", "单2", "单4", "单5", "单6", "单7" }, Stored());
             });
         }
     }

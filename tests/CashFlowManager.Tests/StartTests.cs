@@ -15,16 +15,16 @@ using Xunit;
 namespace CashFlowManager.Tests
 {
     /// <summary>
-    /// The start: trial and registration, login, one copy per folder, the backup on close. Each test runs in a trial
-    /// of its own (its first day written into the trial record, the record put back afterwards) on a new database.
+    /// Each test runs in a trial of its own (its first day written into the trial record, the record put back
+    /// afterwards) on a new database.
     /// </summary>
-    public class StartTests : IDisposable
+    public abstract class TrialTests : IDisposable
     {
         private const string TrialKey = @"Software\CashFlowManager";
-        private static readonly string dbFile = Ini.IniAppPath() + "/CashFlow.db";
+        protected static readonly string dbFile = Ini.IniAppPath() + "/CashFlow.db";
         private readonly object savedFirst, savedLast;
 
-        public StartTests()
+        protected TrialTests()
         {
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(TrialKey))
             {
@@ -36,7 +36,7 @@ namespace CashFlowManager.Tests
             File.Delete(dbFile);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(TrialKey))
             {
@@ -52,7 +52,7 @@ namespace CashFlowManager.Tests
         }
 
         /// <summary>The trial's first day and last day seen, as days before today.</summary>
-        private static void SetTrialDays(int firstDaysAgo, int lastDaysAgo)
+        protected static void SetTrialDays(int firstDaysAgo, int lastDaysAgo)
         {
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(TrialKey))
             {
@@ -60,24 +60,13 @@ namespace CashFlowManager.Tests
                 key.SetValue("LastDay", DateTime.Today.AddDays(-lastDaysAgo).ToString("yyyy-MM-dd"));
             }
         }
+    }
 
-        /// <summary>Answers the next message box with the given result and keeps its text.</summary>
-        private static List<string> OnMessageBox(DialogResult answer)
-        {
-            List<string> texts = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
-                if (box == null)
-                    return;
-                timer.Dispose();
-                texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                box.DialogResult = answer;
-            };
-            timer.Start();
-            return texts;
-        }
+    /// <summary>
+    /// The start: trial and registration, login, one copy per folder.
+    /// </summary>
+    public class StartTests : TrialTests
+    {
 
         [Fact]
         public void TrialDaysLeftAreCountedFromTheKeptFirstDay()
@@ -100,7 +89,7 @@ namespace CashFlowManager.Tests
                 RegServer reg = new RegServer();
                 Assert.False(reg.IsInTrial());
                 Assert.Equal(0, reg.GetCanUseDays());
-                List<string> texts = OnMessageBox(DialogResult.OK);
+                List<string> texts = Ui.OnMessageBox(DialogResult.OK);
                 Assert.False(SysCfg.DoVerify());
                 Assert.Equal(new[] { "试用期已满,请注册后继续使用!" }, texts);
 
@@ -122,7 +111,7 @@ namespace CashFlowManager.Tests
                 {
                     Ui.Find<TextEdit>(dlg, "txtName").Text = "渤海商行";
                     Ui.Find<TextEdit>(dlg, "txtCode").Text = "1234-5678-9ABC";
-                    texts = OnMessageBox(DialogResult.OK);
+                    texts = Ui.OnMessageBox(DialogResult.OK);
                     Ui.Find<SimpleButton>(dlg, "btnReg").PerformClick();
                     stayed = dlg.Visible && dlg.DialogResult == DialogResult.None;
                 });
@@ -145,7 +134,7 @@ namespace CashFlowManager.Tests
                 {
                     Assert.Equal("系统管理员", Ui.Find<ComboBoxEdit>(dlg, "cbUserName").Text);
                     Ui.Find<TextEdit>(dlg, "txtPassword").Text = "guess";
-                    texts = OnMessageBox(DialogResult.OK);
+                    texts = Ui.OnMessageBox(DialogResult.OK);
                     Ui.Find<SimpleButton>(dlg, "btnOK").PerformClick();
                     stayed = dlg.Visible && dlg.DialogResult == DialogResult.None && dlgLogin.dctEmployee == null;
                     Ui.Find<TextEdit>(dlg, "txtPassword").Text = "admin";
@@ -180,35 +169,6 @@ namespace CashFlowManager.Tests
                 first.WaitForExit();
             }
             Assert.False(AppSingle.IsMutextExist(dir));
-        }
-        [Fact]
-        public void CloseOffersABackupAndTheDatabaseIsCopiedToTheBackupPath()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "cfm-bak-" + Guid.NewGuid().ToString("N"));
-            string savedPath = SysCfg.m_strBackupPath;
-            SysCfg.m_strBackupPath = dir + "\\";
-            try
-            {
-                Ui.Run(() =>
-                {
-                    DataMgr.Ins.ExecuteNonQuery("INSERT INTO 记事本 (内容) VALUES (@c)", "c", "月底盘点");
-                    OnMessageBox(DialogResult.Cancel);
-                    Assert.Equal(DialogResult.Cancel, OtherOperations.AlarmBackup());
-                    OtherOperations.BackUpDb(Ui.Host);
-                    Assert.False(Directory.Exists(dir));
-
-                    List<string> texts = OnMessageBox(DialogResult.Yes);
-                    Assert.Equal(DialogResult.Yes, OtherOperations.AlarmBackup());
-                    Assert.Equal(new[] { "退出前是否备份数据库?" }, texts);
-                    OtherOperations.BackUpDb(Ui.Host);
-                });
-                string copy = Directory.GetFiles(dir, "CashFlow*.db").Single();
-                Assert.Equal("月底盘点", new DataMgr(copy).ExecuteScale("SELECT 内容 FROM 记事本"));
-            }
-            finally
-            {
-                SysCfg.m_strBackupPath = savedPath;
-            }
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -90,6 +92,24 @@ namespace CashFlowManager.Tests
                 dlg.Close();
             };
             timer.Start();
+        }
+
+        /// <summary>Answers the next message box with the given result and keeps its text.</summary>
+        public static List<string> OnMessageBox(DialogResult answer)
+        {
+            List<string> texts = new List<string>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                if (box == null)
+                    return;
+                timer.Dispose();
+                texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                box.DialogResult = answer;
+            };
+            timer.Start();
+            return texts;
         }
     }
 }

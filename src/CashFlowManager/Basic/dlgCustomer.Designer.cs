@@ -686,7 +686,7 @@ namespace CashFlowManager.Basic
 			this.DockAreas = WeifenLuo.WinFormsUI.Docking.DockAreas.Document;
 			this.KeyPreview = true;
 			this.Name = "dlgCustomer";
-			this.TabText = "取引先";
+			this.TabText = "客户";
 			this.Text = "取引先";
 			this.Load += new System.EventHandler(this.dlgCustomer_Load);
 			((System.ComponentModel.ISupportInitialize)(this.customerGridView)).EndInit();
