@@ -307,7 +307,9 @@ namespace CashFlowManager.SybedorManager
             // textEdit备注
             // 
             this.textEdit备注.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textEdit备注.Location = new System.Drawing.Point(2, 23);
             this.textEdit备注.Name = "textEdit备注";
+            this.textEdit备注.Size = new System.Drawing.Size(467, 67);
             this.textEdit备注.TabIndex = 0;
             // 
             // buttonSave
