@@ -95,10 +95,15 @@ namespace DevExpress.XtraPrinting
         }
 
         /// <summary>
-        /// Prints the page on the named printer (null: the default one).
+        /// Prints the page on the named printer (null: the default one); with no printer installed it is previewed.
         /// </summary>
         public void Print(string printerName)
         {
+            if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                ShowPreview();
+                return;
+            }
             using (Bitmap page = CreatePage())
             using (System.Drawing.Printing.PrintDocument document = new System.Drawing.Printing.PrintDocument())
             {

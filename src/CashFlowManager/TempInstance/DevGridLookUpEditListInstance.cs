@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;
+using BrideDex.Utility;
 using CashFlowManager.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -9,7 +10,7 @@ namespace CashFlowManager.TempInstance
 {
     /// <summary>
     /// 查找框的列表。bAllowInputNew 时可输入列表中没有的名称（值为 -1），bAllowSaveNew 时再由
-    /// DevGridLookUpEditListSaver 把它存为新记录并选中
+    /// DevGridLookUpEditListSaver 把它存为新记录并选中（存不成时记入 Error.log）
     /// </summary>
     public static class DevGridLookUpEditListInstance
     {
@@ -81,8 +82,17 @@ namespace CashFlowManager.TempInstance
                 {
                     list.EditValue = -1L;
                     e.Handled = true;
-                    if (bAllowSaveNew)
+                    if (!bAllowSaveNew)
+                        return;
+                    try
+                    {
                         saver(list, argSave);
+                    }
+                    catch (Exception ex)
+                    {
+                        // 没有存成的新名称留在框中（值仍为 -1），错误记入日志
+                        DlLog.Log(ex, "SaveNew", list.Text);
+                    }
                 };
                 list.ProcessNewValue += handler;
                 m_newValueHandlers.Add(list, handler);
