@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress editors of the bill dialogs: GridLookUpEdit on ComboBox (a drop-down of the rows of
 // its DataSource, each shown by DisplayMember, the EditValue being the row's ValueMember), PopupContainerEdit on
-// ButtonEdit (its PopupControl drops down in a ToolStripDropDown), and the grid view's focus options.
+// ButtonEdit (its PopupControl drops down in a ToolStripDropDown).
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -12,16 +12,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-
-namespace DevExpress.XtraGrid.Views.Grid
-{
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
-
-    public class GridOptionsSelection
-    {
-        public bool EnableAppearanceFocusedCell { get; set; }
-    }
-}
 
 namespace DevExpress.XtraTreeList
 {

@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
@@ -31,8 +32,13 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+        /// <summary>The total over the view's rows, shown in the footer; null while the footer is off.</summary>
+        public object SummaryValue { get; internal set; }
     }
+}
 
+namespace DevExpress.XtraGrid.Repository
+{
     public class ViewRepositoryCollection : Collection<BaseView>
     {
         public void AddRange(BaseView[] views)
@@ -41,6 +47,10 @@ namespace DevExpress.XtraGrid
                 Add(view);
         }
     }
+}
+
+namespace DevExpress.XtraGrid
+{
 
     public class GridControl : DataGridView, IPrintable
     {
@@ -94,6 +104,30 @@ namespace DevExpress.XtraGrid
                 text.AppendLine(string.Join("\t", columns.Select(c => Convert.ToString(row.Cells[c.Index].FormattedValue))));
             File.WriteAllText(filePath, text.ToString(), Encoding.UTF8);
         }
+
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellClick(e);
+            DevExpress.XtraEditors.Repository.RepositoryItem edit = ColumnEditAt(e);
+            if (edit != null)
+                edit.RaiseClick(false);
+        }
+
+        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellDoubleClick(e);
+            DevExpress.XtraEditors.Repository.RepositoryItem edit = ColumnEditAt(e);
+            if (edit != null)
+                edit.RaiseClick(true);
+        }
+
+        private DevExpress.XtraEditors.Repository.RepositoryItem ColumnEditAt(DataGridViewCellEventArgs e)
+        {
+            GridColumn column = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null;
+            return column == null ? null : column.ColumnEdit;
+        }
     }
 }
 
@@ -109,17 +143,40 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; }
         public string FieldName { get; set; }
         public string Name { get; set; }
-        public bool Visible { get; set; }
-        public int VisibleIndex { get; set; }
+        private bool visible;
+        private int visibleIndex;
+        internal ColumnView View;
+
+        // A change of a shown column's place or visibility rebuilds the grid's columns
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; if (View != null && View.ColumnsSynced) View.SyncColumns(); }
+        }
+
+        public int VisibleIndex
+        {
+            get { return visibleIndex; }
+            set { visibleIndex = value; if (View != null && View.ColumnsSynced) View.SyncColumns(); }
+        }
         public int Width { get; set; }
         public AppearanceObject AppearanceCell { get { return appearanceCell; } }
         public AppearanceObject AppearanceHeader { get { return appearanceHeader; } }
         public FormatInfo DisplayFormat { get { return displayFormat; } }
         public GridSummaryItem SummaryItem { get { return summaryItem; } }
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
     }
 
     public class GridColumnCollection : Collection<GridColumn>
     {
+        internal ColumnView Owner;
+
+        protected override void InsertItem(int index, GridColumn item)
+        {
+            item.View = Owner;
+            base.InsertItem(index, item);
+        }
+
         public void AddRange(GridColumn[] columns)
         {
             foreach (GridColumn column in columns)
@@ -193,6 +250,21 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginInit() { }
 
         public virtual void EndInit() { }
+
+        public event EventHandler DoubleClick;
+
+        protected void OnDoubleClick(EventArgs e)
+        {
+            if (DoubleClick != null)
+                DoubleClick(this, e);
+        }
+
+        /// <summary>The key events of the view's grid.</summary>
+        public event KeyEventHandler KeyDown
+        {
+            add { gridControl.KeyDown += value; }
+            remove { gridControl.KeyDown -= value; }
+        }
     }
 
     /// <summary>
@@ -201,6 +273,11 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnView : BaseView
     {
         private readonly GridColumnCollection columns = new GridColumnCollection();
+
+        public ColumnView()
+        {
+            columns.Owner = this;
+        }
         private int focusedRowHandle = GridControl.InvalidRowHandle;
 
         internal bool ColumnsSynced { get; private set; }
@@ -209,13 +286,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-        public event EventHandler DoubleClick;
-
         protected override void OnGridControlChanged()
         {
             GridControl.CurrentCellChanged += (s, e) => UpdateFocusedRow();
             GridControl.DataBindingComplete += (s, e) => UpdateFocusedRow();
-            GridControl.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
+            GridControl.DoubleClick += (s, e) => OnDoubleClick(e);
             GridControl.CellFormatting += OnCellFormatting;
             SyncColumns();
         }
@@ -394,6 +469,21 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             SyncColumns();
         }
+
+        /// <summary>
+        /// Raised when the columns' filter changes; the stand-in grid has no column filter, so never.
+        /// </summary>
+        public event EventHandler ColumnFilterChanged;
+
+        public int SelectedRowsCount
+        {
+            get { return GetSelectedRows().Length; }
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get { return GridControl == null || GridControl.CurrentCell == null ? null : GridControl.CurrentCell.OwningColumn.Tag as GridColumn; }
+        }
     }
 }
 
@@ -405,6 +495,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceEvenRow { get; set; }
         public bool ShowFooter { get; set; }
         public bool ShowGroupPanel { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public bool ShowAutoFilterRow { get; set; }
     }
 
     public class GridViewAppearances
@@ -430,10 +522,96 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (optionsView.EnableAppearanceEvenRow && !appearance.EvenRow.BackColor.IsEmpty)
                 GridControl.AlternatingRowsDefaultCellStyle.BackColor = appearance.EvenRow.BackColor;
+            GridControl.MultiSelect = optionsSelection.MultiSelect;
+        }
+
+        private Panel footer;
+
+        /// <summary>
+        /// With ShowFooter, a strip along the grid's bottom shows each column's summary (SummaryType over the
+        /// column's field, written with its DisplayFormat) under the column.
+        /// </summary>
+        protected override void OnGridControlChanged()
+        {
+            base.OnGridControlChanged();
+            GridControl grid = GridControl;
+            footer = new Panel { BackColor = SystemColors.Control, Visible = false };
+            grid.Controls.Add(footer);
+            footer.Paint += PaintFooter;
+            EventHandler place = (s, e) =>
+            {
+                footer.Visible = optionsView.ShowFooter;
+                footer.SetBounds(1, grid.Height - grid.RowTemplate.Height - 3, grid.Width - 2, grid.RowTemplate.Height + 2);
+                UpdateSummaries();
+                footer.Invalidate();
+            };
+            grid.Resize += place;
+            grid.DataBindingComplete += (s, e) => place(s, e);
+            grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
+            grid.Scroll += (s, e) => footer.Invalidate();
+        }
+
+        private void UpdateSummaries()
+        {
+            foreach (GridColumn column in Columns)
+            {
+                GridSummaryItem item = column.SummaryItem;
+                if (!optionsView.ShowFooter || item.SummaryType == DevExpress.Data.SummaryItemType.None || item.FieldName == null && item.DisplayFormat == null)
+                {
+                    item.SummaryValue = null;
+                    continue;
+                }
+                if (item.SummaryType == DevExpress.Data.SummaryItemType.Count)
+                {
+                    item.SummaryValue = RowCount;
+                    continue;
+                }
+                string field = item.FieldName ?? column.FieldName;
+                decimal[] values = Enumerable.Range(0, RowCount).Select(i => GetRowCellValue(i, field))
+                    .Where(v => v != null && v != DBNull.Value).Select(v => Convert.ToDecimal(v)).ToArray();
+                switch (item.SummaryType)
+                {
+                    case DevExpress.Data.SummaryItemType.Min: item.SummaryValue = values.Length == 0 ? 0m : values.Min(); break;
+                    case DevExpress.Data.SummaryItemType.Max: item.SummaryValue = values.Length == 0 ? 0m : values.Max(); break;
+                    case DevExpress.Data.SummaryItemType.Average: item.SummaryValue = values.Length == 0 ? 0m : values.Average(); break;
+                    default: item.SummaryValue = values.Sum(); break;
+                }
+            }
+        }
+
+        private void PaintFooter(object sender, PaintEventArgs e)
+        {
+            int x = -GridControl.HorizontalScrollingOffset;
+            foreach (DataGridViewColumn gridColumn in GridControl.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex))
+            {
+                GridColumn column = gridColumn.Tag as GridColumn;
+                if (column != null && column.SummaryItem.SummaryValue != null)
+                    TextRenderer.DrawText(e.Graphics, string.Format(column.SummaryItem.DisplayFormat ?? "{0}", column.SummaryItem.SummaryValue), GridControl.Font,
+                        new Rectangle(x, 0, gridColumn.Width - 4, footer.Height), Color.Black, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+                x += gridColumn.Width;
+            }
         }
 
         private readonly GridOptionsSelection optionsSelection = new GridOptionsSelection();
         public GridOptionsSelection OptionsSelection { get { return optionsSelection; } }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
+
+        /// <summary>Sizes every column to its contents.</summary>
+        public void BestFitColumns()
+        {
+            GridControl.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        }
+
+        /// <summary>Shows the column chooser: a list of the columns, whose ticks show or hide them.</summary>
+        public void ColumnsCustomization()
+        {
+            Form chooser = new Form { Text = "Customization", Size = new Size(200, 300), FormBorderStyle = FormBorderStyle.SizableToolWindow, ShowInTaskbar = false };
+            CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+            foreach (GridColumn column in Columns)
+                list.Items.Add(column.Caption ?? column.FieldName, column.Visible);
+            list.ItemCheck += (s, e) => Columns[e.Index].Visible = e.NewValue == CheckState.Checked;
+            chooser.Controls.Add(list);
+            chooser.Show(GridControl.FindForm());
+        }
     }
 }

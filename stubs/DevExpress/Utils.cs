@@ -11,6 +11,7 @@ namespace DevExpress.Utils
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
     }
 
     public class AppearanceOptions
@@ -53,5 +54,13 @@ namespace DevExpress.LookAndFeel
     {
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; }
+    }
+
+    /// <summary>The look and feel of the whole program; skins are plain properties here.</summary>
+    public class DefaultLookAndFeel : System.ComponentModel.Component
+    {
+        private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+        public DefaultLookAndFeel(System.ComponentModel.IContainer container) { container.Add(this); }
+        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
     }
 }

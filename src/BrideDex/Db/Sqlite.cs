@@ -116,6 +116,14 @@ namespace BrideDex.Db
         }
 
         /// <summary>
+        /// 数据库文件
+        /// </summary>
+        public string DbFile
+        {
+            get { return m_strFile; }
+        }
+
+        /// <summary>
         /// 程序的数据库中，表的该列是否已有这个名称
         /// </summary>
         public static bool IsExistToAdd(string table, string column, string name)

@@ -17,6 +17,12 @@ namespace CashFlowManager.Data
         /// </summary>
         public const string DB_VERSION = "1.0.0.0";
 
+        /// <summary>
+        /// 所有收支记录，带账户、科目、客户的名称
+        /// </summary>
+        public const string SQL_All = "SELECT s.*, IFNULL(a.账户名称, '') AS 账户名称, IFNULL(t.SName, '') AS 科目, IFNULL(c.客户名称, '') AS 客户名称 " +
+            "FROM 收支 s LEFT JOIN 账户 a ON a.ID=s.账户ID LEFT JOIN CF_SubjectType t ON t.ID=s.科目ID LEFT JOIN 客户 c ON c.ID=s.客户ID";
+
         private static readonly DataMgr m_instance = new DataMgr(Ini.IniAppPath() + "/CashFlow.db");
 
         /// <summary>
@@ -42,6 +48,10 @@ namespace CashFlowManager.Data
         {
             CreateTables();
             ExecuteNonQuery("INSERT INTO 版本 (版本号) VALUES (@v)", "v", DB_VERSION);
+            // 登录用户：员工资料画面同时建立的两个用户，系统管理员（密码 admin）与超级用户（密码 super）
+            const string sAddSQL = "INSERT INTO dtEmployee (sCode, sUserName, sPassword, sCategory, fStatus, mRemark) VALUES (@c, @u, @p, @k, @s, '')";
+            ExecuteNonQuery(sAddSQL, "c", "010-123-555", "u", "系统管理员", "p", BrideDex.Security.GetPwdMD5("admin"), "k", "系统管理员", "s", BrideDex.Security.AdminPower);
+            ExecuteNonQuery(sAddSQL, "c", "010-123-000", "u", "超级用户", "p", BrideDex.Security.GetPwdMD5("super"), "k", "普通员工", "s", BrideDex.Security.Power);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace CashFlowManager.Data
     /// <summary>
     /// 系统设置，保存在程序目录下的 SysCfg.ini（每行 名称=值）
     /// </summary>
-    public static class SysCfg
+    public static partial class SysCfg
     {
         public static bool m_bUpdateInform = true;       // 启动时检查更新
         public static bool m_bImeInform = true;          // 提示输入法补丁
@@ -60,6 +60,7 @@ namespace CashFlowManager.Data
         public static bool m_bUseGridColumnHeaderFilter = false; // 表格列头筛选
         public static Color m_clrTag = Color.LightYellow; // 默认标记颜色
         public static Color[] m_clrTags = Enumerable.Repeat(Color.LightYellow, 9).ToArray(); // 标记 1..9 的颜色
+        public static string m_strCertificatePath = Ini.IniAppPath() + "/Certificate/"; // 凭证图片的目录
 
         // 另一版本的设置对话框对同一设置的叫法
         public static bool Config_BillUseDefault { get { return UseCustomBillConfig; } set { UseCustomBillConfig = value; } }
@@ -167,6 +168,28 @@ namespace CashFlowManager.Data
         public static void WriteLog(string strMsg)
         {
             File.AppendAllText(Ini.IniAppPath() + "/Log.txt", string.Format("{0:yyyy-MM-dd HH:mm:ss} {1}\r\n", DateTime.Now, strMsg));
+        }
+
+        private static string FormConfigFile
+        {
+            get { return Ini.IniAppPath() + "/FormCfg.ini"; }
+        }
+
+        /// <summary>
+        /// 窗体的选项（程序目录下 FormCfg.ini 中 窗体名=选项 的一行），没有时为空串
+        /// </summary>
+        public static string LoadFormConfig(string strFormName)
+        {
+            if (!File.Exists(FormConfigFile))
+                return "";
+            string line = File.ReadAllLines(FormConfigFile).FirstOrDefault(l => l.StartsWith(strFormName + "="));
+            return line == null ? "" : line.Substring(strFormName.Length + 1);
+        }
+
+        public static void SaveFormConfig(string strFormName, string strConfig)
+        {
+            string[] lines = File.Exists(FormConfigFile) ? File.ReadAllLines(FormConfigFile) : new string[0];
+            File.WriteAllLines(FormConfigFile, lines.Where(l => !l.StartsWith(strFormName + "=")).Concat(new[] { strFormName + "=" + strConfig }));
         }
     }
 }

@@ -1,14 +1,187 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using BrideDex;
 using BrideDex.Dev;
+using CashFlowManager.Data;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace CashFlowManager.Report
 {
     public partial class dlgAccountStatistics : WeifenLuo.WinFormsUI.Docking.DockContent, 
         BrideDex.Interface.IRefresh, BrideDex.Interface.IPrint, BrideDex.Interface.IExport
     {
+        public dlgAccountStatistics()
+        {
+            InitializeComponent();
+            ThisPublic.InitDetailGridComplete(gridViewStatistics);
+            gridViewStatistics.DoubleClick += delegate { EditFocusedRow(this, gridViewStatistics); };
+            DevColumnConfig.Instance.InitGridColumnConfig(gridViewStatistics, contextMenuGrid, Name);
+            DevDateEdit.InitAutoSelectDay(dateStart);
+            DevDateEdit.InitAutoSelectDay(dateEnd);
+            dateStart.DateTime = new DateTime(DateTime.Now.Year, 1, 1);
+            dateEnd.DateTime = DateTime.Now.Date;
+        }
+
+        private void dlgAccountStatistics_Load(object sender, EventArgs e)
+        {
+            CashFlowManager.TempInstance.DevGridLookUpEditListInstance.AccountQuery(lookUpItem, true, false, false);
+        }
+
+        /// <summary>
+        /// 按所选的收款项（账户）和日期范围统计
+        /// </summary>
+        public void RefreshTheData(object sender, EventArgs e)
+        {
+            object item = BrideDex.Dev.PublicFunc.IsNull(lookUpItem.EditValue, null);
+            if (item == null)
+                return;
+            gridStatistics.DataSource = DataMgr.Instance.ExecuteForTable(
+                "SELECT ID, 类型ID, 日期, 单据编号, 摘要, 收入, 支出 FROM 收支 WHERE 账户ID=@item AND 日期 BETWEEN @from AND @to ORDER BY 日期, ID",
+                "item", item, "from", DevDateEdit.FormatDateTime(dateStart.DateTime, 1), "to", DevDateEdit.FormatDateTime(dateEnd.DateTime, 2));
+            lblItemValue.Text = lookUpItem.Text;
+            lblYearValue.Text = dateStart.DateTime.ToShortDateString() + " - " + dateEnd.DateTime.ToShortDateString();
+            ApplyOptions();
+        }
+
+        /// <summary>
+        /// 选项行：不显示空项时，收入和支出都为 0 的记录从表格中筛去
+        /// </summary>
+        private void ApplyOptions()
+        {
+            DataTable dt = gridStatistics.DataSource as DataTable;
+            if (dt == null)
+                return;
+            dt.DefaultView.RowFilter = chkShowEmpty.Checked ? "" : "收入 <> 0 OR 支出 <> 0";
+            ShowCount();
+        }
+
+        private void ShowCount()
+        {
+            lblNoteValue.Text = gridViewStatistics.RowCount.ToString();
+        }
+
+        private void btnStatistics_Click(object sender, EventArgs e)
+        {
+            if (BrideDex.Dev.PublicFunc.IsNull(lookUpItem.EditValue, null) == null)
+            {
+                lookUpItem.Focus();
+                return;
+            }
+            RefreshTheData(sender, e);
+        }
+
+        private void lookUpItem_EditValueChanged(object sender, EventArgs e)
+        {
+            RefreshTheData(sender, e);
+        }
+
+        private void date_EditValueChanged(object sender, EventArgs e)
+        {
+            if (DevDateEdit.AutoRefreshDateComboEvent)
+                RefreshTheData(sender, e);
+        }
+
+        private void cboType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            RefreshTheData(sender, e);
+        }
+
+        private void chkRelated_CheckedChanged(object sender, EventArgs e)
+        {
+            RefreshTheData(sender, e);
+        }
+
+        private void CheckOption_CheckedChanged(object sender, EventArgs e)
+        {
+            if (sender == chkByMonth)
+                RefreshTheData(sender, e);
+            else
+                ApplyOptions();
+        }
+
+        private void gridViewStatistics_ColumnFilterChanged(object sender, EventArgs e)
+        {
+            ShowCount();
+        }
+
+        private void gridViewStatistics_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
+        {
+            DevFunc.SetCellRedColor(e, new string[] { "收入", "支出" });
+        }
+
+        private void menuChooseColumns_Click(object sender, EventArgs e)
+        {
+            gridViewStatistics.ColumnsCustomization();
+        }
+
+        private void menuHideColumn_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.HideColumn(gridViewStatistics);
+        }
+
+        private void menuUngroup_Click(object sender, EventArgs e)
+        {
+            gridViewStatistics.ClearGrouping();
+        }
+
+        private void menuTotal_Click(object sender, EventArgs e)
+        {
+            gridViewStatistics.OptionsView.ShowFooter = !gridViewStatistics.OptionsView.ShowFooter;
+        }
+
+        private void menuSaveLayout_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.SaveLayout(gridViewStatistics, false);
+        }
+
+        private void menuDeleteLayout_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.DeleteLayout(gridViewStatistics);
+        }
+
+        private void menuResetLayout_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.ResetLayout(gridViewStatistics);
+        }
+
+        private void menuExpandAll_Click(object sender, EventArgs e)
+        {
+            gridViewStatistics.ExpandAllGroups();
+        }
+
+        private void menuSaveGroupingOnly_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.SaveLayout(gridViewStatistics, true);
+        }
+
+        private void menuCopy_Click(object sender, EventArgs e)
+        {
+            ThisPublic.Copy(gridViewStatistics);
+        }
+
+        private void menuRestoreFromFile_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.RestoreFromFile(gridViewStatistics);
+        }
+
+        private void menuSaveToFile_Click(object sender, EventArgs e)
+        {
+            DevColumnConfig.Instance.SaveToFile(gridViewStatistics);
+        }
+
+        public void Print(bool bPreview)
+        {
+            ThisPublic.Print(gridStatistics, TabText);
+        }
+
+        public void Export()
+        {
+            ThisPublic.Export(gridStatistics, TabText);
+        }
+
         internal static void RunStartupSetupCall() { DataInitHelper.Bootstrap.Initialize(); }
         internal static bool AlwaysTrue() { return true; }
         internal static bool AlwaysFalse() { return false; }
@@ -17,7 +190,7 @@ namespace CashFlowManager.Report
         /// of being ignored.
         /// </summary>
         internal static void SetItemVisible(object item, bool visible) { ((ToolStripItem)item).Visible = visible; }
-        internal static void InitDetailGrid(object view) { InitDetailGridComplete((DevExpress.XtraGrid.Views.Grid.GridView)view); }
+        internal static void InitDetailGrid(object view) { ThisPublic.InitDetailGridComplete((DevExpress.XtraGrid.Views.Grid.GridView)view); }
         internal static void InitDateEditAutoSelect(object edit) { DevDateEdit.InitAutoSelectDay((DevExpress.XtraEditors.DateEdit)edit); }
         /// <summary>
         /// Local wall-clock time, not UTC, so values built from it follow the machine's time zone
@@ -71,7 +244,7 @@ namespace CashFlowManager.Report
         internal static void AddCustomDrawCellHandler(object view, object handler) { ((DevExpress.XtraGrid.Views.Grid.GridView)view).CustomDrawCell += (DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler)handler; }
         internal static void ApplyRedCellColor(object args, object fieldNames) { DevFunc.SetCellRedColor((DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs)args, (string[])fieldNames); }
         internal static object GetEditValue(object edit) { return ((DevExpress.XtraEditors.BaseEdit)edit).EditValue; }
-        internal static object IsNullValue(object value, object defaultValue) { return PublicFunc.IsNull(value, defaultValue); }
+        internal static object IsNullValue(object value, object defaultValue) { return BrideDex.Dev.PublicFunc.IsNull(value, defaultValue); }
         internal static void ShowTextEditError(object edit, object message) { DevFunc.TextEditMsgError((DevExpress.XtraEditors.TextEdit)edit, (string)message); }
         internal static object FormatDateEditValue(object edit, int mode) { return DevDateEdit.FormatDateTime((DevExpress.XtraEditors.DateEdit)edit, mode); }
         /// <summary>
@@ -133,8 +306,8 @@ namespace CashFlowManager.Report
         /// text; for example "abcd" with 2 and 3.
         /// </summary>
         internal static object RemoveText(object text, int startIndex, int count) { return ((string)text).Remove(startIndex, count); }
-        internal static bool AreValuesEqual(object left, object right) { return UiActions.CashFlowActions.EditFocusedRow(left, right); }
-        internal static bool AreValuesDifferent(object left, object right) { return UiActions.CashFlowActions.DeleteSelectedRows(left, right); }
+        internal static bool EditFocusedRow(object left, object right) { return UiActions.CashFlowActions.EditFocusedRow(left, right); }
+        internal static bool DeleteSelectedRows(object left, object right) { return UiActions.CashFlowActions.DeleteSelectedRows(left, right); }
         internal static void CopyGridView(object view) { CashFlowManager.Data.ThisPublic.Copy((DevExpress.XtraGrid.Views.Grid.GridView)view); }
         internal static object GetControlText(object control) { return ((System.Windows.Forms.Control)control).Text; }
         internal static bool IsTextEqual(object left, object right) { return (string)left == (string)right; }
@@ -163,7 +336,7 @@ namespace CashFlowManager.Report
         /// NullReferenceException on null.
         /// </summary>
         internal static void DisposeObject(object value) { ((System.IDisposable)value).Dispose(); }
-        internal static void DisposeForm(object form, bool disposing) { ((System.Windows.Forms.Form)form).Dispose(disposing); }
+        internal static void DisposeForm(object form, bool disposing) { ((dlgAccountStatistics)form).Dispose(disposing); }
         /// <summary>
         /// Every BeginInit must be matched by EndInit on the same component, or it keeps deferring
         /// its initialization.

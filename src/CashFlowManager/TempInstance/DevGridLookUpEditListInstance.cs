@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;
+using System.Windows.Forms;
 using BrideDex.Utility;
 using CashFlowManager.Data;
 using DevExpress.XtraEditors;
@@ -8,6 +9,19 @@ using DevExpress.XtraEditors.Controls;
 
 namespace CashFlowManager.TempInstance
 {
+    /// <summary>
+    /// 下拉框的通用设置
+    /// </summary>
+    public static class DevComboBoxEditInstance
+    {
+        public static object InitCommon(ComboBoxEdit edit, string nullText)
+        {
+            edit.Properties.NullText = nullText;
+            edit.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
+            return edit;
+        }
+    }
+
     /// <summary>
     /// 查找框的列表。bAllowInputNew 时可输入列表中没有的名称（值为 -1），bAllowSaveNew 时再由
     /// DevGridLookUpEditListSaver 把它存为新记录并选中（存不成时记入 Error.log）
@@ -98,6 +112,52 @@ namespace CashFlowManager.TempInstance
                 m_newValueHandlers.Add(list, handler);
             }
             return dt;
+        }
+    }
+
+    /// <summary>
+    /// 查询值下拉列表的另一套叫法；日期、项目、文本和其他查询列没有列表，直接输入
+    /// </summary>
+    public static class DevGridLookUpEditListExtensions
+    {
+        public static void 清空查询列(this GridLookUpEdit edit)
+        {
+            DevGridLookUpEditListInstance.Reset(edit);
+        }
+
+        public static void 清空查询数据(this GridLookUpEdit edit)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
+        }
+
+        public static void 设置账户查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.AccountQuery(edit, bUseVisible, bAllowInputNew, bAllowSaveNew);
+        }
+
+        public static void 设置科目查询列(this GridLookUpEdit edit, SubjectType stType, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.SubjectQuery(edit, stType, bUseVisible, bAllowInputNew, bAllowSaveNew);
+        }
+
+        public static void 设置日期查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
+        }
+
+        public static void 设置项目查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
+        }
+
+        public static void 设置文本查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
+        }
+
+        public static void 设置其他查询列(this GridLookUpEdit edit, bool bUseVisible, bool bAllowInputNew, bool bAllowSaveNew)
+        {
+            DevGridLookUpEditListInstance.NothingQuery(edit);
         }
     }
 }
