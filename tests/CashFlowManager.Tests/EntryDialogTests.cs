@@ -104,24 +104,6 @@ namespace CashFlowManager.Tests
             return result;
         }
 
-        /// <summary>Answers the next message box with OK and keeps its text.</summary>
-        private static List<string> OnMessageBox()
-        {
-            List<string> texts = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
-                if (box == null)
-                    return;
-                timer.Dispose();
-                texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                box.DialogResult = DialogResult.OK;
-            };
-            timer.Start();
-            return texts;
-        }
-
         private static DataTable Rows(string sql)
         {
             return DataMgr.Ins.ExecuteForTable(sql);
@@ -158,7 +140,7 @@ namespace CashFlowManager.Tests
                     Amount(d, "calcEdit金额", 50.5m);
                     Save(d);
                     Assert.Equal(5000 + sign * 50.5m, Field<CalcEdit>(d, "calcEdit账户余额").Value);
-                    said = OnMessageBox();
+                    said = Ui.OnMessageBox(DialogResult.OK);
                     Save(d);
                 });
 
@@ -198,7 +180,7 @@ namespace CashFlowManager.Tests
                     Assert.Equal(1400m, Field<CalcEdit>(d, "calcEdit转入余额").Value);
                     Pick(d, "gridLookUpEdit转入账户", "工行卡");
                     Amount(d, "calcEdit转账金额", 50);
-                    said = OnMessageBox();
+                    said = Ui.OnMessageBox(DialogResult.OK);
                     Save(d);
                 });
 
@@ -235,7 +217,7 @@ namespace CashFlowManager.Tests
                     Assert.Equal(sign * 1000m, Field<CalcEdit>(d, "calcEdit应收应付").Value);
                     Field<GridLookUpEdit>(d, "gridLookUpEdit客户").EditValue = null;
                     Amount(d, "calcEdit金额", 100);
-                    said = OnMessageBox();
+                    said = Ui.OnMessageBox(DialogResult.OK);
                     Save(d);
                 });
 
@@ -275,7 +257,7 @@ namespace CashFlowManager.Tests
                     Amount(d, "calcEdit金额", 300);
                     Save(d);
                     Amount(d, "calcEdit金额", 600);
-                    said = OnMessageBox();
+                    said = Ui.OnMessageBox(DialogResult.OK);
                     Save(d);
                 });
 
@@ -313,7 +295,7 @@ namespace CashFlowManager.Tests
                     Assert.Equal(500m, Field<CalcEdit>(d, "calcEdit账户余额").Value);
                     Field<GridLookUpEdit>(d, "gridLookUpEdit借款人员").EditValue = null;
                     Amount(d, "calcEdit借款金额", 100);
-                    said = OnMessageBox();
+                    said = Ui.OnMessageBox(DialogResult.OK);
                     Save(d);
                 });
 
@@ -345,7 +327,7 @@ namespace CashFlowManager.Tests
                     Amount(d, "calcEdit报账", 300);
                     Amount(d, "calcEdit支现", 300);
                     Save(d);
-                    said = OnMessageBox();
+                    said = Ui.OnMessageBox(DialogResult.OK);
                     Save(d);
                 });
 
@@ -417,6 +399,10 @@ namespace CashFlowManager.Tests
                 Assert.Equal(3L, DataMgr.Ins.ExecuteScale("SELECT COUNT(*) FROM 收支"));
                 Assert.Equal(1100.0, Balance("账户", "账户余额", 1));
                 Assert.Equal(5050.0, Balance("账户", "账户余额", 2));
+
+                // Deleting a bill takes back what it moved.
+                Assert.True(DataMgr.Ins.DeleteInOut(Rows("SELECT * FROM 收支 WHERE ID=1").Rows[0]));
+                Assert.Equal(4900.0, Balance("账户", "账户余额", 2));
             });
         }
 

@@ -105,9 +105,12 @@ namespace CashFlowManager.Data
         /// 应付款项减少，应收入账、应付入账往回移；员工的尚欠金额随借款、支现增加，随报账、还款减少；
         /// 入账的金额计入所入账的应收应付单据
         /// </summary>
-        private static void MoveBalances(long id, int sign)
+        internal static void MoveBalances(long id, int sign)
         {
-            DataRow row = DataMgr.Instance.ExecuteForTable("SELECT * FROM 收支 WHERE ID=@id", "id", id).Rows[0];
+            DataTable rows = DataMgr.Instance.ExecuteForTable("SELECT * FROM 收支 WHERE ID=@id", "id", id);
+            if (rows.Rows.Count == 0)
+                return;
+            DataRow row = rows.Rows[0];
             Func<string, double> num = column => row[column] == DBNull.Value ? 0 : Convert.ToDouble(row[column]);
             OperType type = (OperType)Convert.ToInt32(row["类型ID"]);
             Move("账户", "账户余额", row["账户ID"], sign * (num("收入") - num("支出") + num("还款") - num("借款") - num("支现")));

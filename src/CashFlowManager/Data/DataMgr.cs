@@ -101,10 +101,11 @@ namespace CashFlowManager.Data
         }
 
         /// <summary>
-        /// 删除一条收支记录，row 为列表中的一行
+        /// 删除一条收支记录，row 为列表中的一行；先退回这张单据对余额的影响
         /// </summary>
         public bool DeleteInOut(DataRow row)
         {
+            DataCRUD.MoveBalances(Convert.ToInt64(row["ID"]), -1);
             return ExecuteNonQuery("DELETE FROM 收支 WHERE ID=@id", "id", row["ID"]) > 0;
         }
     }

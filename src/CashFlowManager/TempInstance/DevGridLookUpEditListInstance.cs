@@ -96,17 +96,8 @@ namespace CashFlowManager.TempInstance
                 {
                     list.EditValue = -1L;
                     e.Handled = true;
-                    if (!bAllowSaveNew)
-                        return;
-                    try
-                    {
+                    if (bAllowSaveNew)
                         saver(list, argSave);
-                    }
-                    catch (Exception ex)
-                    {
-                        // 没有存成的新名称留在框中（值仍为 -1），错误记入日志
-                        DlLog.Log(ex, "SaveNew", list.Text);
-                    }
                 };
                 list.ProcessNewValue += handler;
                 m_newValueHandlers.Add(list, handler);
