@@ -135,12 +135,11 @@ namespace CashFlowManager.Tests
             {
                 Main main = Start();
                 DockPanel panel = Panel(main);
-                // The loan entries are modal; refresh opens nothing; the subject screen's tab text is a hidden string
-                // (README), so its key finds no tab.
-                string[] apart = { "借款", "还款", "刷新主窗口", "科目" };
+                // The loan entries are modal; refresh opens nothing.
+                string[] apart = { "借款", "还款", "刷新主窗口" };
                 List<LinkLabel> links = Ui.Find<NavBarControl>(panel.Contents.OfType<dlgCtrlSet>().Single(), "navBar")
                     .Controls.OfType<LinkLabel>().Where(l => !apart.Contains(l.Text)).ToList();
-                Assert.Equal(20, links.Count);
+                Assert.Equal(21, links.Count);
                 LinkLabel other = links.Single(l => l.Text == "月度汇总");
                 foreach (LinkLabel link in links)
                 {

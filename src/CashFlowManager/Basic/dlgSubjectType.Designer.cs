@@ -434,7 +434,7 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     this.Controls.Add(this.mainGroup);
     this.Name = "dlgSubjectType";
     this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-    this.TabText = "科目类型管理";
+    this.TabText = "科目";
     this.Text = "科目类型管理";
     this.Load += new System.EventHandler(this.OnFormLoad);
     ((System.ComponentModel.ISupportInitialize)(this.mainGroup)).EndInit();
