@@ -46,15 +46,7 @@ namespace CashFlowManager.Tests
 
         private static dlgAccountStatistics Open()
         {
-            Form form = new Form { Size = new Size(900, 700) };
-            DockPanel panel = new DockPanel { Dock = DockStyle.Fill, DocumentStyle = DocumentStyle.DockingWindow };
-            form.Controls.Add(panel);
-            panel.Theme = new PlainTheme();
-            form.Show();
-            dlgAccountStatistics content = new dlgAccountStatistics();
-            content.Show(panel, DockState.Document);
-            Ui.WaitFor(() => content.Visible);
-            return content;
+            return Ui.Dock(new dlgAccountStatistics());
         }
 
         private static GridControl Grid(Control screen)

@@ -39,18 +39,6 @@ namespace CashFlowManager.Tests
             File.Delete(dbFile);
         }
 
-        private static T Open<T>(T content) where T : DockContent
-        {
-            Form form = new Form { Size = new Size(900, 700) };
-            DockPanel panel = new DockPanel { Dock = DockStyle.Fill, DocumentStyle = DocumentStyle.DockingWindow };
-            form.Controls.Add(panel);
-            panel.Theme = new PlainTheme();
-            form.Show();
-            content.Show(panel, DockState.Document);
-            Ui.WaitFor(() => content.Visible);
-            return content;
-        }
-
         private static T Find<T>(Control parent, string name) where T : Control
         {
             return Ui.Find<T>(parent, name);
@@ -92,7 +80,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgCustomer dlg = Open(new dlgCustomer());
+                dlgCustomer dlg = Ui.Dock(new dlgCustomer());
                 AddCustomer(dlg, "渤海商行", "王经理", 1200);
                 AddCustomer(dlg, "远东贸易", "李会计", 0);
 
@@ -111,7 +99,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgCustomer dlg = Open(new dlgCustomer());
+                dlgCustomer dlg = Ui.Dock(new dlgCustomer());
                 AddCustomer(dlg, "渤海商行", "王经理", 0);
                 AddCustomer(dlg, "远东贸易", "李会计", 0);
                 GridView view = View(dlg, "customerGrid");
@@ -133,7 +121,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgCustomer dlg = Open(new dlgCustomer());
+                dlgCustomer dlg = Ui.Dock(new dlgCustomer());
                 AddCustomer(dlg, "渤海商行", "王经理", 1200);
                 AddCustomer(dlg, "远东贸易", "李会计", 0);
                 DataMgr.Ins.ExecuteNonQuery("UPDATE 客户 SET 开户银行='工商银行', 应收应付=800 WHERE 客户名称='渤海商行'");
@@ -159,7 +147,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgCustomer dlg = Open(new dlgCustomer());
+                dlgCustomer dlg = Ui.Dock(new dlgCustomer());
                 AddCustomer(dlg, "渤海商行", "王经理", 0);
                 AddCustomer(dlg, "远东贸易", "李会计", 0);
                 GridView view = View(dlg, "customerGrid");
@@ -182,7 +170,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgCustomer dlg = Open(new dlgCustomer());
+                dlgCustomer dlg = Ui.Dock(new dlgCustomer());
                 AddCustomer(dlg, "渤海商行", "王经理", 0);
 
                 List<string> said = Ui.OnMessageBox(DialogResult.OK);
@@ -197,7 +185,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgCustomer dlg = Open(new dlgCustomer());
+                dlgCustomer dlg = Ui.Dock(new dlgCustomer());
                 AddCustomer(dlg, "渤海商行", "王经理", 0);
                 DataMgr.Ins.ExecuteNonQuery("INSERT INTO 收支 (客户ID, 收入) VALUES (1, 500)");
 
@@ -231,7 +219,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgEmployee dlg = Open(new dlgEmployee());
+                dlgEmployee dlg = Ui.Dock(new dlgEmployee());
                 AddEmployee(dlg, "张三", "123");
                 AddEmployee(dlg, "李四", "456");
 
@@ -248,7 +236,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgEmployee dlg = Open(new dlgEmployee());
+                dlgEmployee dlg = Ui.Dock(new dlgEmployee());
                 AddEmployee(dlg, "张三", "123");
                 AddEmployee(dlg, "李四", "456");
                 GridView view = View(dlg, "gridControl");
@@ -273,7 +261,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgEmployee dlg = Open(new dlgEmployee());
+                dlgEmployee dlg = Ui.Dock(new dlgEmployee());
                 AddEmployee(dlg, "张三", "123");
                 AddEmployee(dlg, "李四", "456");
                 GridView view = View(dlg, "gridControl");
@@ -291,7 +279,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgEmployee dlg = Open(new dlgEmployee());
+                dlgEmployee dlg = Ui.Dock(new dlgEmployee());
                 AddEmployee(dlg, "张三", "123");
                 GridView view = View(dlg, "gridControl");
                 view.FocusedRowHandle = 0;
@@ -311,7 +299,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgEmployee dlg = Open(new dlgEmployee());
+                dlgEmployee dlg = Ui.Dock(new dlgEmployee());
                 AddEmployee(dlg, "张三", "123");
                 AddEmployee(dlg, "李四", "456", true);
                 GridView view = View(dlg, "gridControl");
@@ -340,7 +328,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgAccount dlg = Open(new dlgAccount());
+                dlgAccount dlg = Ui.Dock(new dlgAccount());
                 foreach (string[] account in new[] { new[] { "现金", "0", "500" }, new[] { "工行卡", "6222", "3000" } })
                 {
                     Click(dlg, "clearButton");
@@ -379,7 +367,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgBasic dlg = Open(new dlgBasic());
+                dlgBasic dlg = Ui.Dock(new dlgBasic());
                 ComboBoxEdit table = Find<ComboBoxEdit>(dlg, "tableCombo");
                 Assert.Equal("支付方式", table.Text);
                 foreach (string name in new[] { "现金", "转账" })
@@ -420,7 +408,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgNotebook dlg = Open(new dlgNotebook());
+                dlgNotebook dlg = Ui.Dock(new dlgNotebook());
                 foreach (string note in new[] { "交房租", "买打印纸" })
                 {
                     Click(dlg, "clearButton");
@@ -442,7 +430,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgMemorandumList dlg = Open(new dlgMemorandumList());
+                dlgMemorandumList dlg = Ui.Dock(new dlgMemorandumList());
                 Assert.False(DataMgr.Ins.HasMemorandum());
                 foreach (string[] memo in new[] { new[] { "渤海商行", "催收货款" }, new[] { "", "年底盘点" } })
                 {

@@ -48,24 +48,12 @@ namespace CashFlowManager.Tests
         {
             if (Main.Instance == null)
                 new Main();
-            Form form = new Form { Size = new Size(1000, 600) };
-            DockPanel panel = new DockPanel { Dock = DockStyle.Fill, DocumentStyle = DocumentStyle.DockingWindow };
-            form.Controls.Add(panel);
-            panel.Theme = new PlainTheme();
-            form.Show();
-            content.Show(panel, DockState.Document);
-            Ui.WaitFor(() => content.Visible);
-            return content;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            return Ui.Dock(content);
         }
 
         private static GridView View(dlgDetailHistory dlg)
         {
-            return Field<GridView>(dlg, "MHMS2nt3SR");
+            return Ui.Field<GridView>(dlg, "MHMS2nt3SR");
         }
 
         /// <summary>The 摘要 of the rows the grid shows.</summary>
@@ -82,7 +70,7 @@ namespace CashFlowManager.Tests
 
         private static void Select(dlgDetailHistory dlg, params int[] handles)
         {
-            GridControl grid = Field<GridControl>(dlg, "detailGrid");
+            GridControl grid = Ui.Field<GridControl>(dlg, "detailGrid");
             grid.ClearSelection();
             View(dlg).FocusedRowHandle = handles[0];
             foreach (int handle in handles)
@@ -92,7 +80,7 @@ namespace CashFlowManager.Tests
         /// <summary>Clicks the context menu item at the given place of the grid's menu.</summary>
         private static void Menu(dlgDetailHistory dlg, int index)
         {
-            Field<GridControl>(dlg, "detailGrid").ContextMenuStrip.Items[index].PerformClick();
+            Ui.Field<GridControl>(dlg, "detailGrid").ContextMenuStrip.Items[index].PerformClick();
         }
 
         [Fact]
@@ -103,13 +91,13 @@ namespace CashFlowManager.Tests
                 dlgDetailHistory dlg = Open(new dlgDetailHistory());
                 Assert.Equal(8, Shown(dlg).Count);
                 // Clearing the select-all box clears every type box: no filter, every bill stays.
-                Field<CheckEdit>(dlg, "cvUAQAywmW").Checked = false;
+                Ui.Field<CheckEdit>(dlg, "cvUAQAywmW").Checked = false;
                 Assert.Equal(8, Shown(dlg).Count);
-                Field<CheckEdit>(dlg, "WmESJmA2K7").Checked = true;
+                Ui.Field<CheckEdit>(dlg, "WmESJmA2K7").Checked = true;
                 Assert.Equal(new[] { "单0", "单7" }, Shown(dlg));
-                Field<CheckEdit>(dlg, "SNGSadw2UW").Checked = true;
+                Ui.Field<CheckEdit>(dlg, "SNGSadw2UW").Checked = true;
                 Assert.Equal(new[] { "单0", "单3", "单7" }, Shown(dlg));
-                Field<CheckEdit>(dlg, "cvUAQAywmW").Checked = true;
+                Ui.Field<CheckEdit>(dlg, "cvUAQAywmW").Checked = true;
                 Assert.Equal(8, Shown(dlg).Count);
             });
         }
@@ -121,7 +109,7 @@ namespace CashFlowManager.Tests
             {
                 dlgDetailHistory dlg = Open(new dlgDetailHistory(OperType.转入, OperType.转出));
                 Assert.Equal(new[] { "单2", "单3" }, Shown(dlg));
-                Assert.False(Field<CheckEdit>(dlg, "WmESJmA2K7").Checked);
+                Assert.False(Ui.Field<CheckEdit>(dlg, "WmESJmA2K7").Checked);
             });
         }
 
@@ -172,7 +160,7 @@ namespace CashFlowManager.Tests
                     Ui.Find<DateEdit>(q, "dateTo").DateTime = new DateTime(2024, 1, 4);
                     Ui.Find<SimpleButton>(q, "btnOK").PerformClick();
                 });
-                Field<SimpleButton>(dlg, "IZJAMMeIL1").PerformClick();
+                Ui.Field<SimpleButton>(dlg, "IZJAMMeIL1").PerformClick();
                 Assert.Equal(new[] { "单1", "单2", "单3" }, Shown(dlg));
             });
         }

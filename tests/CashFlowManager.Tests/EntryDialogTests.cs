@@ -48,31 +48,20 @@ namespace CashFlowManager.Tests
             File.Delete(dbFile);
         }
 
-        private static T Field<T>(object dlg, string name)
-        {
-            for (Type type = dlg.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (field != null)
-                    return (T)field.GetValue(dlg);
-            }
-            throw new ArgumentException(name);
-        }
-
         private static void Pick(Form dlg, string lookup, string name)
         {
-            GridLookUpEdit edit = Field<GridLookUpEdit>(dlg, lookup);
+            GridLookUpEdit edit = Ui.Field<GridLookUpEdit>(dlg, lookup);
             edit.SelectedIndex = edit.FindStringExact(name);
         }
 
         private static void Amount(Form dlg, string calc, decimal value)
         {
-            Field<CalcEdit>(dlg, calc).Value = value;
+            Ui.Field<CalcEdit>(dlg, calc).Value = value;
         }
 
         private static void Save(Form dlg)
         {
-            Field<SimpleButton>(dlg, "buttonSave").PerformClick();
+            Ui.Field<SimpleButton>(dlg, "buttonSave").PerformClick();
         }
 
         private Exception m_error;
@@ -133,13 +122,13 @@ namespace CashFlowManager.Tests
                     Pick(d, "gridLookUpEdit交易账户", "现金");
                     Pick(d, "gridLookUpEdit客户", "渤海商行");
                     Amount(d, "calcEdit金额", 200);
-                    Field<MemoEdit>(d, "textEdit备注").Text = "货款";
+                    Ui.Field<MemoEdit>(d, "textEdit备注").Text = "货款";
                     Save(d);
-                    Assert.Equal(0m, Field<CalcEdit>(d, "calcEdit金额").Value);
+                    Assert.Equal(0m, Ui.Field<CalcEdit>(d, "calcEdit金额").Value);
                     Pick(d, "gridLookUpEdit交易账户", "工行卡");
                     Amount(d, "calcEdit金额", 50.5m);
                     Save(d);
-                    Assert.Equal(5000 + sign * 50.5m, Field<CalcEdit>(d, "calcEdit账户余额").Value);
+                    Assert.Equal(5000 + sign * 50.5m, Ui.Field<CalcEdit>(d, "calcEdit账户余额").Value);
                     said = Ui.OnMessageBox(DialogResult.OK);
                     Save(d);
                 });
@@ -176,8 +165,8 @@ namespace CashFlowManager.Tests
                     Save(d);
                     Amount(d, "calcEdit转账金额", 100);
                     Save(d);
-                    Assert.Equal(4600m, Field<CalcEdit>(d, "calcEdit转出余额").Value);
-                    Assert.Equal(1400m, Field<CalcEdit>(d, "calcEdit转入余额").Value);
+                    Assert.Equal(4600m, Ui.Field<CalcEdit>(d, "calcEdit转出余额").Value);
+                    Assert.Equal(1400m, Ui.Field<CalcEdit>(d, "calcEdit转入余额").Value);
                     Pick(d, "gridLookUpEdit转入账户", "工行卡");
                     Amount(d, "calcEdit转账金额", 50);
                     said = Ui.OnMessageBox(DialogResult.OK);
@@ -214,8 +203,8 @@ namespace CashFlowManager.Tests
                     Save(d);
                     Amount(d, "calcEdit金额", 200);
                     Save(d);
-                    Assert.Equal(sign * 1000m, Field<CalcEdit>(d, "calcEdit应收应付").Value);
-                    Field<GridLookUpEdit>(d, "gridLookUpEdit客户").EditValue = null;
+                    Assert.Equal(sign * 1000m, Ui.Field<CalcEdit>(d, "calcEdit应收应付").Value);
+                    Ui.Field<GridLookUpEdit>(d, "gridLookUpEdit客户").EditValue = null;
                     Amount(d, "calcEdit金额", 100);
                     said = Ui.OnMessageBox(DialogResult.OK);
                     Save(d);
@@ -251,8 +240,8 @@ namespace CashFlowManager.Tests
                 List<string> said = null;
                 Show(dlg, d =>
                 {
-                    Assert.Equal(800m, Field<CalcEdit>(d, "calcEdit金额").Value);
-                    Assert.Equal("远东贸易", Field<GridLookUpEdit>(d, "gridLookUpEdit客户").Text);
+                    Assert.Equal(800m, Ui.Field<CalcEdit>(d, "calcEdit金额").Value);
+                    Assert.Equal("远东贸易", Ui.Field<GridLookUpEdit>(d, "gridLookUpEdit客户").Text);
                     Pick(d, "gridLookUpEdit交易账户", "现金");
                     Amount(d, "calcEdit金额", 300);
                     Save(d);
@@ -286,14 +275,14 @@ namespace CashFlowManager.Tests
                     Pick(d, "gridLookUpEdit借款人员", "张三");
                     Pick(d, "gridLookUpEdit交易账户", "现金");
                     Amount(d, "calcEdit借款金额", 300);
-                    Assert.Equal(300m, Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
+                    Assert.Equal(300m, Ui.Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
                     Save(d);
                     Amount(d, "calcEdit借款金额", 200);
-                    Assert.Equal(500m, Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
+                    Assert.Equal(500m, Ui.Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
                     Save(d);
-                    Assert.Equal(500m, Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
-                    Assert.Equal(500m, Field<CalcEdit>(d, "calcEdit账户余额").Value);
-                    Field<GridLookUpEdit>(d, "gridLookUpEdit借款人员").EditValue = null;
+                    Assert.Equal(500m, Ui.Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
+                    Assert.Equal(500m, Ui.Field<CalcEdit>(d, "calcEdit账户余额").Value);
+                    Ui.Field<GridLookUpEdit>(d, "gridLookUpEdit借款人员").EditValue = null;
                     Amount(d, "calcEdit借款金额", 100);
                     said = Ui.OnMessageBox(DialogResult.OK);
                     Save(d);
@@ -318,12 +307,12 @@ namespace CashFlowManager.Tests
                 Show(new dlgBorrowPay(), d =>
                 {
                     Pick(d, "gridLookUpEdit报账人员", "张三");
-                    Assert.Equal(1000m, Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
+                    Assert.Equal(1000m, Ui.Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
                     Pick(d, "gridLookUpEdit交易账户", "现金");
                     Amount(d, "calcEdit报账", 600);
                     Amount(d, "calcEdit还款", 400);
                     Save(d);
-                    Assert.Equal(0m, Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
+                    Assert.Equal(0m, Ui.Field<CalcEdit>(d, "calcEdit尚欠金额").Value);
                     Amount(d, "calcEdit报账", 300);
                     Amount(d, "calcEdit支现", 300);
                     Save(d);
@@ -351,12 +340,12 @@ namespace CashFlowManager.Tests
             {
                 Show(new dlgRecPayRec(), d =>
                 {
-                    Assert.Equal("李四", Field<GridLookUpEdit>(d, "gridLookUpEdit经手人员").Text);
+                    Assert.Equal("李四", Ui.Field<GridLookUpEdit>(d, "gridLookUpEdit经手人员").Text);
                     Pick(d, "gridLookUpEdit客户", "渤海商行");
                     Amount(d, "calcEdit金额", 100);
                     Save(d);
-                    Assert.Equal(100m, Field<CalcEdit>(d, "calcEdit金额").Value);
-                    Assert.Equal(DateTime.Today.ToString("yyyyMMdd") + "002", Field<TextEdit>(d, "textEdit单据编号").Text);
+                    Assert.Equal(100m, Ui.Field<CalcEdit>(d, "calcEdit金额").Value);
+                    Assert.Equal(DateTime.Today.ToString("yyyyMMdd") + "002", Ui.Field<TextEdit>(d, "textEdit单据编号").Text);
                 });
                 Assert.Equal(2L, DataMgr.Ins.ExecuteScale("SELECT 经手人ID FROM 收支"));
             });
@@ -370,7 +359,7 @@ namespace CashFlowManager.Tests
                 Show(new dlgInOutIn(), d => { Pick(d, "gridLookUpEdit交易账户", "现金"); Amount(d, "calcEdit金额", 200); Save(d); });
                 OnDialog<dlgInOutIn>(d =>
                 {
-                    Assert.Equal(200m, Field<CalcEdit>(d, "calcEdit金额").Value);
+                    Assert.Equal(200m, Ui.Field<CalcEdit>(d, "calcEdit金额").Value);
                     Pick(d, "gridLookUpEdit交易账户", "工行卡");
                     Amount(d, "calcEdit金额", 150);
                     Save(d);
@@ -390,7 +379,7 @@ namespace CashFlowManager.Tests
                 long inID = (long)DataMgr.Ins.ExecuteScale("SELECT ID FROM 收支 WHERE 类型ID=@t", "t", (long)OperType.转入);
                 OnDialog<dlgTrans>(d =>
                 {
-                    Assert.Equal("工行卡", Field<GridLookUpEdit>(d, "gridLookUpEdit转出账户").Text);
+                    Assert.Equal("工行卡", Ui.Field<GridLookUpEdit>(d, "gridLookUpEdit转出账户").Text);
                     Amount(d, "calcEdit转账金额", 100);
                     Save(d);
                 });
@@ -418,7 +407,7 @@ namespace CashFlowManager.Tests
                 {
                     Pick(d, "gridLookUpEdit借款人员", "张三");
                     Amount(d, "calcEdit借款金额", 300);
-                    Field<SimpleButton>(d, "buttonPrint").PerformClick();
+                    Ui.Field<SimpleButton>(d, "buttonPrint").PerformClick();
                 });
 
                 List<Image> pages = Application.OpenForms.Cast<Form>().Where(f => f.Text == "打印预览")
@@ -437,14 +426,7 @@ namespace CashFlowManager.Tests
                 "rec", (long)OperType.应收款项, "pay", (long)OperType.应付款项);
             Ui.Run(() =>
             {
-                Form form = new Form { Size = new Size(900, 700) };
-                DockPanel panel = new DockPanel { Dock = DockStyle.Fill, DocumentStyle = DocumentStyle.DockingWindow };
-                form.Controls.Add(panel);
-                panel.Theme = new PlainTheme();
-                form.Show();
-                dlgRecPay list = new dlgRecPay();
-                list.Show(panel, DockState.Document);
-                Ui.WaitFor(() => list.Visible);
+                dlgRecPay list = Ui.Dock(new dlgRecPay());
 
                 Assert.Equal("收付款", list.Text);
                 GridView view = (GridView)Ui.Find<GridControl>(list, "gridControl").MainView;

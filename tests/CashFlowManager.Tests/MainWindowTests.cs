@@ -74,14 +74,9 @@ namespace CashFlowManager.Tests
             return main;
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         private static DockPanel Panel(Main main)
         {
-            return Field<DockPanel>(main, "MainDockPanel");
+            return Ui.Field<DockPanel>(main, "MainDockPanel");
         }
 
         /// <summary>The document shown in front: the active content of the document pane.</summary>
@@ -104,7 +99,7 @@ namespace CashFlowManager.Tests
             {
                 SetTrialDays(10, 0);
                 Main main = Start();
-                Assert.Equal("剩余试用天数:20", Field<ToolStripStatusLabel>(main, "StatusDaysLabel").Text);
+                Assert.Equal("剩余试用天数:20", Ui.Field<ToolStripStatusLabel>(main, "StatusDaysLabel").Text);
                 Assert.Same(main, Main.Instance);
                 Assert.Equal(DockState.DockLeft, Panel(main).Contents.OfType<dlgCtrlSet>().Single().DockState);
                 Assert.IsType<dlgWelcome>(Front(main));
@@ -173,10 +168,10 @@ namespace CashFlowManager.Tests
                 Main main = Start();
                 bool settings = false, register = false;
                 Ui.OnDialog<dlgConfig>(dlg => settings = true);
-                Field<ToolStripMenuItem>(main, "OptionItem").PerformClick();
+                Ui.Field<ToolStripMenuItem>(main, "OptionItem").PerformClick();
                 Ui.OnDialog<dlgReg>(dlg => register = true);
-                Field<ToolStripStatusLabel>(main, "StatusExtraLabel").PerformClick();
-                Field<ToolStripMenuItem>(main, "OpenManualItem").PerformClick();
+                Ui.Field<ToolStripStatusLabel>(main, "StatusExtraLabel").PerformClick();
+                Ui.Field<ToolStripMenuItem>(main, "OpenManualItem").PerformClick();
                 Assert.True(settings && register);
                 Assert.IsType<Help.dlgBook>(Front(main));
             });
@@ -194,7 +189,7 @@ namespace CashFlowManager.Tests
                 dlgAccountBalance balance = (dlgAccountBalance)Front(main);
                 Click(links.Single(l => l.Text == "月度汇总"));
                 dlgCollectMonth month = (dlgCollectMonth)Front(main);
-                GridView balanceView = Field<GridView>(balance, "gridView1");
+                GridView balanceView = Ui.Field<GridView>(balance, "gridView1");
                 int accounts = balanceView.RowCount;
                 DataMgr.Ins.ExecuteNonQuery("INSERT INTO 账户 (账户名称, 初始金额) VALUES ('工行', 500)");
 
@@ -235,12 +230,12 @@ namespace CashFlowManager.Tests
                 Main main = Start();
                 Click(Ui.Find<NavBarControl>(main, "navBar").Controls.OfType<LinkLabel>().Single(l => l.Text == "所有发生的记录"));
                 dlgDetailHistory history = (dlgDetailHistory)Front(main);
-                Field<GridView>(history, "MHMS2nt3SR").FocusedRowHandle = 0;
-                Field<DevExpress.XtraGrid.GridControl>(history, "detailGrid").Rows[0].Selected = true;
+                Ui.Field<GridView>(history, "MHMS2nt3SR").FocusedRowHandle = 0;
+                Ui.Field<DevExpress.XtraGrid.GridControl>(history, "detailGrid").Rows[0].Selected = true;
 
                 SetTrialDays(RegServer.TRIAL_DAYS + 1, 0);
                 List<string> texts = Ui.OnMessageBox(DialogResult.OK);
-                Field<DevExpress.XtraGrid.GridControl>(history, "detailGrid").ContextMenuStrip.Items[7].PerformClick();
+                Ui.Field<DevExpress.XtraGrid.GridControl>(history, "detailGrid").ContextMenuStrip.Items[7].PerformClick();
                 Assert.Equal(new[] { "试用期已满,请注册后继续使用!" }, texts);
                 Assert.Equal(1L, DataMgr.Ins.ExecuteScale("SELECT COUNT(*) FROM 收支"));
             });

@@ -53,26 +53,9 @@ namespace CashFlowManager.Tests
                 "c", customer, "t", (int)type, "d", date, "i", 收入, "o", 支出, "r", 应收应付, "b", 入账金额);
         }
 
-        private static T Open<T>(T content) where T : DockContent
-        {
-            Form form = new Form { Size = new Size(900, 700) };
-            DockPanel panel = new DockPanel { Dock = DockStyle.Fill, DocumentStyle = DocumentStyle.DockingWindow };
-            form.Controls.Add(panel);
-            panel.Theme = new PlainTheme();
-            form.Show();
-            content.Show(panel, DockState.Document);
-            Ui.WaitFor(() => content.Visible);
-            return content;
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         private static DataTable Shown(object form, string grid)
         {
-            return (DataTable)Field<GridControl>(form, grid).DataSource;
+            return (DataTable)Ui.Field<GridControl>(form, grid).DataSource;
         }
 
         /// <summary>Exports through the save dialog (Mono's own file dialog), answering it with the given file.</summary>
@@ -108,9 +91,9 @@ namespace CashFlowManager.Tests
 
         private static dlgRecPayAnalyse OpenAnalyse(DateTime from, DateTime to)
         {
-            dlgRecPayAnalyse dlg = Open(new dlgRecPayAnalyse());
-            Field<DateEdit>(dlg, "StartDate").EditValue = from;
-            Field<DateEdit>(dlg, "EndDate").EditValue = to;
+            dlgRecPayAnalyse dlg = Ui.Dock(new dlgRecPayAnalyse());
+            Ui.Field<DateEdit>(dlg, "StartDate").EditValue = from;
+            Ui.Field<DateEdit>(dlg, "EndDate").EditValue = to;
             return dlg;
         }
 
@@ -124,11 +107,11 @@ namespace CashFlowManager.Tests
                 Assert.Equal(new object[] { "渤海商行", 100.0, 800.0, 300.0, 0.0, 0.0, 0.0 }, dt.Rows[0].ItemArray);
                 Assert.Equal(new object[] { "远东贸易", 0.0, 0.0, 0.0, 450.0, 0.0, 70.0 }, dt.Rows[1].ItemArray);
 
-                Field<DateEdit>(dlg, "EndDate").EditValue = new DateTime(2024, 3, 31);
+                Ui.Field<DateEdit>(dlg, "EndDate").EditValue = new DateTime(2024, 3, 31);
                 Assert.Equal(new object[] { "渤海商行", 100.0, 800.0, 0.0, 0.0, 0.0, 0.0 }, Shown(dlg, "GridControlMain").Rows.Cast<DataRow>().Single().ItemArray);
 
-                Field<DateEdit>(dlg, "StartDate").EditValue = new DateTime(2020, 1, 1);
-                Field<DateEdit>(dlg, "EndDate").EditValue = new DateTime(2020, 1, 31);
+                Ui.Field<DateEdit>(dlg, "StartDate").EditValue = new DateTime(2020, 1, 1);
+                Ui.Field<DateEdit>(dlg, "EndDate").EditValue = new DateTime(2020, 1, 31);
                 Assert.Empty(Shown(dlg, "GridControlMain").Rows);
             });
         }
@@ -139,7 +122,7 @@ namespace CashFlowManager.Tests
             Ui.Run(() =>
             {
                 dlgRecPayAnalyse dlg = OpenAnalyse(new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
-                CheckedComboBoxEdit types = Field<CheckedComboBoxEdit>(dlg, "TypeCheckedCombo");
+                CheckedComboBoxEdit types = Ui.Field<CheckedComboBoxEdit>(dlg, "TypeCheckedCombo");
                 Assert.Equal("0,4,6,1,5,7", types.EditValue);
 
                 types.EditValue = "0,4,1,5,7";
@@ -154,18 +137,18 @@ namespace CashFlowManager.Tests
             Ui.Run(() =>
             {
                 dlgRecPayAnalyse dlg = OpenAnalyse(new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
-                CheckEdit summary = Field<CheckEdit>(dlg, "CheckShowSummary");
-                CheckEdit detail = Field<CheckEdit>(dlg, "CheckShowDetail");
+                CheckEdit summary = Ui.Field<CheckEdit>(dlg, "CheckShowSummary");
+                CheckEdit detail = Ui.Field<CheckEdit>(dlg, "CheckShowDetail");
 
                 summary.Checked = false;
-                Assert.False(Field<GridColumn>(dlg, "ColumnCode").Visible);
-                Assert.True(Field<GridColumn>(dlg, "ColumnSubject").Visible);
-                Assert.Equal(4, Field<GridColumn>(dlg, "ColumnRemark").VisibleIndex);
-                Assert.Equal(5, Field<GridControl>(dlg, "GridControlMain").Columns.Count);
+                Assert.False(Ui.Field<GridColumn>(dlg, "ColumnCode").Visible);
+                Assert.True(Ui.Field<GridColumn>(dlg, "ColumnSubject").Visible);
+                Assert.Equal(4, Ui.Field<GridColumn>(dlg, "ColumnRemark").VisibleIndex);
+                Assert.Equal(5, Ui.Field<GridControl>(dlg, "GridControlMain").Columns.Count);
 
                 detail.Checked = false;
                 Assert.True(summary.Checked);
-                Assert.True(Field<GridColumn>(dlg, "ColumnCode").Visible);
+                Assert.True(Ui.Field<GridColumn>(dlg, "ColumnCode").Visible);
             });
         }
 
@@ -187,7 +170,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgDetailToday dlg = Open(new dlgDetailToday());
+                dlgDetailToday dlg = Ui.Dock(new dlgDetailToday());
                 DataTable shown = Shown(dlg, "gridControl流水");
                 Assert.Equal(new object[] { 20.0, 0.0 }, shown.Rows.Cast<DataRow>().Select(r => r["支出"]));
                 Assert.Equal(new object[] { 0.0, 60.0 }, shown.Rows.Cast<DataRow>().Select(r => r["收入"]));
@@ -199,7 +182,7 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgDetailToday dlg = Open(new dlgDetailToday());
+                dlgDetailToday dlg = Ui.Dock(new dlgDetailToday());
                 PrintShowsThePreview(() => dlg.Print(true));
                 string[] lines = ExportTo(dlg.Export);
                 Assert.Equal(3, lines.Length);

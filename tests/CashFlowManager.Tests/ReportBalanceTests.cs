@@ -58,21 +58,9 @@ namespace CashFlowManager.Tests
                 "a", account, "s", subject, "c", customer, "i", income, "o", expense, "d", date, "m", "第" + date.Day + "日");
         }
 
-        private static T Open<T>(T content) where T : DockContent
-        {
-            Form form = new Form { Size = new Size(1000, 700) };
-            DockPanel panel = new DockPanel { Dock = DockStyle.Fill, DocumentStyle = DocumentStyle.DockingWindow };
-            form.Controls.Add(panel);
-            panel.Theme = new PlainTheme();
-            form.Show();
-            content.Show(panel, DockState.Document);
-            Ui.WaitFor(() => content.Visible);
-            return content;
-        }
-
         private static dlgAccountBalance OpenBalance(DateTime from, DateTime to)
         {
-            dlgAccountBalance dlg = Open(new dlgAccountBalance());
+            dlgAccountBalance dlg = Ui.Dock(new dlgAccountBalance());
             Ui.Find<DateEdit>(dlg, "dateFrom").DateTime = from;
             Ui.Find<DateEdit>(dlg, "dateTo").DateTime = to;
             return dlg;
@@ -150,13 +138,13 @@ namespace CashFlowManager.Tests
         {
             Ui.Run(() =>
             {
-                dlgAccountBalance dlg = Open(new dlgAccountBalance());
+                dlgAccountBalance dlg = Ui.Dock(new dlgAccountBalance());
                 Ui.Find<SpinEdit>(dlg, "spinTopN").Value = 3;
                 Ui.Find<RadioGroup>(dlg, "radioValueType").SelectedIndex = 1;
                 Ui.Find<CheckEdit>(dlg, "checkLegend").Checked = false;
                 dlg.Close();
 
-                dlg = Open(new dlgAccountBalance());
+                dlg = Ui.Dock(new dlgAccountBalance());
                 Assert.Equal(3m, Ui.Find<SpinEdit>(dlg, "spinTopN").Value);
                 Assert.Equal(1, Ui.Find<RadioGroup>(dlg, "radioValueType").SelectedIndex);
                 Assert.False(Ui.Find<CheckEdit>(dlg, "checkLegend").Checked);
@@ -200,7 +188,7 @@ namespace CashFlowManager.Tests
             AddEntry(1, 1, 1, 80, 0, DateTime.Today);
             Ui.Run(() =>
             {
-                dlgHomepage page = Open(new dlgHomepage());
+                dlgHomepage page = Ui.Dock(new dlgHomepage());
                 DataTable balances = (DataTable)Ui.Find<ChartControl>(page, "chartBalance").DataSource;
                 Assert.Equal(new object[] { "现金", 1500.0 }, balances.Rows[0].ItemArray);
                 Assert.Equal(new object[] { "银行", 5600.0 }, balances.Rows[1].ItemArray);
@@ -211,7 +199,7 @@ namespace CashFlowManager.Tests
                 page.Close();
 
                 Settings.Reload();
-                page = Open(new dlgHomepage());
+                page = Ui.Dock(new dlgHomepage());
                 Assert.True(Ui.Find<CheckEdit>(page, "checkSecond").Checked);
                 Assert.False(Ui.Find<CheckEdit>(page, "checkFirst").Checked);
                 subjects = Ui.Find<ChartControl>(page, "chartSubject");

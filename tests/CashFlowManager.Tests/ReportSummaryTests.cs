@@ -59,14 +59,7 @@ namespace CashFlowManager.Tests
 
         private static dlgReportBase Open(Type report, DateTime from, DateTime to)
         {
-            Form form = new Form { Size = new Size(900, 700) };
-            DockPanel panel = new DockPanel { Dock = DockStyle.Fill, DocumentStyle = DocumentStyle.DockingWindow };
-            form.Controls.Add(panel);
-            panel.Theme = new PlainTheme();
-            form.Show();
-            dlgReportBase content = (dlgReportBase)Activator.CreateInstance(report);
-            content.Show(panel, DockState.Document);
-            Ui.WaitFor(() => content.Visible);
+            dlgReportBase content = Ui.Dock((dlgReportBase)Activator.CreateInstance(report));
             SetRange(content, from, to);
             return content;
         }

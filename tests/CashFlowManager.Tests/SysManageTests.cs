@@ -48,11 +48,6 @@ namespace CashFlowManager.Tests
             Ui.Find<XtraTabControl>(form, "tabControl").SelectedTabPage = Ui.Find<XtraTabPage>(form, page);
         }
 
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void SettingsDialogChecksBackupPathThenSaves()
         {
@@ -125,9 +120,9 @@ namespace CashFlowManager.Tests
                 config.Show();
                 Ui.OnDialog<dlgConfig_Color>(dlg =>
                 {
-                    first = Field<ColorEdit>(dlg, "clrTag1").Color;
-                    Field<ColorEdit>(dlg, "clrTag1").Color = Color.Red;
-                    Field<SimpleButton>(dlg, "btOK").PerformClick();
+                    first = Ui.Field<ColorEdit>(dlg, "clrTag1").Color;
+                    Ui.Field<ColorEdit>(dlg, "clrTag1").Color = Color.Red;
+                    Ui.Field<SimpleButton>(dlg, "btOK").PerformClick();
                 });
                 ShowPage(config, "tabGrid");
                 Ui.Find<SimpleButton>(config, "btnTagColor").PerformClick();
@@ -148,8 +143,8 @@ namespace CashFlowManager.Tests
             {
                 Ui.OnDialog<dlgConfig_Color>(dlg =>
                 {
-                    Field<SimpleButton>(dlg, "btDefault").PerformClick();
-                    shown = Field<ColorEdit>(dlg, "clrTag1").Color;
+                    Ui.Field<SimpleButton>(dlg, "btDefault").PerformClick();
+                    shown = Ui.Field<ColorEdit>(dlg, "clrTag1").Color;
                 });
                 kept = dlgConfig_Color.Show();
             });
@@ -172,7 +167,7 @@ namespace CashFlowManager.Tests
                     SpinEdit count = Ui.Find<SpinEdit>(dlg, "seCount");
                     shownRows = count.Value;
                     count.Value = 2;
-                    List<Control> rows = Field<List<Control>>(dlg, "m_pControlList");
+                    List<Control> rows = Ui.Field<List<Control>>(dlg, "m_pControlList");
                     rows[5].Text = "备注";
                     Ui.Find<SimpleButton>(dlg, "btnOK").PerformClick();
                 });
@@ -196,7 +191,7 @@ namespace CashFlowManager.Tests
                 Ui.OnDialog<dlgCustomField>(dlg =>
                 {
                     Ui.Find<SpinEdit>(dlg, "seCount").Value = 2;
-                    TextEdit name = (TextEdit)Field<List<Control>>(dlg, "m_pControlList")[5];
+                    TextEdit name = (TextEdit)Ui.Field<List<Control>>(dlg, "m_pControlList")[5];
                     SimpleButton ok = Ui.Find<SimpleButton>(dlg, "btnOK");
                     ok.PerformClick();
                     emptyError = name.ErrorText;

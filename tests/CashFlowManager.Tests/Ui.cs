@@ -68,6 +68,32 @@ namespace CashFlowManager.Tests
             }
         }
 
+        /// <summary>Docks the content as a document in a dock panel with the plain theme, as the main window docks it.</summary>
+        public static T Dock<T>(T content) where T : WeifenLuo.WinFormsUI.Docking.DockContent
+        {
+            Form form = new Form { Size = new System.Drawing.Size(1000, 700) };
+            WeifenLuo.WinFormsUI.Docking.DockPanel panel = new WeifenLuo.WinFormsUI.Docking.DockPanel
+                { Dock = DockStyle.Fill, DocumentStyle = WeifenLuo.WinFormsUI.Docking.DocumentStyle.DockingWindow };
+            form.Controls.Add(panel);
+            panel.Theme = new DockTheme.PlainTheme();
+            form.Show();
+            content.Show(panel, WeifenLuo.WinFormsUI.Docking.DockState.Document);
+            WaitFor(() => content.Visible);
+            return content;
+        }
+
+        /// <summary>A private field of the object, declared on its type or a base type.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new ArgumentException(name);
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
