@@ -45,7 +45,7 @@ namespace CashFlowManager.Tests
         public void DeleteInOutInsideRolledBackTransactionChangesNothing()
         {
             DataMgr db = NewDb();
-            db.ExecuteNonQuery("INSERT INTO 收支 (收入) VALUES (100); INSERT INTO 收支 (支出) VALUES (30);");
+            db.ExecuteNonQuery("INSERT INTO 收支 (收入, 类型ID) VALUES (100, 0); INSERT INTO 收支 (支出, 类型ID) VALUES (30, 1);");
             DataTable rows = db.ExecuteForTable("SELECT * FROM 收支 ORDER BY ID");
             db.BeginTrans();
             Assert.True(db.DeleteInOut(rows.Rows[0]));

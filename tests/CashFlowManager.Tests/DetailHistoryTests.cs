@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrideDex.Utility;
 using CashFlowManager.Data;
+using CashFlowManager.Data.Model;
 using CashFlowManager.Report;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -180,6 +181,29 @@ namespace CashFlowManager.Tests
                 Ui.OnMessageBox(DialogResult.Yes);
                 Menu(dlg, 7);
                 Assert.Equal(new[] { "单1", "单3", "单5", "单7" }, Stored());
+            });
+        }
+
+        [Fact]
+        public void DeletingEitherRowOfATransferDeletesBothRowsAndTakesBackBothAccounts()
+        {
+            DataMgr.Ins.ExecuteNonQuery("INSERT INTO 账户 (账户名称, 账户余额) VALUES ('工行', 500)");
+            DataCRUD.SaveTransfer(new TransferInfo { 账户ID = 2, 相关账户ID = 1, 转账金额 = 100, 摘要 = "转甲" });
+            DataCRUD.SaveTransfer(new TransferInfo { 账户ID = 2, 相关账户ID = 1, 转账金额 = 40, 摘要 = "转乙" });
+            Ui.Run(() =>
+            {
+                dlgDetailHistory dlg = Open(new dlgDetailHistory());
+                Func<string, int[]> rows = memo => Shown(dlg).Select((m, i) => m == memo ? i : -1).Where(i => i >= 0).ToArray();
+                // The 转出 row alone, then both rows of the other transfer.
+                Select(dlg, rows("转甲")[0]);
+                Ui.OnMessageBox(DialogResult.Yes);
+                Menu(dlg, 7);
+                dlg.RefreshTheData(null, EventArgs.Empty);
+                Select(dlg, rows("转乙"));
+                Ui.OnMessageBox(DialogResult.Yes);
+                Menu(dlg, 7);
+                Assert.Equal(8, Stored().Count);
+                Assert.Equal(new object[] { 0.0, 500.0 }, DataMgr.Ins.ExecuteForTable("SELECT 账户余额 FROM 账户 ORDER BY ID").Rows.Cast<DataRow>().Select(r => r[0]));
             });
         }
 

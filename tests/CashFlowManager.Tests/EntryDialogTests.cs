@@ -149,6 +149,16 @@ namespace CashFlowManager.Tests
             });
         }
 
+        [Fact]
+        public void ANewBillNumberFollowsTheHighestOfTodaysNumbersOfItsType()
+        {
+            string today = DateTime.Today.ToString("yyyyMMdd");
+            // Today's 001 of the type is deleted; another type and another day have higher numbers.
+            DataMgr.Ins.ExecuteNonQuery("INSERT INTO 收支 (类型ID, 单据编号) VALUES (@t, @n), (@other, @o), (@t, '20200101009')",
+                "t", (long)OperType.转出, "n", today + "002", "other", (long)OperType.收入, "o", today + "007");
+            Ui.Run(() => Show(new dlgTrans(), d => Assert.Equal(today + "003", Ui.Field<TextEdit>(d, "textEdit单据编号").Text)));
+        }
+
         // ---- 转账 ----
 
         [Fact]

@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrideDex.Utility;
 using CashFlowManager.Data;
+using CashFlowManager.Data.Model;
 using CashFlowManager.Report;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -171,6 +172,26 @@ namespace CashFlowManager.Tests
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(3, lines.Length);
                 Assert.StartsWith("现金\t1,150.00\t300.00\t30.00\t1,420.00", lines[1]);
+            });
+        }
+
+        [Fact]
+        public void LoansRepaymentsAndCashPaidOutCountInEachViewOfTheAccounts()
+        {
+            DataCRUD.SaveBill(new BorrowInfo { 类型ID = (long)OperType.借款, 账户ID = 1, 借款 = 500, 日期 = new DateTime(2024, 2, 12) });
+            DataCRUD.SaveBill(new BorrowInfo { 类型ID = (long)OperType.报账还款, 账户ID = 1, 还款 = 120, 支现 = 20, 日期 = new DateTime(2024, 2, 13) });
+            Ui.Run(() =>
+            {
+                GridView view = View(OpenBalance(new DateTime(2024, 2, 1), new DateTime(2024, 2, 29)));
+                Assert.Equal(new object[] { 420.0, 550.0, 1020.0 }, new[] { "收入", "支出", "期末余额" }.Select(f => Cell(view, "现金", f)));
+                DataTable balances = (DataTable)Ui.Find<ChartControl>(Ui.Dock(new dlgHomepage()), "chartBalance").DataSource;
+                Assert.Equal(1020.0, balances.Rows[0]["余额"]);
+
+                dlgAccountStatistics statistics = Ui.Dock(new dlgAccountStatistics());
+                Ui.Find<DateEdit>(statistics, "dateStart").DateTime = new DateTime(2024, 2, 12);
+                Ui.Find<GridLookUpEdit>(statistics, "lookUpItem").EditValue = 1L;
+                DataTable bills = (DataTable)Ui.Find<GridControl>(statistics, "gridStatistics").DataSource;
+                Assert.Equal(new[] { "0/500", "120/20", "0/30" }, bills.Rows.Cast<DataRow>().Select(r => r["收入"] + "/" + r["支出"]));
             });
         }
 

@@ -42,8 +42,8 @@ namespace CashFlowManager.Tests
                 new object[] { 2, 1, 1, 300, 0, new DateTime(2024, 2, 5), OperType.其他收入, 1, 0, 0, 0 },
                 new object[] { 1, 2, 2, 0, 150, new DateTime(2024, 2, 15), OperType.支出, 2, 0, 0, 0 },
                 new object[] { 1, 1, 1, 0, 999, new DateTime(2024, 2, 16), OperType.转出, 1, 0, 0, 0 },
-                new object[] { 1, 1, 1, 0, 0, new DateTime(2024, 2, 1), OperType.应收款项, 1, 800, 0, 500 },
-                new object[] { 1, 1, 1, 300, 0, new DateTime(2024, 2, 20), OperType.应收入账, 1, 0, 300, 0 },
+                new object[] { 1, 1, 1, 0, 0, new DateTime(2024, 2, 1), OperType.应收款项, 1, 800, 300, 500 },
+                new object[] { 1, 1, 1, 300, 0, new DateTime(2024, 2, 20), OperType.应收入账, 1, 0, 0, 0 },
             };
             foreach (object[] b in bills)
                 db.ExecuteNonQuery("INSERT INTO 收支 (账户ID, 科目ID, 客户ID, 收入, 支出, 日期, 类型ID, 经手人ID, 应收应付, 入账金额, 尚欠金额)" +

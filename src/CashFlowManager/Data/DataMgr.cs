@@ -101,12 +101,25 @@ namespace CashFlowManager.Data
         }
 
         /// <summary>
-        /// 删除一条收支记录，row 为列表中的一行；先退回这张单据对余额的影响
+        /// 删除一条收支记录，row 为列表中的一行；先退回这张单据对余额的影响。转账的转出、转入两行一起删除：
+        /// 批量删除选中了两行时，后一行已随前一行删除
         /// </summary>
         public bool DeleteInOut(DataRow row)
         {
-            DataCRUD.MoveBalances(Convert.ToInt64(row["ID"]), -1);
-            return ExecuteNonQuery("DELETE FROM 收支 WHERE ID=@id", "id", row["ID"]) > 0;
+            OperType type = (OperType)Convert.ToInt32(row["类型ID"]);
+            if ((type == OperType.转出 || type == OperType.转入) && row["相关单据ID"] != DBNull.Value)
+            {
+                DeleteRow(row["相关单据ID"]);
+                DeleteRow(row["ID"]);
+                return true;
+            }
+            return DeleteRow(row["ID"]);
+        }
+
+        private bool DeleteRow(object id)
+        {
+            DataCRUD.MoveBalances(Convert.ToInt64(id), -1);
+            return ExecuteNonQuery("DELETE FROM 收支 WHERE ID=@id", "id", id) > 0;
         }
     }
 }

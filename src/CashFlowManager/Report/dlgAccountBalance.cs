@@ -13,11 +13,11 @@ namespace CashFlowManager.Report
 
     public partial class dlgAccountBalance : DockContent, IRefresh, IPrint, IExport
     {
-        // 各账户：期初余额（初始金额加日期前的收支），期间的收入、支出，期末余额
+        // 各账户：期初余额（初始金额加日期前的收支），期间的收入（含还款）、支出（含借款、支现），期末余额
         const string sSelectSQL = "SELECT *, 期初余额+收入-支出 AS 期末余额 FROM (SELECT a.账户名称," +
-            " a.初始金额+(SELECT TOTAL(收入-支出) FROM 收支 WHERE 账户ID=a.ID AND date(日期)<date(@from)) AS 期初余额," +
-            " (SELECT TOTAL(收入) FROM 收支 WHERE 账户ID=a.ID AND date(日期) BETWEEN date(@from) AND date(@to)) AS 收入," +
-            " (SELECT TOTAL(支出) FROM 收支 WHERE 账户ID=a.ID AND date(日期) BETWEEN date(@from) AND date(@to)) AS 支出" +
+            " a.初始金额+(SELECT TOTAL(收入-支出+还款-借款-支现) FROM 收支 WHERE 账户ID=a.ID AND date(日期)<date(@from)) AS 期初余额," +
+            " (SELECT TOTAL(收入+还款) FROM 收支 WHERE 账户ID=a.ID AND date(日期) BETWEEN date(@from) AND date(@to)) AS 收入," +
+            " (SELECT TOTAL(支出+借款+支现) FROM 收支 WHERE 账户ID=a.ID AND date(日期) BETWEEN date(@from) AND date(@to)) AS 支出" +
             " FROM 账户 a WHERE a.Visible=1 ORDER BY a.ID)";
 
         private System.ComponentModel.IContainer components;

@@ -39,7 +39,7 @@ namespace CashFlowManager.Report
             if (item == null)
                 return;
             gridStatistics.DataSource = DataMgr.Instance.ExecuteForTable(
-                "SELECT ID, 类型ID, 日期, 单据编号, 摘要, 收入, 支出 FROM 收支 WHERE 账户ID=@item AND 日期 BETWEEN @from AND @to ORDER BY 日期, ID",
+                "SELECT ID, 类型ID, 日期, 单据编号, 摘要, 收入+还款 AS 收入, 支出+借款+支现 AS 支出 FROM 收支 WHERE 账户ID=@item AND 日期 BETWEEN @from AND @to ORDER BY 日期, ID",
                 "item", item, "from", DevDateEdit.FormatDateTime(dateStart.DateTime, 1), "to", DevDateEdit.FormatDateTime(dateEnd.DateTime, 2));
             lblItemValue.Text = lookUpItem.Text;
             lblYearValue.Text = dateStart.DateTime.ToShortDateString() + " - " + dateEnd.DateTime.ToShortDateString();

@@ -26,7 +26,7 @@ namespace CashFlowManager.Report
 
         public void RefreshTheData(object sender, EventArgs e)
         {
-            chartBalance.DataSource = DataMgr.Instance.ExecuteForTable("SELECT 账户名称, 初始金额+(SELECT TOTAL(收入-支出) FROM 收支 WHERE 账户ID=a.ID) AS 余额 FROM 账户 a WHERE Visible=1 ORDER BY ID");
+            chartBalance.DataSource = DataMgr.Instance.ExecuteForTable("SELECT 账户名称, 初始金额+(SELECT TOTAL(收入-支出+还款-借款-支现) FROM 收支 WHERE 账户ID=a.ID) AS 余额 FROM 账户 a WHERE Visible=1 ORDER BY ID");
             DateTime from = DateTime.Today.AddDays(1 - DateTime.Today.Day);
             chartSubject.DataSource = DataMgr.Instance.ExecuteForTable("SELECT t.SName AS 科目, TOTAL(s.收入) AS 收入, TOTAL(s.支出) AS 支出 FROM 收支 s " +
                 "JOIN CF_SubjectType t ON t.ID=s.科目ID WHERE date(s.日期) BETWEEN date(@from) AND date(@to) GROUP BY t.ID, t.SName ORDER BY t.ID",

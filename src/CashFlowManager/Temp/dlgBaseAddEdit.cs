@@ -106,16 +106,16 @@ namespace CashFlowManager.Temp
         }
 
         /// <summary>
-        /// 新单据的编号：设置了自动编号时为日期加当天此类单据的序号，否则为空
+        /// 新单据的编号：设置了自动编号时为日期加当天此类单据最大序号的下一个，否则为空
         /// </summary>
         private string NewBillNo()
         {
             if (!SysCfg.m_bGenerateBillNo)
                 return "";
             string prefix = DateTime.Today.ToString("yyyyMMdd");
-            long count = Convert.ToInt64(DataMgr.Instance.ExecuteScale("SELECT COUNT(*) FROM 收支 WHERE 类型ID=@t AND 单据编号 LIKE @p",
+            long last = Convert.ToInt64(DataMgr.Instance.ExecuteScale("SELECT IFNULL(MAX(CAST(SUBSTR(单据编号, 9) AS INTEGER)), 0) FROM 收支 WHERE 类型ID=@t AND 单据编号 LIKE @p",
                 "t", (long)m_operType, "p", prefix + "%"));
-            return prefix + (count + 1).ToString("000");
+            return prefix + (last + 1).ToString("000");
         }
 
         /// <summary>
