@@ -38,13 +38,14 @@ namespace CashFlowManager {
 		public bool IsStartupComplete = false;
 
 		/// <summary>
-		/// 是否已打开以 key 标识的停靠窗口（报表以类型全名，录入窗口以标签文字为 key）；已打开时将其激活
+		/// 是否已打开以 key 标识的停靠窗口（报表以类型全名，录入窗口以标签文字，帮助、记事本和备忘录以窗口名为 key）；
+		/// 已打开时将其激活
 		/// </summary>
 		public bool ExistsDockForm(string key)
 		{
 			foreach (IDockContent content in MainDockPanel.Contents)
 			{
-				if (content.GetType().ToString() == key || content.DockHandler.TabText == key)
+				if (content.GetType().ToString() == key || content.DockHandler.TabText == key || content.DockHandler.Form.Name == key)
 				{
 					content.DockHandler.Activate();
 					return true;
@@ -88,11 +89,19 @@ namespace CashFlowManager {
 		}
 
 		/// <summary>
+		/// 前面的标签页。Mono 下 DockPanelSuite 不做激活时的焦点一步，ActiveDocument 停在最后得到键盘焦点的窗口上
+		/// </summary>
+		private IDockContent FrontDocument
+		{
+			get { return MainDockPanel.ActiveDocumentPane == null ? null : MainDockPanel.ActiveDocumentPane.ActiveContent; }
+		}
+
+		/// <summary>
 		/// 刷新当前窗口
 		/// </summary>
 		public void 刷新_当前()
 		{
-			IRefresh refresh = MainDockPanel.ActiveDocument as IRefresh;
+			IRefresh refresh = FrontDocument as IRefresh;
 			if (refresh != null)
 				refresh.RefreshTheData(null, System.EventArgs.Empty);
 		}
@@ -102,8 +111,8 @@ namespace CashFlowManager {
 		/// </summary>
 		public void CloseChildActive()
 		{
-			if (MainDockPanel.ActiveDocument != null)
-				MainDockPanel.ActiveDocument.DockHandler.Close();
+			if (FrontDocument != null)
+				FrontDocument.DockHandler.Close();
 		}
 
 		/// <summary>
@@ -122,7 +131,7 @@ namespace CashFlowManager {
 		{
 			foreach (IDockContent content in MainDockPanel.Documents.ToArray())
 			{
-				if (content != MainDockPanel.ActiveDocument)
+				if (content != FrontDocument)
 					content.DockHandler.Close();
 			}
 		}

@@ -107,7 +107,7 @@ namespace CashFlowManager
 			RefreshMainWindow();
 		}
 
-		private void navHomepage_Click(object sender, System.EventArgs e)
+		internal void navHomepage_Click(object sender, System.EventArgs e)
 		{
 			OpenHomepage();
 		}
@@ -127,7 +127,7 @@ namespace CashFlowManager
 			OpenAccountBalanceReport();
 		}
 
-		private void navRecPayEntry_Click(object sender, System.EventArgs e)
+		internal void navRecPayEntry_Click(object sender, System.EventArgs e)
 		{
 			OpenRecPayEntry();
 		}
@@ -137,12 +137,12 @@ namespace CashFlowManager
 			刷新_当前();
 		}
 
-		private void navNotebook_Click(object sender, System.EventArgs e)
+		internal void navNotebook_Click(object sender, System.EventArgs e)
 		{
 			OpenNotebook();
 		}
 
-		private void navMemorandumList_Click(object sender, System.EventArgs e)
+		internal void navMemorandumList_Click(object sender, System.EventArgs e)
 		{
 			OpenMemorandumList();
 		}
@@ -189,7 +189,7 @@ namespace CashFlowManager
 		/// <summary>
 		/// 关闭所有当前打开的子窗口
 		/// </summary>
-		private void menuCloseAll_Click(object sender, System.EventArgs e)
+		internal void menuCloseAll_Click(object sender, System.EventArgs e)
 		{
 			CloseAllChild();
 		}
@@ -197,7 +197,7 @@ namespace CashFlowManager
 		/// <summary>
 		/// 关闭除本窗口外的全部其他窗口
 		/// </summary>
-		private void menuCloseOthers_Click(object sender, System.EventArgs e)
+		internal void menuCloseOthers_Click(object sender, System.EventArgs e)
 		{
 			CloseAllOtherChild();
 		}
@@ -367,17 +367,17 @@ namespace CashFlowManager
 		/// <summary>
 		/// 标准处理
 		/// </summary>
-		private void btnStandard_Click(object sender, System.EventArgs e)
+		internal void btnStandard_Click(object sender, System.EventArgs e)
 		{
 			ShowStandardDialog();
 		}
 
-		private void btnProductList_Click(object sender, System.EventArgs e)
+		internal void btnProductList_Click(object sender, System.EventArgs e)
 		{
 			OpenProductList();
 		}
 
-		private void btnLock_Click(object sender, System.EventArgs e)
+		internal void btnLock_Click(object sender, System.EventArgs e)
 		{
 			// 设置屏幕操作锁定
 			Lock(true);

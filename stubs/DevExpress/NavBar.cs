@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraNavBar: a navigation bar on a scrolling panel, each group a caption above its items drawn
-// as link labels; a click on an item raises LinkClicked with the item's link.
+// as link labels; a click on an item raises the item's LinkClicked, then the bar's, with the item's link.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -20,6 +20,13 @@ namespace DevExpress.XtraNavBar
         public NavBarItem(string caption) { Caption = caption; }
         public string Caption { get; set; }
         public object Tag { get; set; }
+        public event NavBarLinkEventHandler LinkClicked;
+
+        internal void RaiseLinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            if (LinkClicked != null)
+                LinkClicked(sender, e);
+        }
     }
 
     public class NavBarItemLink
@@ -63,8 +70,10 @@ namespace DevExpress.XtraNavBar
                     LinkLabel label = new LinkLabel { Text = link.Item.Caption, AutoSize = true, Tag = link, Margin = new Padding(15, 3, 3, 3) };
                     label.LinkClicked += (s, e) =>
                     {
+                        NavBarLinkEventArgs args = new NavBarLinkEventArgs((NavBarItemLink)((Control)s).Tag);
+                        args.Link.Item.RaiseLinkClicked(this, args);
                         if (LinkClicked != null)
-                            LinkClicked(this, new NavBarLinkEventArgs((NavBarItemLink)((Control)s).Tag));
+                            LinkClicked(this, args);
                     };
                     Controls.Add(label);
                 }

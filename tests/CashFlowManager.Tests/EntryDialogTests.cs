@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using BrideDex.Utility;
 using CashFlowManager.BillPrint;
 using CashFlowManager.Data;
+using CashFlowManager.Data.Model;
 using CashFlowManager.SybedorManager;
 using CashFlowManager.TelvoNorr;
 using DevExpress.XtraEditors;
@@ -450,6 +451,37 @@ namespace CashFlowManager.Tests
                 settled.Checked = false;
                 Assert.True(pending.Checked);
                 Assert.Equal(new[] { "应收款项 渤海商行" }, shown());
+            });
+        }
+
+        [Fact]
+        public void ADoubleClickOnAnItemStillOwedInTheListBooksMoneyAgainstIt()
+        {
+            DataCRUD.SaveBill(new RecPayInfo { 类型ID = (long)OperType.应收款项, 客户ID = 1, 应收应付 = 800, 尚欠金额 = 800 });
+            DataCRUD.SaveBill(new RecPayInfo { 类型ID = (long)OperType.应付款项, 客户ID = 2, 应收应付 = 300, 尚欠金额 = 300 });
+            Ui.Run(() =>
+            {
+                if (Main.Instance == null)
+                    new Main();
+                dlgRecPay list = Ui.Dock(new dlgRecPay());
+                GridControl grid = Ui.Find<GridControl>(list, "gridControl");
+                GridView view = (GridView)grid.MainView;
+                foreach (int handle in new[] { 1, 0 })
+                {
+                    OnDialog<dlgInOutIn>(d =>
+                    {
+                        Assert.IsType(handle == 0 ? typeof(dlgInOutInRec) : typeof(dlgInOutOutPay), d);
+                        Pick(d, "gridLookUpEdit交易账户", "现金");
+                        Amount(d, "calcEdit金额", 100);
+                        Save(d);
+                    });
+                    view.FocusedRowHandle = handle;
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+                    Rethrow();
+                }
+                Assert.Equal(new object[] { 700.0, 200.0 }, new object[] { view.GetRowCellValue(0, "尚欠金额"), view.GetRowCellValue(1, "尚欠金额") });
+                Assert.Equal(700.0, Balance("客户", "应收应付", 1));
+                Assert.Equal(-200.0, Balance("客户", "应收应付", 2));
             });
         }
     }

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using CashFlowManager.Data;
 using CashFlowManager.Report;
 using CashFlowManager.SysManage;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using WeifenLuo.WinFormsUI.Docking;
@@ -85,6 +86,11 @@ namespace CashFlowManager.Tests
             return Panel(main).Panes.Single(p => p.DockState == DockState.Document).ActiveContent;
         }
 
+        private static LinkLabel Link(Main main, string text)
+        {
+            return Ui.Find<NavBarControl>(main, "navBar").Controls.OfType<LinkLabel>().Single(l => l.Text == text);
+        }
+
         private static void Click(LinkLabel link)
         {
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -130,10 +136,10 @@ namespace CashFlowManager.Tests
             {
                 Main main = Start();
                 DockPanel panel = Panel(main);
-                // The loan entries are modal; refresh opens nothing.
+                // The links that the main window dispatches by tag; the loan entries are modal; refresh opens nothing.
                 string[] apart = { "借款", "还款", "刷新主窗口" };
                 List<LinkLabel> links = Ui.Find<NavBarControl>(panel.Contents.OfType<dlgCtrlSet>().Single(), "navBar")
-                    .Controls.OfType<LinkLabel>().Where(l => !apart.Contains(l.Text)).ToList();
+                    .Controls.OfType<LinkLabel>().Where(l => ((NavBarItemLink)l.Tag).Item.Tag != null && !apart.Contains(l.Text)).ToList();
                 Assert.Equal(21, links.Count);
                 LinkLabel other = links.Single(l => l.Text == "月度汇总");
                 foreach (LinkLabel link in links)
@@ -157,6 +163,82 @@ namespace CashFlowManager.Tests
                 Ui.OnDialog<SybedorManager.dlgBorrowPay>(dlg => repayment = dlg.Modal);
                 Click(Ui.Find<NavBarControl>(main, "navBar").Controls.OfType<LinkLabel>().Single(l => l.Text == "还款"));
                 Assert.True(loan && repayment);
+            });
+        }
+
+        [Fact]
+        public void TheCommandLinksOpenTheirScreensOnceAndTheStandardDialogModally()
+        {
+            Ui.Run(() =>
+            {
+                DataMgr.Ins.ExecuteNonQuery("INSERT INTO 备忘录 (内容) VALUES ('交房租')");
+                Main main = Start();
+                DockPanel panel = Panel(main);
+                // The memoranda pending at the start are already open: their link brings that tab forward.
+                IDockContent memoranda = Front(main);
+                foreach (string text in new[] { "备忘录查询", "工作首页", "收付款", "记事本" })
+                {
+                    Click(Link(main, text));
+                    IDockContent opened = Front(main);
+                    Click(Link(main, "账户余额"));
+                    int count = panel.Contents.Count;
+                    Click(Link(main, text));
+                    Assert.True(count == panel.Contents.Count, text);
+                    Assert.Same(opened, Front(main));
+                }
+                Assert.Same(memoranda, panel.Contents.OfType<BasicInfo.dlgMemorandumList>().Single());
+                Ui.Field<ToolStripMenuItem>(main, "OpenManualItem").PerformClick();
+                Ui.Field<ToolStripMenuItem>(main, "OpenManualItem").PerformClick();
+                Assert.Single(panel.Contents.OfType<Help.dlgBook>());
+                Click(Link(main, "产品列表"));
+                Assert.IsType<Help.dlgProductList>(Front(main));
+                bool standard = false;
+                Ui.OnDialog<dlgStandard>(dlg => standard = dlg.Modal);
+                Click(Link(main, "标准处理"));
+                Assert.True(standard);
+            });
+        }
+
+        [Fact]
+        public void TheWindowCommandsActOnTheTabInFront()
+        {
+            Ui.Run(() =>
+            {
+                Main main = Start();
+                DockPanel panel = Panel(main);
+                Click(Link(main, "账户余额"));
+                Click(Link(main, "月度汇总"));
+                // A link shows an open tab again: the close item closes that one, not the one shown before it.
+                Click(Link(main, "账户余额"));
+                Ui.Field<ToolStripMenuItem>(main, "CloseWindowItem").PerformClick();
+                Assert.Equal(new[] { typeof(dlgWelcome), typeof(dlgCollectMonth) }, panel.Documents.Select(d => d.GetType()));
+                Click(Link(main, "客户总账"));
+                Click(Link(main, "月度汇总"));
+                Click(Link(main, "关闭除本窗口外的全部其他窗口"));
+                Assert.IsType<dlgCollectMonth>(panel.Documents.Single());
+                Click(Link(main, "账户"));
+                Click(Link(main, "关闭所有当前打开的子窗口"));
+                Assert.Empty(panel.Documents);
+                Assert.Single(panel.Contents.OfType<dlgCtrlSet>());
+            });
+        }
+
+        [Fact]
+        public void LockAsksForTheLoginAndARightPasswordUnlocksTheWindow()
+        {
+            Ui.Run(() =>
+            {
+                Main main = Start();
+                bool locked = false;
+                Ui.OnDialog<dlgLogin>(dlg =>
+                {
+                    locked = !main.Enabled;
+                    Ui.Find<TextEdit>(dlg, "txtPassword").Text = "admin";
+                    Ui.Find<SimpleButton>(dlg, "btnOK").PerformClick();
+                });
+                Click(Link(main, "设置屏幕操作锁定"));
+                Assert.True(locked);
+                Assert.True(main.Enabled);
             });
         }
 

@@ -121,7 +121,7 @@ namespace CashFlowManager.Basic
             this.Controls.Add(this.noteGrid);
             this.Controls.Add(this.editGroup);
             this.DockAreas = WeifenLuo.WinFormsUI.Docking.DockAreas.Document;
-            this.Name = "dlgNotebook";
+            this.Name = "NotebookKey";
             this.TabText = "记事本";
             this.Text = "记事本";
             this.Load += new System.EventHandler(this.dlgNotebook_Load);

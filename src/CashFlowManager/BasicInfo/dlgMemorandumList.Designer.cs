@@ -200,7 +200,7 @@ namespace CashFlowManager.BasicInfo
             this.Controls.Add(this.memoGrid);
             this.Controls.Add(this.editGroup);
             this.DockAreas = WeifenLuo.WinFormsUI.Docking.DockAreas.Document;
-            this.Name = "dlgMemorandumList";
+            this.Name = "MemorandumListKey";
             this.TabText = "备忘录";
             this.Text = "备忘录";
             this.Load += new System.EventHandler(this.dlgMemorandumList_Load);

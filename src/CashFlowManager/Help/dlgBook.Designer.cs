@@ -67,7 +67,7 @@ namespace CashFlowManager.Help
             this.Controls.Add(this.topicGrid);
             this.Controls.Add(this.buttonPanel);
             this.DockAreas = WeifenLuo.WinFormsUI.Docking.DockAreas.Document;
-            this.Name = "dlgBook";
+            this.Name = "HelpBookKey";
             this.TabText = "操作帮助";
             this.Text = "操作帮助";
             ((System.ComponentModel.ISupportInitialize)(this.topicGrid)).EndInit();
