@@ -159,9 +159,9 @@ namespace CashFlowManager.Tests
 
                 bool loan = false, repayment = false;
                 Ui.OnDialog<SybedorManager.dlgBorrow>(dlg => loan = dlg.Modal);
-                Click(Ui.Find<NavBarControl>(main, "navBar").Controls.OfType<LinkLabel>().Single(l => l.Text == "借款"));
+                Click(Link(main, "借款"));
                 Ui.OnDialog<SybedorManager.dlgBorrowPay>(dlg => repayment = dlg.Modal);
-                Click(Ui.Find<NavBarControl>(main, "navBar").Controls.OfType<LinkLabel>().Single(l => l.Text == "还款"));
+                Click(Link(main, "还款"));
                 Assert.True(loan && repayment);
             });
         }
@@ -266,10 +266,9 @@ namespace CashFlowManager.Tests
             {
                 Main main = Start();
                 DockPanel panel = Panel(main);
-                LinkLabel[] links = Ui.Find<NavBarControl>(main, "navBar").Controls.OfType<LinkLabel>().ToArray();
-                Click(links.Single(l => l.Text == "账户余额"));
+                Click(Link(main, "账户余额"));
                 dlgAccountBalance balance = (dlgAccountBalance)Front(main);
-                Click(links.Single(l => l.Text == "月度汇总"));
+                Click(Link(main, "月度汇总"));
                 dlgCollectMonth month = (dlgCollectMonth)Front(main);
                 GridView balanceView = Ui.Field<GridView>(balance, "gridView1");
                 int accounts = balanceView.RowCount;
@@ -310,7 +309,7 @@ namespace CashFlowManager.Tests
             {
                 DataMgr.Ins.ExecuteNonQuery("INSERT INTO 收支 (账户ID, 收入, 日期, 类型ID) VALUES (1, 100, '2024-01-02', 0)");
                 Main main = Start();
-                Click(Ui.Find<NavBarControl>(main, "navBar").Controls.OfType<LinkLabel>().Single(l => l.Text == "所有发生的记录"));
+                Click(Link(main, "所有发生的记录"));
                 dlgDetailHistory history = (dlgDetailHistory)Front(main);
                 Ui.Field<GridView>(history, "MHMS2nt3SR").FocusedRowHandle = 0;
                 Ui.Field<DevExpress.XtraGrid.GridControl>(history, "detailGrid").Rows[0].Selected = true;
