@@ -171,13 +171,26 @@ namespace CashFlowManager {
 		}
 
 		/// <summary>
-		/// 设置屏幕操作锁定：锁定时窗口不能操作，重新登录后解锁
+		/// 设置屏幕操作锁定：锁定时窗口不能操作，重新登录后解锁，菜单按登录用户的权限；
+		/// 登录退出时如关闭窗口一样结束程序，关闭被取消则再次登录
 		/// </summary>
 		public void Lock(bool bLock)
 		{
 			Enabled = !bLock;
-			if (bLock && new dlgLogin().ShowDialog() == DialogResult.OK)
+			while (bLock && !IsDisposed)
+			{
+				if (new dlgLogin().ShowDialog() == DialogResult.OK)
+				{
+					Enabled = true;
+					UserRight.Ins.SetMenuRight(MainMenu);
+					return;
+				}
+				// 退出：如关闭窗口一样关闭；Mono 不关闭禁用的窗口
 				Enabled = true;
+				Close();
+				if (!IsDisposed)
+					Enabled = false;
+			}
 		}
     }
 }

@@ -95,7 +95,9 @@ namespace CashFlowManager.Tests
         {
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
-            Application.DoEvents();
+            // A click that closed the window has ended its loop; pumping now would take that loop's quit.
+            if (!link.IsDisposed)
+                Application.DoEvents();
         }
 
         [Fact]
@@ -240,6 +242,56 @@ namespace CashFlowManager.Tests
                 Assert.True(locked);
                 Assert.True(main.Enabled);
             });
+        }
+
+        [Fact]
+        public void LeavingTheLockLoginClosesTheProgramAndACancelledCloseLocksAgain()
+        {
+            int logins = 0;
+            bool stillLocked = false;
+            List<string> texts = null;
+            Main main = RunMain(() => { }, m =>
+            {
+                Ui.OnDialog<dlgLogin>(first =>
+                {
+                    logins++;
+                    texts = Ui.OnMessageBox(DialogResult.Cancel);
+                    Ui.OnDialog<dlgLogin>(second =>
+                    {
+                        logins++;
+                        stillLocked = !m.Enabled;
+                        Ui.OnMessageBox(DialogResult.No);
+                    });
+                });
+                Click(Link(m, "设置屏幕操作锁定"));
+            });
+            Assert.Equal(2, logins);
+            Assert.True(stillLocked);
+            Assert.Equal(new[] { "退出前是否备份数据库?" }, texts);
+            Assert.True(main.IsDisposed);
+        }
+
+        [Fact]
+        public void AnUnlockByAUserWithFewerRightsGreysTheMenusThatUserLacks()
+        {
+            Basic.DctEmployee before = dlgLogin.dctEmployee;
+            Ui.Run(() =>
+            {
+                Main main = Start();
+                // 王五 may use the second menu alone.
+                DataMgr.Ins.ExecuteNonQuery("INSERT INTO dtEmployee (sCode, sUserName, sPassword, sCategory, fStatus, mRemark) VALUES ('010-123-001', '王五', @p, '普通员工', 4, '')",
+                    "p", BrideDex.Security.GetPwdMD5("wang"));
+                Ui.OnDialog<dlgLogin>(dlg =>
+                {
+                    Ui.Find<ComboBoxEdit>(dlg, "cbUserName").Text = "王五";
+                    Ui.Find<TextEdit>(dlg, "txtPassword").Text = "wang";
+                    Ui.Find<SimpleButton>(dlg, "btnOK").PerformClick();
+                });
+                Click(Link(main, "设置屏幕操作锁定"));
+                Assert.Equal(new[] { false, true, false, false, false, false, false, false, false },
+                    Ui.Field<MenuStrip>(main, "MainMenu").Items.Cast<ToolStripItem>().Select(i => i.Enabled));
+            });
+            dlgLogin.dctEmployee = before;
         }
 
         [Fact]
