@@ -228,10 +228,13 @@ namespace CashFlowManager
         private void OpenBorrowEntry()
         {
             //借款 
-            if (new SybedorManager.dlgBorrow().ShowDialog()
-                == DialogResult.OK)
+            using (SybedorManager.dlgBorrow dlg = new SybedorManager.dlgBorrow())
             {
-                Instance.RefreshMainWindow();
+                if (dlg.ShowDialog()
+                    == DialogResult.OK)
+                {
+                    Instance.RefreshMainWindow();
+                }
             }
         }
 
@@ -242,10 +245,13 @@ namespace CashFlowManager
         private void OpenBorrowPayEntry()
         {
             //还款 
-            if (new SybedorManager.dlgBorrowPay().ShowDialog()
-                == DialogResult.OK)
+            using (SybedorManager.dlgBorrowPay dlg = new SybedorManager.dlgBorrowPay())
             {
-                Instance.RefreshMainWindow();
+                if (dlg.ShowDialog()
+                    == DialogResult.OK)
+                {
+                    Instance.RefreshMainWindow();
+                }
             }
         }
     }

@@ -203,7 +203,9 @@ internal class CashFlowRowActions
                 return false;
         }
         // Any result other than OK, including Cancel, skips both refreshes.
-        if (ShowDialog2(dialog) != DialogResult.OK)
+        DialogResult result = ShowDialog2(dialog);
+        ((Form)dialog).Dispose();
+        if (result != DialogResult.OK)
         {
             return false;
         }

@@ -234,7 +234,9 @@ namespace UiActions
 
             // Only an OK result refreshes the caller and main window; cancelling leaves the screen
             // unchanged.
-            if (((Form)dialog).ShowDialog() != DialogResult.OK)
+            DialogResult result = ((Form)dialog).ShowDialog();
+            ((Form)dialog).Dispose();
+            if (result != DialogResult.OK)
             {
                 return false;
             }

@@ -227,6 +227,13 @@ namespace CashFlowManager.Tests
                 Assert.Equal("收入科目", row["GroupType"]);
                 Assert.Same(Node(dlg, 3), Tree(dlg).FocusedNode);
                 Assert.Equal(DataRowState.Unchanged, table.Rows[1].RowState);
+
+                // A change of kind writes the name too, then stops at the kind column, whose name is hidden.
+                Focus(dlg, Node(dlg, 4));
+                name.Text = "夜班费";
+                Ui.Find<ComboBoxEdit>(dlg, "subjectTypeComboBox").SelectedIndex = 1;
+                Assert.Throws<ArgumentException>(() => Click(dlg, "editButton"));
+                Assert.Equal("夜班费", table.Rows[3]["SName"]);
             });
         }
 

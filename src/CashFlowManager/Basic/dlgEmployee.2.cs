@@ -76,12 +76,15 @@ namespace CashFlowManager.Basic
         {            
             dlgInputEmployee dlg = new dlgInputEmployee(DB,null);
             dlg.ShowDialog();
+            // The grid holds a list loaded at start, so it is loaded again to show the new employee.
+            gridControl1.DataSource = DB.Base_Employee.ToList();
             gridView1.RefreshData();
         }
 
         private void btnSetAsDefault_Click(object sender, EventArgs e)
         {
-            var db = new Data.BaseClass.CashFlowEntities();
+            // The grid's own context, which the edit dialog is also given.
+            var db = DB;
             var rows = gridView1.GetSelectedRows();
             // The clear runs even when no selected row turns out to be an Employee.
             DataNCalcular.ClearDefaultEmployee(db);
@@ -97,7 +100,7 @@ namespace CashFlowManager.Basic
                     break;
                 }
             }
-            // Rebinds the grid to rows from this click's context so the new default is shown.
+            // Rebinds the grid so the new default is shown.
             gridControl1.DataSource = db.Base_Employee.ToList();
         }
     }

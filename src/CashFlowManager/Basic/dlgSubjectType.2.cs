@@ -131,7 +131,11 @@ namespace CashFlowManager.Basic {
 
             oldType = Dev.IntEx(node.GetValue(GetLocalizedString(109348)));
             if (oldType != subjectTypeComboBox.SelectedIndex) {
-                // type changed: move the branch
+                // type changed: write the name, spell and code, then move the branch
+                node.SetValue("SName", name);
+                node.SetValue(GetLocalizedString(85916), Dev.GetSpell(nameEdit.Text.Trim()));
+                node.SetValue(GetLocalizedString(107318), codeEdit.Text.Trim());
+                SaveNode(node);
                 dataTable = treeList.DataSource as DataTable;
                 id = Dev.IntEx(node.GetValue("ID"));
                 // Called with parent 0 and an empty parent path, so the retyped node's row becomes

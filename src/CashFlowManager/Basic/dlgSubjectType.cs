@@ -15,10 +15,12 @@ namespace CashFlowManager.Basic
 
         public static bool Show(Data.SubjectType stType)
         {
-            dlgSubjectType dlg = new dlgSubjectType();
-            dlg.currentSubjectType = stType;
-            dlg.Text = "";
-            return dlg.ShowDialog() == DialogResult.OK;
+            using (dlgSubjectType dlg = new dlgSubjectType())
+            {
+                dlg.currentSubjectType = stType;
+                dlg.Text = "";
+                return dlg.ShowDialog() == DialogResult.OK;
+            }
         }
 
         public dlgSubjectType()
@@ -39,7 +41,8 @@ namespace CashFlowManager.Basic
             InitFilter();
 
             bLoad = false;
-            // Only the income kind loads the tree here. The other kinds wait for a refresh.
+            // The income option is checked from the start, so only that kind loads the tree here.
+            // Checking another option loads its kind through OnOptionCheckedChanged.
             switch (currentSubjectType)
             {
                 case Data.SubjectType.收入科目:

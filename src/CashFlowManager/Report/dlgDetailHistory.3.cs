@@ -140,12 +140,14 @@ namespace CashFlowManager.Report
             dlg.TopMost = true;
             if (dlg.ShowDialog() != DialogResult.OK)
             {
+                dlg.Dispose();
                 return;
             }
 
             // The query dialog's where clause drives the statistics query; a null result leaves
             // the grid unchanged.
             dt = DataMgr.Instance.ExecuteForTable(DataMgr.SQL_All + " WHERE " + dlg.GetWhereClause(), dlg.GetWhereArgs());
+            dlg.Dispose();
 
             if (dt != null)
             {

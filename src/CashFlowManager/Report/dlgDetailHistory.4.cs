@@ -520,9 +520,9 @@ namespace CashFlowManager.Report
             ((CheckEdit)checkEdit).Checked = value;
         }
 
-        internal static bool CompareObjectsEqual(object first, object second)
+        internal static bool EditFocusedRow(object first, object second)
         {
-            // Forwards both values to CashFlowActions.EditFocusedRow and returns its result.
+            // Edits the focused row through CashFlowActions.EditFocusedRow and returns its result.
             return UiActions.CashFlowActions.EditFocusedRow(first, second);
         }
 
@@ -554,9 +554,9 @@ namespace CashFlowManager.Report
             return DevFunc.GetCurrentDataRow((GridView)view);
         }
 
-        internal static bool IsSameValue(object first, object second)
+        internal static bool DeleteSelectedRows(object first, object second)
         {
-            // Forwards both values to CashFlowActions.DeleteSelectedRows and returns its result.
+            // Deletes the selected rows through CashFlowActions.DeleteSelectedRows and returns its result.
             return UiActions.CashFlowActions.DeleteSelectedRows(first, second);
         }
 

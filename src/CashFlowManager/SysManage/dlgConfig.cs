@@ -258,17 +258,19 @@ namespace CashFlowManager.SysManage
         private void OpenInputBillConfig(object e, EventArgs f)
         {
             // The button's current caption is passed in as the starting subject.
-            BillConfig.dlgConfig_In dlg = new BillConfig.dlgConfig_In((e as SimpleButton).Text);
-            if (dlg.ShowDialog() != DialogResult.OK)
-                return;
-            (e as SimpleButton).Text = dlg.Subject;
+            using (BillConfig.dlgConfig_In dlg = new BillConfig.dlgConfig_In((e as SimpleButton).Text))
+            {
+                if (dlg.ShowDialog() != DialogResult.OK)
+                    return;
+                (e as SimpleButton).Text = dlg.Subject;
+            }
         }
 
         //出货单设置
         private void OpenOutputBillConfig(object e, EventArgs f)
         {
-            BillConfig.dlgConfig_Base dlg = new BillConfig.dlgConfig_Out((e as SimpleButton).Text);
-            OnBillConfigClosed(e, dlg);
+            using (BillConfig.dlgConfig_Base dlg = new BillConfig.dlgConfig_Out((e as SimpleButton).Text))
+                OnBillConfigClosed(e, dlg);
         }
         #endregion
     }
