@@ -309,6 +309,22 @@ namespace CashFlowManager.Tests
         }
 
         [Fact]
+        public void TheLoanBillsSubjectBoxTakesABlankAndLetsTheFocusGoBeforeItsListIsLoaded()
+        {
+            Ui.Run(() =>
+            {
+                // The box as the bill's designer makes it: the bill's Load gives it its list.
+                using (dlgBorrow dlg = new dlgBorrow())
+                {
+                    BrideDex.Dev.Temp.ControlGoodsType box = Ui.Field<BrideDex.Dev.Temp.ControlGoodsType>(dlg, "controlGoodsType");
+                    box.Text = " ";
+                    typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+                    Assert.Equal(" ", box.Text);
+                }
+            });
+        }
+
+        [Fact]
         public void ClaimsAndRepaymentsLowerWhatIsOwedCashPaidOutRaisesItAndAnEmptyBillIsRefused()
         {
             DataMgr.Ins.ExecuteNonQuery("UPDATE 员工 SET 尚欠金额=1000 WHERE ID=1");

@@ -177,6 +177,12 @@ namespace CashFlowManager.Tests
 
             Assert.Equal(1m, shownRows);
             Assert.Equal("金额,숫자,2#备注,문자열", CustomFieldConfig.m_sysConfig.ToString());
+
+            // The fields made from it: a calculator for the number, a text box for the text.
+            List<Control> fields = null;
+            Ui.Run(() => fields = new CustomFieldCreator().CreateCtrls(new Panel(), new Point(10, 10), new Point(300, 10)).m_listFeld);
+            Assert.IsType<CalcEdit>(fields[0]);
+            Assert.IsType<TextEdit>(fields[1]);
         }
 
         [Fact]

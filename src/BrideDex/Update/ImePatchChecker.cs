@@ -75,6 +75,7 @@ namespace BrideDex.Update
                 return false;
             }
             gh = vl.GetSubKeyNames();
+            vl.Close();
             foreach (string tt in gh)
             {
                 // Substring match, so any hotfix subkey name containing the KB number counts as

@@ -184,7 +184,9 @@ namespace BrideDex.Update
                             if ((m_bAutoType && m_bAllowAutoCheck) || (!m_bAutoType && m_bAllowManualCheck))
                             {
                                 string strKey = "description";
-                                m_strUpdateContent = strRst.Remove(0, strRst.IndexOf(strKey) + strKey.Length).Trim();
+                                // Without the keyword the file has no update content.
+                                int nPos = strRst.IndexOf(strKey);
+                                m_strUpdateContent = nPos < 0 ? "" : strRst.Remove(0, nPos + strKey.Length).Trim();
                                 CheckUpdate(5);
                             }
                             else
@@ -195,6 +197,7 @@ namespace BrideDex.Update
                     }
                     else
                     {
+                        resp.Close();
                         CheckUpdate(2);
                     }
                 }

@@ -44,6 +44,7 @@ namespace BrideDex.Update
 			dlg.labelHelp.Click += new EventHandler(UpdateConst.OnUpdateHelpClick);
 
 			dlg.ShowDialog();
+			dlg.Dispose();
 		}
 		
 		#region 窗体设计器生成的代码

@@ -136,7 +136,9 @@ namespace BrideDex.Dev.DevForm
         {
             Control ret;
             TextEdit edit;
-            if (item.Type != "CalcEdit")
+            // A number field (the type "숫자" of the custom-field dialog) gets the calculator;
+            // any other type gets a text box.
+            if (item.Type == "CalcEdit" || item.Type == "숫자")
             {
                 DevExpress.XtraEditors.CalcEdit calc = new CalcEdit();
                 calc.Properties.Appearance.Font = new System.Drawing.Font("宋体", 9);

@@ -195,13 +195,14 @@ namespace BrideDex.Dev.DevForm
         /// </summary>
         public static CustomFieldConfig Show( CustomFieldConfig config )
         {
-            dlgCustomField frmInput = new dlgCustomField();
-
-            frmInput.m_configInput = config;
-
-            if( frmInput.ShowDialog() == DialogResult.OK )
+            using( dlgCustomField frmInput = new dlgCustomField() )
             {
-                return frmInput.m_configInput;
+                frmInput.m_configInput = config;
+
+                if( frmInput.ShowDialog() == DialogResult.OK )
+                {
+                    return frmInput.m_configInput;
+                }
             }
             
             return null;

@@ -292,9 +292,9 @@ namespace BrideDex.Dev.Temp
                     return;
                 }
 
-                // The ID is stored only when a row matches. An unknown value leaves both EditID
-                // and Text unchanged. The ID column must hold boxed int values, or the cast
-                // throws.
+                // The ID is stored only when a row matches. An unknown value other than 0 leaves
+                // both EditID and Text unchanged. The ID column must hold boxed int values, or the
+                // cast throws.
                 foreach (DataRow item in dt.Rows)
                 {
                     if ((int)item[GetResourceString(42146)] == value)
@@ -305,9 +305,12 @@ namespace BrideDex.Dev.Temp
                     }
                 }
 
-                // 0 means "nothing chosen", so the filter is cleared even though no row matched.
+                // 0 means "nothing chosen", so the ID and text are cleared and so is the filter,
+                // even though no row matched.
                 if (value == 0)
                 {
+                    m_nEditID = 0;
+                    this.Text = "";
                     ClearFilter();
                 }
 
@@ -421,12 +424,16 @@ namespace BrideDex.Dev.Temp
             DataTable dt = treeListData.DataSource as DataTable;
             string strText = "";
 
-            foreach (DataRow item in dt.Rows)
+            // Before any data is bound there is no row to name, so the text becomes empty.
+            if (dt != null)
             {
-                if ((int)item[GetResourceString(42146)] == nID)
+                foreach (DataRow item in dt.Rows)
                 {
-                    strText = item[m_strDisplayField] as string;
-                    break;
+                    if ((int)item[GetResourceString(42146)] == nID)
+                    {
+                        strText = item[m_strDisplayField] as string;
+                        break;
+                    }
                 }
             }
 
@@ -541,7 +548,11 @@ namespace BrideDex.Dev.Temp
                 strFilter = m_strFilter.Replace(GetResourceString(99716), this.Text.Trim().Replace("'", "''"));
             }
 
-            dt.DefaultView.RowFilter = strFilter;
+            // Before any data is bound there is nothing to filter.
+            if (dt != null)
+            {
+                dt.DefaultView.RowFilter = strFilter;
+            }
             treeListData.ExpandAll();
 
             // When popups are allowed, typing opens the list. Focus is then given back to the
@@ -568,8 +579,11 @@ namespace BrideDex.Dev.Temp
 
             TreeListNode node = hitInfo.Node;
             m_nEditID = (int)node.GetValue(GetResourceString(42146));
+            // As in SelectFocusedNode, the chosen name does not refilter the list.
+            m_bUnNullColor = false;
             this.Text = node.GetValue(GetResourceString(99696)) as string;
             ClosePopup();
+            m_bUnNullColor = true;
         }
 
         /// <summary>
@@ -728,6 +742,8 @@ namespace BrideDex.Dev.Temp
 
             string[] nodeField = strFilterFields;
 
+            // The filter is built anew, so a second call does not append to the first one's.
+            m_strFilter = "";
             for (int i = 0; i < nodeField.Length; i++)
             {
                 strField = nodeField[i];
