@@ -247,7 +247,7 @@ namespace CashFlowManager
 			OpenSubjectStructureReport();
 		}
 
-		private void menuCommand22_Click(object sender, System.EventArgs e)
+		private void menuSubjectTrendReport_Click(object sender, System.EventArgs e)
 		{
 			OpenSubjectTrendReport();
 		}
