@@ -51,7 +51,7 @@ namespace CashFlowManager
             this.MainStatusStrip = new System.Windows.Forms.StatusStrip();
             this.StatusUserLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.StatusDaysLabel = new System.Windows.Forms.ToolStripStatusLabel();
-            this.StatusExtraLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.StatusRegisterLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.StatusLinkLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.StatusMessageLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.MainToolStrip = new System.Windows.Forms.ToolStrip();
@@ -173,7 +173,7 @@ namespace CashFlowManager
             this.ShortcutMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.ShortcutF5Item = new System.Windows.Forms.ToolStripMenuItem();
             this.ShortcutF2Item = new System.Windows.Forms.ToolStripMenuItem();
-            this.TertiaryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ShortcutBoardItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ShortcutEventItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ShortcutRegisterItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ShortcutAppExportItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -270,7 +270,7 @@ namespace CashFlowManager
             this.MainStatusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.StatusUserLabel,
             this.StatusDaysLabel,
-            this.StatusExtraLabel,
+            this.StatusRegisterLabel,
             this.StatusLinkLabel,
             this.StatusMessageLabel});
             this.MainStatusStrip.Location = new System.Drawing.Point(0, 497);
@@ -294,17 +294,17 @@ namespace CashFlowManager
             this.StatusDaysLabel.Size = new System.Drawing.Size(76, 21);
             this.StatusDaysLabel.Text = "StatusDaysLabel";
             // 
-            // StatusExtraLabel
+            // StatusRegisterLabel
             // 
-            this.StatusExtraLabel.AutoToolTip = true;
-            this.StatusExtraLabel.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
-            this.StatusExtraLabel.IsLink = true;
-            this.StatusExtraLabel.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
-            this.StatusExtraLabel.Name = "StatusExtraLabel";
-            this.StatusExtraLabel.Size = new System.Drawing.Size(88, 21);
-            this.StatusExtraLabel.Text = "toolStripStatusLabel1";
-            this.StatusExtraLabel.ToolTipText = "toolStripStatusLabel1";
-            this.StatusExtraLabel.Click += new System.EventHandler(this.HandleStatusExtraLabelClick);
+            this.StatusRegisterLabel.AutoToolTip = true;
+            this.StatusRegisterLabel.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.StatusRegisterLabel.IsLink = true;
+            this.StatusRegisterLabel.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            this.StatusRegisterLabel.Name = "StatusRegisterLabel";
+            this.StatusRegisterLabel.Size = new System.Drawing.Size(88, 21);
+            this.StatusRegisterLabel.Text = "toolStripStatusLabel1";
+            this.StatusRegisterLabel.ToolTipText = "toolStripStatusLabel1";
+            this.StatusRegisterLabel.Click += new System.EventHandler(this.HandleStatusRegisterLabelClick);
             // 
             // StatusLinkLabel
             // 
@@ -1236,7 +1236,7 @@ namespace CashFlowManager
             this.ShortcutMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ShortcutF5Item,
             this.ShortcutF2Item,
-            this.TertiaryMenuItem,
+            this.ShortcutBoardItem,
             this.ShortcutEventItem,
             this.ShortcutRegisterItem,
             this.ShortcutAppExportItem,
@@ -1258,11 +1258,11 @@ namespace CashFlowManager
             this.ShortcutF2Item.Size = new System.Drawing.Size(165, 22);
             this.ShortcutF2Item.Text = "可視化分析(F2)";
             // 
-            // TertiaryMenuItem
+            // ShortcutBoardItem
             // 
-            this.TertiaryMenuItem.Name = "TertiaryMenuItem";
-            this.TertiaryMenuItem.Size = new System.Drawing.Size(165, 22);
-            this.TertiaryMenuItem.Text = "看板茶水間(F10)";
+            this.ShortcutBoardItem.Name = "ShortcutBoardItem";
+            this.ShortcutBoardItem.Size = new System.Drawing.Size(165, 22);
+            this.ShortcutBoardItem.Text = "看板茶水間(F10)";
             // 
             // ShortcutEventItem
             // 
@@ -1369,7 +1369,7 @@ namespace CashFlowManager
         private System.Windows.Forms.StatusStrip MainStatusStrip;
         private System.Windows.Forms.ToolStripStatusLabel StatusUserLabel;
         private System.Windows.Forms.ToolStripStatusLabel StatusDaysLabel;
-        private System.Windows.Forms.ToolStripStatusLabel StatusExtraLabel;
+        private System.Windows.Forms.ToolStripStatusLabel StatusRegisterLabel;
         private System.Windows.Forms.ToolStripStatusLabel StatusLinkLabel;
         private System.Windows.Forms.ToolStripStatusLabel StatusMessageLabel;
         private System.Windows.Forms.ToolStrip MainToolStrip;
@@ -1491,7 +1491,7 @@ namespace CashFlowManager
         private System.Windows.Forms.ToolStripMenuItem ShortcutMenu;
         private System.Windows.Forms.ToolStripMenuItem ShortcutF5Item;
         private System.Windows.Forms.ToolStripMenuItem ShortcutF2Item;
-        private System.Windows.Forms.ToolStripMenuItem TertiaryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ShortcutBoardItem;
         private System.Windows.Forms.ToolStripMenuItem ShortcutEventItem;
         private System.Windows.Forms.ToolStripMenuItem ShortcutRegisterItem;
         private System.Windows.Forms.ToolStripMenuItem ShortcutAppExportItem;
@@ -1501,7 +1501,7 @@ namespace CashFlowManager
         private DevExpress.LookAndFeel.DefaultLookAndFeel AppLookAndFeel;
         private WeifenLuo.WinFormsUI.Docking.DockPanel MainDockPanel;
         private System.Windows.Forms.ToolStripMenuItem CloseWindowItem;
-        private System.Windows.Forms.ToolStripMenuItem c0gm8SJEER;
-        private System.Windows.Forms.ToolStripMenuItem doax56eWSX;
+        private System.Windows.Forms.ToolStripMenuItem UnregisteredItem1;
+        private System.Windows.Forms.ToolStripMenuItem UnregisteredItem2;
     }
 }

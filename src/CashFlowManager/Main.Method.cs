@@ -408,7 +408,7 @@ namespace CashFlowManager
 			OpenHelpBook();
 		}
 
-		private void HandleStatusExtraLabelClick(object sender, System.EventArgs e)
+		private void HandleStatusRegisterLabelClick(object sender, System.EventArgs e)
 		{
 			ShowRegisterDialog();
 		}

@@ -37,7 +37,7 @@ namespace CashFlowManager
         {
             ShortcutF12Item.ShortcutKeys = Keys.F12;
             ShortcutF11Item.ShortcutKeys = Keys.F11;
-            TertiaryMenuItem.Visible = false;
+            ShortcutBoardItem.Visible = false;
             RegServer reg = new RegServer();
             // The piracy check comes before anything else, so nothing further is loaded or shown
             // when it fails.
@@ -47,13 +47,13 @@ namespace CashFlowManager
                 Close();
                 return;
             }
-            // A registered copy disables these two controls and hides the extra status label,
+            // A registered copy disables these two controls and hides the register label,
             // which are only used while unregistered.
             if (reg.IsRegistered())
             {
-                c0gm8SJEER.Enabled = false;
-                StatusExtraLabel.Visible = false;
-                doax56eWSX.Enabled = false;
+                UnregisteredItem1.Enabled = false;
+                StatusRegisterLabel.Visible = false;
+                UnregisteredItem2.Enabled = false;
                 SysCfg.SetTrial(false);
             }
             else

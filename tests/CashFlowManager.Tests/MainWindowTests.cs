@@ -304,7 +304,7 @@ namespace CashFlowManager.Tests
                 Ui.OnDialog<dlgConfig>(dlg => settings = true);
                 Ui.Field<ToolStripMenuItem>(main, "OptionItem").PerformClick();
                 Ui.OnDialog<dlgReg>(dlg => register = true);
-                Ui.Field<ToolStripStatusLabel>(main, "StatusExtraLabel").PerformClick();
+                Ui.Field<ToolStripStatusLabel>(main, "StatusRegisterLabel").PerformClick();
                 Ui.Field<ToolStripMenuItem>(main, "OpenManualItem").PerformClick();
                 Assert.True(settings && register);
                 Assert.IsType<Help.dlgBook>(Front(main));
