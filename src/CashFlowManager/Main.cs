@@ -28,7 +28,7 @@ namespace CashFlowManager
             InitializeComponent();
             // DockPanel Suite shows no content until its dock panel has a theme.
             MainDockPanel.Theme = new DockTheme.PlainTheme();
-            SlcCnPrint forPrint = new SlcCnPrint();
+            new SlcCnPrint();
             ShortCutHandler.AddShortCut(this);
         }
 
@@ -149,19 +149,16 @@ namespace CashFlowManager
             {
                 // The query string carries the product version, registration name and ID, and 0
                 // for a client or 1 otherwise.
-                string temp = string.Format("http://www.cashflow.example/ad.aspx?ver={0}&name={1}&id={2}&ad={3}&type={4}", Application.ProductVersion, RegServer.m_strName, RegServer.m_strID, FileHandler.m_adInvest, Dl.Access.IsClient() ? 0 : 1);
-                WebTimer.Start(4000, temp);
+                WebTimer.Start(4000, string.Format("http://www.cashflow.example/ad.aspx?ver={0}&name={1}&id={2}&ad={3}&type={4}", Application.ProductVersion, RegServer.m_strName, RegServer.m_strID, FileHandler.m_adInvest, Dl.Access.IsClient() ? 0 : 1));
             }
             TrayIcon.ShowBalloonTip(100, "", string.Format("已阅读 渤海市场信用信息 {0:【yyyy年MM月dd日  HH时mm分ss秒】}", DateTime.Now), ToolTipIcon.Info);
             if (SysCfg.m_bUpdateInform)
             {
-                NewVersionChecker checker = new NewVersionChecker(this, null);
-                checker.Check();
+                new NewVersionChecker(this, null).Check();
             }
             if (SysCfg.m_bImeInform)
             {
-                var m = new ImePatchChecker();
-                m.Check();
+                new ImePatchChecker().Check();
             }
             DevDateEdit.AutoRefreshDateComboEvent = SysCfg.m_bImmediateRefresh;
             // The two callbacks hand the trial check and the registration check to CrackHandler so
