@@ -167,14 +167,14 @@ internal class CashFlowRowActions
                 // An args[0] that is not a DataRow is passed on as null.
                 if (args.Length > 0)
                 {
-                    SetInOutInRecRow(dialog as CashFlowManager.TelvoNorr.dlgInOutInRec, args[0] as DataRow);
+                    SetInOutInRecRow(dialog, args[0] as DataRow);
                 }
                 break;
             case CashFlowManager.Data.OperType.应付入账:
                 dialog = new CashFlowManager.TelvoNorr.dlgInOutOutPay();
                 if (args.Length > 0)
                 {
-                    SetInOutOutPayRow(dialog as CashFlowManager.TelvoNorr.dlgInOutOutPay, args[0] as DataRow);
+                    SetInOutOutPayRow(dialog, args[0] as DataRow);
                 }
                 break;
             case CashFlowManager.Data.OperType.应收款项:
@@ -204,7 +204,7 @@ internal class CashFlowRowActions
         }
         // Any result other than OK, including Cancel, skips both refreshes.
         DialogResult result = ShowDialog2(dialog);
-        ((Form)dialog).Dispose();
+        dialog.Dispose();
         if (result != DialogResult.OK)
         {
             return false;

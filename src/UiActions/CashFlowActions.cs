@@ -234,8 +234,8 @@ namespace UiActions
 
             // Only an OK result refreshes the caller and main window; cancelling leaves the screen
             // unchanged.
-            DialogResult result = ((Form)dialog).ShowDialog();
-            ((Form)dialog).Dispose();
+            DialogResult result = dialog.ShowDialog();
+            dialog.Dispose();
             if (result != DialogResult.OK)
             {
                 return false;
