@@ -1501,7 +1501,7 @@ namespace CashFlowManager
         private DevExpress.LookAndFeel.DefaultLookAndFeel AppLookAndFeel;
         private WeifenLuo.WinFormsUI.Docking.DockPanel MainDockPanel;
         private System.Windows.Forms.ToolStripMenuItem CloseWindowItem;
-        private System.Windows.Forms.ToolStripMenuItem UnregisteredItem1;
-        private System.Windows.Forms.ToolStripMenuItem UnregisteredItem2;
+        private System.Windows.Forms.ToolStripMenuItem c0gm8SJEER;
+        private System.Windows.Forms.ToolStripMenuItem doax56eWSX;
     }
 }

@@ -51,9 +51,9 @@ namespace CashFlowManager
             // which are only used while unregistered.
             if (reg.IsRegistered())
             {
-                UnregisteredItem1.Enabled = false;
+                c0gm8SJEER.Enabled = false;
                 StatusRegisterLabel.Visible = false;
-                UnregisteredItem2.Enabled = false;
+                doax56eWSX.Enabled = false;
                 SysCfg.SetTrial(false);
             }
             else
