@@ -458,7 +458,7 @@ namespace CashFlowManager.Tests
                 Assert.Equal("收付款", list.Text);
                 GridView view = (GridView)Ui.Find<GridControl>(list, "gridControl").MainView;
                 Func<string[]> shown = () => Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "类型") + " " + view.GetRowCellValue(i, "客户名称")).ToArray();
-                CheckEdit pending = Ui.Find<CheckEdit>(list, "pendingCheck"), settled = Ui.Find<CheckEdit>(list, "checkEditNewObj");
+                CheckEdit pending = Ui.Find<CheckEdit>(list, "pendingCheck"), settled = Ui.Find<CheckEdit>(list, "settledCheck");
                 Assert.Equal(new[] { "应收款项 渤海商行" }, shown());
                 settled.Checked = true;
                 Assert.Equal(new[] { "应收款项 渤海商行", "应付款项 远东贸易" }, shown());

@@ -6,7 +6,7 @@ namespace CashFlowManager.TelvoNorr
         {
             this.panelTop = new DevExpress.XtraEditors.PanelControl();
             this.pendingCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.checkEditNewObj = new DevExpress.XtraEditors.CheckEdit();
+            this.settledCheck = new DevExpress.XtraEditors.CheckEdit();
             this.gridControl = new DevExpress.XtraGrid.GridControl();
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.col日期 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -26,7 +26,7 @@ namespace CashFlowManager.TelvoNorr
             // panelTop
             // 
             this.panelTop.Controls.Add(this.pendingCheck);
-            this.panelTop.Controls.Add(this.checkEditNewObj);
+            this.panelTop.Controls.Add(this.settledCheck);
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Name = "panelTop";
             this.panelTop.Size = new System.Drawing.Size(800, 34);
@@ -40,16 +40,16 @@ namespace CashFlowManager.TelvoNorr
             this.pendingCheck.Size = new System.Drawing.Size(100, 22);
             this.pendingCheck.TabIndex = 0;
             this.pendingCheck.Text = "未结清";
-            this.pendingCheck.CheckedChanged += new System.EventHandler(this.OnCheckSelectionChanged);
+            this.pendingCheck.CheckedChanged += new System.EventHandler(this.OnPendingCheckChanged);
             // 
-            // checkEditNewObj
+            // settledCheck
             // 
-            this.checkEditNewObj.Location = new System.Drawing.Point(120, 6);
-            this.checkEditNewObj.Name = "checkEditNewObj";
-            this.checkEditNewObj.Size = new System.Drawing.Size(100, 22);
-            this.checkEditNewObj.TabIndex = 1;
-            this.checkEditNewObj.Text = "已结清";
-            this.checkEditNewObj.CheckedChanged += new System.EventHandler(this.OnCheckSelectionUpdated);
+            this.settledCheck.Location = new System.Drawing.Point(120, 6);
+            this.settledCheck.Name = "settledCheck";
+            this.settledCheck.Size = new System.Drawing.Size(100, 22);
+            this.settledCheck.TabIndex = 1;
+            this.settledCheck.Text = "已结清";
+            this.settledCheck.CheckedChanged += new System.EventHandler(this.OnSettledCheckChanged);
             // 
             // gridControl
             // 
@@ -161,7 +161,7 @@ namespace CashFlowManager.TelvoNorr
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl panelTop;
         private DevExpress.XtraEditors.CheckEdit pendingCheck;
-        private DevExpress.XtraEditors.CheckEdit checkEditNewObj;
+        private DevExpress.XtraEditors.CheckEdit settledCheck;
         private DevExpress.XtraGrid.GridControl gridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView;
         private DevExpress.XtraGrid.Columns.GridColumn col日期;

@@ -32,7 +32,7 @@ namespace CashFlowManager.TelvoNorr
 
         private void RefreshView()
         {
-            string where = pendingCheck.Checked && checkEditNewObj.Checked ? "" : pendingCheck.Checked ? " AND s.尚欠金额>0" : " AND s.尚欠金额<=0";
+            string where = pendingCheck.Checked && settledCheck.Checked ? "" : pendingCheck.Checked ? " AND s.尚欠金额>0" : " AND s.尚欠金额<=0";
             gridControl.DataSource = DataMgr.Instance.ExecuteForTable(
                 "SELECT s.ID, s.类型ID, s.客户ID, s.科目ID, s.日期, s.单据编号, CASE s.类型ID WHEN @rec THEN '应收款项' ELSE '应付款项' END AS 类型, c.客户名称, " +
                 "s.应收应付, s.入账金额, s.尚欠金额, s.摘要 FROM 收支 s LEFT JOIN 客户 c ON c.ID=s.客户ID " +

@@ -10,9 +10,9 @@ using BrideDex;
 namespace CashFlowManager.TelvoNorr {
     public partial class dlgRecPay : WeifenLuo.WinFormsUI.Docking.DockContent, BrideDex.Interface.IRefresh, BrideDex.Interface.IPrint, BrideDex.Interface.IExport
     {
-        private void OnCheckSelectionChanged(object sender, EventArgs e)
+        private void OnPendingCheckChanged(object sender, EventArgs e)
         {
-            if(this.pendingCheck.Checked || this.checkEditNewObj.Checked)
+            if(this.pendingCheck.Checked || this.settledCheck.Checked)
             {
                this.RefreshView();
                return;
@@ -20,20 +20,20 @@ namespace CashFlowManager.TelvoNorr {
 
             // Both filters are off here, so tick this box to keep at least one on; the view is not
             // refreshed in this case.
-            this.checkEditNewObj.Checked = true;
+            this.settledCheck.Checked = true;
 
         }
 
-        private void OnCheckSelectionUpdated(object sender, EventArgs e)
+        private void OnSettledCheckChanged(object sender, EventArgs e)
         {
-            if(this.pendingCheck.Checked || this.checkEditNewObj.Checked)
+            if(this.pendingCheck.Checked || this.settledCheck.Checked)
             {
                this.RefreshView();
                return;
             }
 
             // Same rule as above, but this handler re-ticks pendingCheck rather than
-            // checkEditNewObj.
+            // settledCheck.
             this.pendingCheck.Checked = true;
         }
 
