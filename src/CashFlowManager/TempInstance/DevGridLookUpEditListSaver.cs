@@ -92,7 +92,7 @@ namespace CashFlowManager.TempInstance
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool SaveNewAccount(GridLookUpEdit list, object argSave)
 		{
-			long iCtID;
+			long iAccountID;
 			string name;
 
 			if (list.EditValue == null)
@@ -100,9 +100,9 @@ namespace CashFlowManager.TempInstance
 				return false;
 			}
 
-			iCtID = (long)list.EditValue;
+			iAccountID = (long)list.EditValue;
 
-			if (iCtID >= 0)
+			if (iAccountID >= 0)
 			{
 				return false;
 			}
@@ -152,7 +152,7 @@ namespace CashFlowManager.TempInstance
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool SaveNewEmployee(GridLookUpEdit list, object argSave)
 		{
-			long iEmID;
+			long iEmployeeID;
 			string name;
 
 			if (list.EditValue == null)
@@ -160,9 +160,9 @@ namespace CashFlowManager.TempInstance
 				return false;
 			}
 
-			iEmID = (long)list.EditValue;
+			iEmployeeID = (long)list.EditValue;
 
-			if (iEmID >= 0)
+			if (iEmployeeID >= 0)
 			{
 				return false;
 			}
@@ -212,7 +212,7 @@ namespace CashFlowManager.TempInstance
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool SaveNewSubject(GridLookUpEdit list, object argSave)
 		{
-			long iElId;
+			long iSubjectID;
 			string name;
 			SubjectType stType;
 
@@ -221,9 +221,9 @@ namespace CashFlowManager.TempInstance
 				return false;
 			}
 
-			iElId = (long)list.EditValue;
+			iSubjectID = (long)list.EditValue;
 
-			if (iElId >= 0)
+			if (iSubjectID >= 0)
 			{
 				return false;
 			}
