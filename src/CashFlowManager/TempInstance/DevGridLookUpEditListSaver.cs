@@ -240,7 +240,7 @@ namespace CashFlowManager.TempInstance
 			stType = (SubjectType)argSave;
 
 			string table = LookupString(4554);
-			string column = string.Format(LookupString(178936), (long)(int)stType);
+			string column = string.Format(LookupString(178936), (long)stType);
 
 			//已存在则直接选中
 			if (BrideDex.Db.Sqlite.IsExistToAdd(table, column, name))
@@ -267,7 +267,7 @@ namespace CashFlowManager.TempInstance
 				return false;
 			}
 
-			list.Properties.DataSource = DataMgr.Instance.GetSubject((SubjectType)argSave, true);
+			list.Properties.DataSource = DataMgr.Instance.GetSubject(stType, true);
 
 			//设置添加后的值
 			list.EditValue = newID;
