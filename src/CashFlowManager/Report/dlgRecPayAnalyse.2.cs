@@ -31,7 +31,7 @@ namespace CashFlowManager.Report
             RefreshTheData(sender, e);
         }
 
-        private void scriptDate_EditValueChanged(object sender, EventArgs e)
+        private void Date_EditValueChanged(object sender, EventArgs e)
         {
             if (syncingDates)
                 OnSettingsChanged(sender, e);
@@ -95,7 +95,7 @@ namespace CashFlowManager.Report
             (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_BALANCE, (string)GetResourceString(245736), CheckState.Unchecked, true);
         }
 
-        private void OnOperTypeChanged(object e, EventArgs f)
+        private void OnOperTypeChanged(object sender, EventArgs e)
         {
             // With immediate refresh off, changing the checked types leaves the report as it is
             // until it is refreshed some other way.
@@ -142,7 +142,7 @@ namespace CashFlowManager.Report
             ReportTypeCombo.SelectedIndexChanged += new EventHandler(OnReportTypeChanged);
         }
 
-        private void OnReportTypeChanged(object e, EventArgs f)
+        private void OnReportTypeChanged(object sender, EventArgs e)
         {
             // Cleared while the presets write StartDate and EndDate, and set again just before the
             // single refresh at the end.
@@ -217,7 +217,7 @@ namespace CashFlowManager.Report
         {
             InitComboEdit(ItemCombo, GetResourceString(4248));
             QueryNothing(gridLookUpEdit查询值);
-            ItemCombo.EditValueChanged += new EventHandler(OnLookupValueChanged);
+            ItemCombo.EditValueChanged += new EventHandler(OnItemChanged);
             gridLookUpEdit查询值.EditValueChanged += new EventHandler(OnSettingsChanged);
             ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4670), (string)GetResourceString(37738)));
             ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4440), (string)GetResourceString(4542)));
@@ -247,8 +247,8 @@ namespace CashFlowManager.Report
             // With a field chosen, only that item's Key column is searched.
             if (ItemCombo.SelectedIndex >= 0)
             {
-                BrideDex.Dev.KeyValuePairEx<string, string> gu = ItemCombo.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>;
-                filter = String.Format((string)GetResourceString(4632), gu.Key, value);
+                BrideDex.Dev.KeyValuePairEx<string, string> item = ItemCombo.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>;
+                filter = String.Format((string)GetResourceString(4632), item.Key, value);
                 return filter;
             }
             string[] columns = new string[8];

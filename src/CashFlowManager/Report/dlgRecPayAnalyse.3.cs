@@ -26,7 +26,7 @@ namespace CashFlowManager.Report
         /// <summary>
         /// Runs when the grouping criterion changes and reloads the lookup list to match it.
         /// </summary>
-        private void OnLookupValueChanged(object sender, EventArgs e)
+        private void OnItemChanged(object sender, EventArgs e)
         {
             // With no criterion picked, the lookup is emptied and given an empty query, so no list
             // from an earlier criterion stays selectable.
@@ -174,7 +174,7 @@ namespace CashFlowManager.Report
             ((dlgRecPayAnalyse)target).Dispose(disposing);
         }
 
-        internal static void BeginInit2(object target)
+        internal static void BeginInitialize(object target)
         {
             ((System.ComponentModel.ISupportInitialize)target).BeginInit();
         }

@@ -634,7 +634,7 @@ namespace CashFlowManager.Report
             this.StartDate.Size = new System.Drawing.Size(93, 21);
             this.StartDate.TabIndex = 2;
             // Start and end dates share one handler, just as the amount controls share theirs.
-            this.StartDate.EditValueChanged += new System.EventHandler(this.scriptDate_EditValueChanged);
+            this.StartDate.EditValueChanged += new System.EventHandler(this.Date_EditValueChanged);
             // 
             // ItemCombo
             // 
@@ -663,7 +663,7 @@ namespace CashFlowManager.Report
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.EndDate.Size = new System.Drawing.Size(88, 21);
             this.EndDate.TabIndex = 4;
-            this.EndDate.EditValueChanged += new System.EventHandler(this.scriptDate_EditValueChanged);
+            this.EndDate.EditValueChanged += new System.EventHandler(this.Date_EditValueChanged);
             // 
             // LabelDateTo
             // 
