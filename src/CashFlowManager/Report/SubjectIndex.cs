@@ -7,7 +7,7 @@ namespace CashFlowManager.Report
     /// </summary>
     internal static class SubjectIndex
     {
-        internal static Dictionary<string, int> ag;
+        internal static Dictionary<string, int> PeriodIndex;
         internal static Dictionary<string, int> 科目类型名称交换表;
     }
 }

@@ -25,7 +25,7 @@ namespace CashFlowManager.Report
         private void dlgRecPayAnalyse_Load(object sender, EventArgs e)
         {
             InitCheckedList();
-            InitReportCombo();
+            InitPeriodCombo();
             InitItemCombo();
             syncingDates = true;
             RefreshTheData(sender, e);
@@ -127,32 +127,32 @@ namespace CashFlowManager.Report
         }
 
         /// <summary>
-        /// The order of these items must match the indexes 0 to 5 in OnReportTypeChanged. The last
+        /// The order of these items must match the indexes 0 to 5 in OnPeriodChanged. The last
         /// item is the one that leaves the dates free to edit.
         /// </summary>
-        private void InitReportCombo()
+        private void InitPeriodCombo()
         {
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(5658));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(53796));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(53804));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(53812));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(53820));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(4248));
-            ReportTypeCombo.SelectedIndex = 0;
-            ReportTypeCombo.SelectedIndexChanged += new EventHandler(OnReportTypeChanged);
+            PeriodCombo.Properties.Items.Add(GetResourceString(5658));
+            PeriodCombo.Properties.Items.Add(GetResourceString(53796));
+            PeriodCombo.Properties.Items.Add(GetResourceString(53804));
+            PeriodCombo.Properties.Items.Add(GetResourceString(53812));
+            PeriodCombo.Properties.Items.Add(GetResourceString(53820));
+            PeriodCombo.Properties.Items.Add(GetResourceString(4248));
+            PeriodCombo.SelectedIndex = 0;
+            PeriodCombo.SelectedIndexChanged += new EventHandler(OnPeriodChanged);
         }
 
-        private void OnReportTypeChanged(object sender, EventArgs e)
+        private void OnPeriodChanged(object sender, EventArgs e)
         {
             // Cleared while the presets write StartDate and EndDate, and set again just before the
             // single refresh at the end.
             syncingDates = false;
-            string reportType = ReportTypeCombo.Text;
-            if (reportType != null)
+            string period = PeriodCombo.Text;
+            if (period != null)
             {
                 // The caption-to-index map is built on first use and stored in a static, so later
                 // calls reuse it. Its keys must be the same resource strings as the combo items.
-                if (SubjectIndex.ag == null)
+                if (SubjectIndex.PeriodIndex == null)
                 {
                     Dictionary<String, int> dict = new Dictionary<String, int>(6);
 
@@ -163,12 +163,12 @@ namespace CashFlowManager.Report
                     dict.Add((string)GetResourceString(53820), 4);
                     dict.Add((string)GetResourceString(4248), 5);
 
-                    SubjectIndex.ag = dict;
+                    SubjectIndex.PeriodIndex = dict;
                 }
-                int reportIndex;
-                if (SubjectIndex.ag.TryGetValue(reportType, out reportIndex))
+                int periodIndex;
+                if (SubjectIndex.PeriodIndex.TryGetValue(period, out periodIndex))
                 {
-                    switch (reportIndex)
+                    switch (periodIndex)
                     {
                         // Both ends of the period are the current moment.
                         case 0:
@@ -207,8 +207,8 @@ namespace CashFlowManager.Report
             }
             // The date editors are enabled only for the last preset, so the other presets cannot
             // be overridden by hand.
-            StartDate.Enabled = ReportTypeCombo.Text == (string)GetResourceString(4248);
-            EndDate.Enabled = ReportTypeCombo.Text == (string)GetResourceString(4248);
+            StartDate.Enabled = PeriodCombo.Text == (string)GetResourceString(4248);
+            EndDate.Enabled = PeriodCombo.Text == (string)GetResourceString(4248);
             syncingDates = true;
             RefreshTheData(null, EventArgs.Empty);
         }

@@ -55,7 +55,7 @@ namespace CashFlowManager.Report
             this.LabelAmount = new DevExpress.XtraEditors.LabelControl();
             this.CompareCombo2 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.CompareCombo1 = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.ReportTypeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.PeriodCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.CheckShowDetail = new DevExpress.XtraEditors.CheckEdit();
             this.CheckShowSummary = new DevExpress.XtraEditors.CheckEdit();
             this.gridLookUpEdit查询值 = new DevExpress.XtraEditors.GridLookUpEdit();
@@ -77,7 +77,7 @@ namespace CashFlowManager.Report
             ((System.ComponentModel.ISupportInitialize)(this.AmountEdit1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CompareCombo2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CompareCombo1.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ReportTypeCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PeriodCombo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CheckShowDetail.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CheckShowSummary.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit查询值.Properties)).BeginInit();
@@ -362,7 +362,7 @@ namespace CashFlowManager.Report
             this.PanelTop.Controls.Add(this.LabelAmount);
             this.PanelTop.Controls.Add(this.CompareCombo2);
             this.PanelTop.Controls.Add(this.CompareCombo1);
-            this.PanelTop.Controls.Add(this.ReportTypeCombo);
+            this.PanelTop.Controls.Add(this.PeriodCombo);
             this.PanelTop.Controls.Add(this.CheckShowDetail);
             this.PanelTop.Controls.Add(this.CheckShowSummary);
             this.PanelTop.Controls.Add(this.gridLookUpEdit查询值);
@@ -507,21 +507,21 @@ namespace CashFlowManager.Report
             // slightly different moments.
             this.CompareCombo1.SelectedIndexChanged += new System.EventHandler(this.Amount_EditValueChanged);
             // 
-            // ReportTypeCombo
+            // PeriodCombo
             // 
-            this.ReportTypeCombo.EditValue = GetResourceString(5658);
-            this.ReportTypeCombo.Location = new System.Drawing.Point(376, 5);
-            this.ReportTypeCombo.Name = GetResourceString(5666);
-            this.ReportTypeCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.PeriodCombo.EditValue = GetResourceString(5658);
+            this.PeriodCombo.Location = new System.Drawing.Point(376, 5);
+            this.PeriodCombo.Name = GetResourceString(5666);
+            this.PeriodCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.ReportTypeCombo.Properties.LookAndFeel.SkinName = GetResourceString(3402);
-            this.ReportTypeCombo.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.ReportTypeCombo.Properties.NullText = GetResourceString(4248);
-            // The report type can only be chosen, not typed. No items are added here, so the list
+            this.PeriodCombo.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.PeriodCombo.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.PeriodCombo.Properties.NullText = GetResourceString(4248);
+            // The period can only be chosen, not typed. No items are added here, so the list
             // has to be filled elsewhere before a choice is possible.
-            this.ReportTypeCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.ReportTypeCombo.Size = new System.Drawing.Size(58, 21);
-            this.ReportTypeCombo.TabIndex = 5;
+            this.PeriodCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.PeriodCombo.Size = new System.Drawing.Size(58, 21);
+            this.PeriodCombo.TabIndex = 5;
             // 
             // CheckShowDetail
             // 
@@ -704,7 +704,7 @@ namespace CashFlowManager.Report
             ((System.ComponentModel.ISupportInitialize)(this.AmountEdit1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CompareCombo2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CompareCombo1.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ReportTypeCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PeriodCombo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CheckShowDetail.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CheckShowSummary.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit查询值.Properties)).EndInit();
@@ -760,7 +760,7 @@ namespace CashFlowManager.Report
         private DevExpress.XtraEditors.LabelControl LabelAmount;
         private DevExpress.XtraEditors.ComboBoxEdit CompareCombo2;
         private DevExpress.XtraEditors.ComboBoxEdit CompareCombo1;
-        private DevExpress.XtraEditors.ComboBoxEdit ReportTypeCombo;
+        private DevExpress.XtraEditors.ComboBoxEdit PeriodCombo;
         private DevExpress.XtraEditors.CheckEdit CheckShowDetail;
         private DevExpress.XtraEditors.CheckEdit CheckShowSummary;
         private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit查询值;
