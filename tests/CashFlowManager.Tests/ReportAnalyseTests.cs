@@ -137,18 +137,18 @@ namespace CashFlowManager.Tests
             Ui.Run(() =>
             {
                 dlgRecPayAnalyse dlg = OpenAnalyse(new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
-                CheckEdit summary = Ui.Field<CheckEdit>(dlg, "CheckShowSummary");
-                CheckEdit detail = Ui.Field<CheckEdit>(dlg, "CheckShowDetail");
+                CheckEdit receivables = Ui.Field<CheckEdit>(dlg, "CheckShowReceivables");
+                CheckEdit payables = Ui.Field<CheckEdit>(dlg, "CheckShowPayables");
 
-                summary.Checked = false;
-                Assert.False(Ui.Field<GridColumn>(dlg, "ColumnCode").Visible);
-                Assert.True(Ui.Field<GridColumn>(dlg, "ColumnSubject").Visible);
-                Assert.Equal(4, Ui.Field<GridColumn>(dlg, "ColumnRemark").VisibleIndex);
+                receivables.Checked = false;
+                Assert.False(Ui.Field<GridColumn>(dlg, "ColumnReceivable").Visible);
+                Assert.True(Ui.Field<GridColumn>(dlg, "ColumnPayable").Visible);
+                Assert.Equal(4, Ui.Field<GridColumn>(dlg, "ColumnExpense").VisibleIndex);
                 Assert.Equal(5, Ui.Field<GridControl>(dlg, "GridControlMain").Columns.Count);
 
-                detail.Checked = false;
-                Assert.True(summary.Checked);
-                Assert.True(Ui.Field<GridColumn>(dlg, "ColumnCode").Visible);
+                payables.Checked = false;
+                Assert.True(receivables.Checked);
+                Assert.True(Ui.Field<GridColumn>(dlg, "ColumnReceivable").Visible);
             });
         }
 

@@ -48,7 +48,7 @@ namespace CashFlowManager.Report
         public void RefreshTheData(object sender, EventArgs e)
         {
             string sql = string.Format("SELECT 客户.客户名称 AS \"{0}\", {1} FROM 收支 JOIN 客户 ON 客户.ID = 收支.客户ID WHERE 收支.日期 >= @from AND 收支.日期 < @to",
-                ColumnTitle.FieldName.Replace("\"", "\"\""), string.Join(", ", new GridColumn[] { ColumnCategory, ColumnCode, ColumnAmount, ColumnSubject, ColumnTotal, ColumnRemark }
+                ColumnCustomer.FieldName.Replace("\"", "\"\""), string.Join(", ", new GridColumn[] { ColumnIncome, ColumnReceivable, ColumnReceived, ColumnPayable, ColumnPaid, ColumnExpense }
                     .Select((c, i) => string.Format("SUM(CASE 收支.类型ID WHEN @t{0} THEN 收支.收入 + 收支.支出 + 收支.应收应付 + 收支.入账金额 ELSE 0.0 END) AS \"{1}\"", i, c.FieldName.Replace("\"", "\"\"")))));
             string types = GetCheckedFilter();
             if (types != "")

@@ -93,67 +93,67 @@ namespace CashFlowManager.Report
         }
 
         /// <summary>
-        /// Keeps at least one of the two boxes ticked. Clearing the last one ticks the detail box
+        /// Keeps at least one of the two boxes ticked. Clearing the last one ticks the payable box
         /// again and skips arranging, so the columns are arranged only from a state with a box
         /// ticked.
         /// </summary>
         private void UpdateCheckStates(object sender, EventArgs e)
         {
-            if (!IsChecked(this.CheckShowSummary) && !IsChecked(this.CheckShowDetail))
+            if (!IsChecked(this.CheckShowReceivables) && !IsChecked(this.CheckShowPayables))
             {
-                SetChecked(this.CheckShowDetail, true);
+                SetChecked(this.CheckShowPayables, true);
                 return;
             }
             this.ArrangeColumns();
         }
 
         /// <summary>
-        /// Mirror of UpdateCheckStates, except that it ticks the summary box again when both end up
+        /// Mirror of UpdateCheckStates, except that it ticks the receivable box again when both end up
         /// cleared.
         /// </summary>
         private void ApplyCheckOptions(object sender, EventArgs e)
         {
-            if (!IsChecked(this.CheckShowSummary) && !IsChecked(this.CheckShowDetail))
+            if (!IsChecked(this.CheckShowReceivables) && !IsChecked(this.CheckShowPayables))
             {
-                SetChecked(this.CheckShowSummary, true);
+                SetChecked(this.CheckShowReceivables, true);
                 return;
             }
             this.ArrangeColumns();
         }
 
         /// <summary>
-        /// Shows the summary pair and the detail pair to match the boxes, then numbers the visible
+        /// Shows the receivable pair and the payable pair to match the boxes, then numbers the visible
         /// ones in a fixed order.
         /// </summary>
         private void ArrangeColumns()
         {
-            SetColumnVisible(this.ColumnCode, IsChecked(this.CheckShowSummary));
-            SetColumnVisible(this.ColumnAmount, IsChecked(this.CheckShowSummary));
-            SetColumnVisible(this.ColumnSubject, IsChecked(this.CheckShowDetail));
-            SetColumnVisible(this.ColumnTotal, IsChecked(this.CheckShowDetail));
+            SetColumnVisible(this.ColumnReceivable, IsChecked(this.CheckShowReceivables));
+            SetColumnVisible(this.ColumnReceived, IsChecked(this.CheckShowReceivables));
+            SetColumnVisible(this.ColumnPayable, IsChecked(this.CheckShowPayables));
+            SetColumnVisible(this.ColumnPaid, IsChecked(this.CheckShowPayables));
             // Numbering starts at 2, so positions 0 and 1 are left to columns this method does not
-            // touch. With only summary shown: code 2, amount 3, remark 4. With both shown: code 2
-            // through total 5, and remark 6.
+            // touch. With only receivables shown: receivable 2, received 3, expense 4. With both shown:
+            // receivable 2 through paid 5, and expense 6.
             int num = 2;
             // Hidden columns take no number, so the visible ones stay contiguous.
-            if (IsColumnVisible(this.ColumnCode))
+            if (IsColumnVisible(this.ColumnReceivable))
             {
-                SetVisibleIndex(this.ColumnCode, num++);
+                SetVisibleIndex(this.ColumnReceivable, num++);
             }
-            if (IsColumnVisible(this.ColumnAmount))
+            if (IsColumnVisible(this.ColumnReceived))
             {
-                SetVisibleIndex(this.ColumnAmount, num++);
+                SetVisibleIndex(this.ColumnReceived, num++);
             }
-            if (IsColumnVisible(this.ColumnSubject))
+            if (IsColumnVisible(this.ColumnPayable))
             {
-                SetVisibleIndex(this.ColumnSubject, num++);
+                SetVisibleIndex(this.ColumnPayable, num++);
             }
-            if (IsColumnVisible(this.ColumnTotal))
+            if (IsColumnVisible(this.ColumnPaid))
             {
-                SetVisibleIndex(this.ColumnTotal, num++);
+                SetVisibleIndex(this.ColumnPaid, num++);
             }
-            // The remark column is always visible and always last, whatever the boxes say.
-            SetVisibleIndex(this.ColumnRemark, num++);
+            // The expense column is always visible and always last, whatever the boxes say.
+            SetVisibleIndex(this.ColumnExpense, num++);
         }
 
         /// <summary>

@@ -40,13 +40,13 @@ namespace CashFlowManager.Report
             this.MenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
             this.GridViewMain = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.ColumnTitle = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ColumnCategory = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ColumnCode = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ColumnAmount = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ColumnSubject = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ColumnTotal = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ColumnRemark = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ColumnCustomer = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ColumnIncome = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ColumnReceivable = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ColumnReceived = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ColumnPayable = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ColumnPaid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ColumnExpense = new DevExpress.XtraGrid.Columns.GridColumn();
             this.PanelTop = new DevExpress.XtraEditors.PanelControl();
             this.LabelHelp = new DevExpress.XtraEditors.LabelControl();
             this.AmountEdit2 = new DevExpress.XtraEditors.CalcEdit();
@@ -56,8 +56,8 @@ namespace CashFlowManager.Report
             this.CompareCombo2 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.CompareCombo1 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.PeriodCombo = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.CheckShowDetail = new DevExpress.XtraEditors.CheckEdit();
-            this.CheckShowSummary = new DevExpress.XtraEditors.CheckEdit();
+            this.CheckShowPayables = new DevExpress.XtraEditors.CheckEdit();
+            this.CheckShowReceivables = new DevExpress.XtraEditors.CheckEdit();
             this.gridLookUpEdit查询值 = new DevExpress.XtraEditors.GridLookUpEdit();
             this.LookUpGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.LabelFilter = new DevExpress.XtraEditors.LabelControl();
@@ -78,8 +78,8 @@ namespace CashFlowManager.Report
             ((System.ComponentModel.ISupportInitialize)(this.CompareCombo2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CompareCombo1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PeriodCombo.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CheckShowDetail.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CheckShowSummary.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CheckShowPayables.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CheckShowReceivables.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit查询值.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.LookUpGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeCheckedCombo.Properties)).BeginInit();
@@ -209,13 +209,13 @@ namespace CashFlowManager.Report
             // GridViewMain
             // 
             this.GridViewMain.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.ColumnTitle,
-            this.ColumnCategory,
-            this.ColumnCode,
-            this.ColumnAmount,
-            this.ColumnSubject,
-            this.ColumnTotal,
-            this.ColumnRemark});
+            this.ColumnCustomer,
+            this.ColumnIncome,
+            this.ColumnReceivable,
+            this.ColumnReceived,
+            this.ColumnPayable,
+            this.ColumnPaid,
+            this.ColumnExpense});
             this.GridViewMain.GridControl = this.GridControlMain;
             this.GridViewMain.Name = GetResourceString(5260);
             // Multi-select lets the copy command (Ctrl+C on MenuCopy) and the other menu actions
@@ -232,126 +232,126 @@ namespace CashFlowManager.Report
             this.GridViewMain.OptionsView.ShowFooter = true;
             this.GridViewMain.OptionsView.ShowGroupPanel = false;
             // 
-            // ColumnTitle
+            // ColumnCustomer
             // 
-            this.ColumnTitle.Caption = GetResourceString(4670);
-            this.ColumnTitle.FieldName = GetResourceString(4670);
-            this.ColumnTitle.Name = GetResourceString(43052);
-            this.ColumnTitle.SummaryItem.DisplayFormat = GetResourceString(37800);
+            this.ColumnCustomer.Caption = GetResourceString(4670);
+            this.ColumnCustomer.FieldName = GetResourceString(4670);
+            this.ColumnCustomer.Name = GetResourceString(43052);
+            this.ColumnCustomer.SummaryItem.DisplayFormat = GetResourceString(37800);
             // The first column shows a row count in the footer, not a sum. Its FieldName does not
             // need to be numeric for that.
-            this.ColumnTitle.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
-            this.ColumnTitle.Visible = true;
-            this.ColumnTitle.VisibleIndex = 0;
-            this.ColumnTitle.Width = 120;
+            this.ColumnCustomer.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
+            this.ColumnCustomer.Visible = true;
+            this.ColumnCustomer.VisibleIndex = 0;
+            this.ColumnCustomer.Width = 120;
             // 
-            // ColumnCategory
+            // ColumnIncome
             // 
-            this.ColumnCategory.AppearanceCell.Options.UseTextOptions = true;
-            this.ColumnCategory.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnCategory.AppearanceHeader.Options.UseTextOptions = true;
-            this.ColumnCategory.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnCategory.Caption = GetResourceString(79810);
-            this.ColumnCategory.DisplayFormat.FormatString = GetResourceString(6040);
+            this.ColumnIncome.AppearanceCell.Options.UseTextOptions = true;
+            this.ColumnIncome.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnIncome.AppearanceHeader.Options.UseTextOptions = true;
+            this.ColumnIncome.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnIncome.Caption = GetResourceString(79810);
+            this.ColumnIncome.DisplayFormat.FormatString = GetResourceString(6040);
             // FormatString is only used as a numeric format because FormatType is Numeric. If the
             // bound value is not a number, it is shown unformatted.
-            this.ColumnCategory.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.ColumnIncome.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             // FieldName and Caption come from the same resource id in each column. Renaming the
             // caption resource therefore also changes the data field the column binds to.
-            this.ColumnCategory.FieldName = GetResourceString(79810);
-            this.ColumnCategory.Name = GetResourceString(37832);
-            this.ColumnCategory.SummaryItem.DisplayFormat = GetResourceString(37858);
+            this.ColumnIncome.FieldName = GetResourceString(79810);
+            this.ColumnIncome.Name = GetResourceString(37832);
+            this.ColumnIncome.SummaryItem.DisplayFormat = GetResourceString(37858);
             // A Sum summary needs a numeric field value. The same footer format resource is shared
             // by all six summed columns.
-            this.ColumnCategory.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.ColumnCategory.Visible = true;
-            this.ColumnCategory.VisibleIndex = 1;
-            this.ColumnCategory.Width = 120;
+            this.ColumnIncome.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.ColumnIncome.Visible = true;
+            this.ColumnIncome.VisibleIndex = 1;
+            this.ColumnIncome.Width = 120;
             // 
-            // ColumnCode
+            // ColumnReceivable
             // 
-            this.ColumnCode.AppearanceCell.Options.UseTextOptions = true;
-            this.ColumnCode.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnCode.AppearanceHeader.Options.UseTextOptions = true;
-            this.ColumnCode.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnCode.Caption = GetResourceString(175386);
-            this.ColumnCode.DisplayFormat.FormatString = GetResourceString(6040);
-            this.ColumnCode.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.ColumnCode.FieldName = GetResourceString(175386);
-            this.ColumnCode.Name = GetResourceString(175422);
-            this.ColumnCode.SummaryItem.DisplayFormat = GetResourceString(37858);
-            this.ColumnCode.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.ColumnCode.Visible = true;
-            this.ColumnCode.VisibleIndex = 2;
-            this.ColumnCode.Width = 120;
+            this.ColumnReceivable.AppearanceCell.Options.UseTextOptions = true;
+            this.ColumnReceivable.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnReceivable.AppearanceHeader.Options.UseTextOptions = true;
+            this.ColumnReceivable.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnReceivable.Caption = GetResourceString(175386);
+            this.ColumnReceivable.DisplayFormat.FormatString = GetResourceString(6040);
+            this.ColumnReceivable.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.ColumnReceivable.FieldName = GetResourceString(175386);
+            this.ColumnReceivable.Name = GetResourceString(175422);
+            this.ColumnReceivable.SummaryItem.DisplayFormat = GetResourceString(37858);
+            this.ColumnReceivable.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.ColumnReceivable.Visible = true;
+            this.ColumnReceivable.VisibleIndex = 2;
+            this.ColumnReceivable.Width = 120;
             // 
-            // ColumnAmount
+            // ColumnReceived
             // 
-            this.ColumnAmount.AppearanceCell.Options.UseTextOptions = true;
-            this.ColumnAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnAmount.AppearanceHeader.Options.UseTextOptions = true;
-            this.ColumnAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnAmount.Caption = GetResourceString(175410);
-            this.ColumnAmount.DisplayFormat.FormatString = GetResourceString(6040);
-            this.ColumnAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.ColumnAmount.FieldName = GetResourceString(175410);
-            this.ColumnAmount.Name = GetResourceString(175454);
-            this.ColumnAmount.SummaryItem.DisplayFormat = GetResourceString(37858);
-            this.ColumnAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.ColumnAmount.Visible = true;
-            this.ColumnAmount.VisibleIndex = 3;
-            this.ColumnAmount.Width = 120;
+            this.ColumnReceived.AppearanceCell.Options.UseTextOptions = true;
+            this.ColumnReceived.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnReceived.AppearanceHeader.Options.UseTextOptions = true;
+            this.ColumnReceived.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnReceived.Caption = GetResourceString(175410);
+            this.ColumnReceived.DisplayFormat.FormatString = GetResourceString(6040);
+            this.ColumnReceived.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.ColumnReceived.FieldName = GetResourceString(175410);
+            this.ColumnReceived.Name = GetResourceString(175454);
+            this.ColumnReceived.SummaryItem.DisplayFormat = GetResourceString(37858);
+            this.ColumnReceived.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.ColumnReceived.Visible = true;
+            this.ColumnReceived.VisibleIndex = 3;
+            this.ColumnReceived.Width = 120;
             // 
-            // ColumnSubject
+            // ColumnPayable
             // 
-            this.ColumnSubject.AppearanceCell.Options.UseTextOptions = true;
-            this.ColumnSubject.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnSubject.AppearanceHeader.Options.UseTextOptions = true;
-            this.ColumnSubject.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnSubject.Caption = GetResourceString(175374);
-            this.ColumnSubject.DisplayFormat.FormatString = GetResourceString(6040);
-            this.ColumnSubject.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.ColumnSubject.FieldName = GetResourceString(175374);
-            this.ColumnSubject.Name = GetResourceString(234354);
-            this.ColumnSubject.SummaryItem.DisplayFormat = GetResourceString(37858);
-            this.ColumnSubject.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.ColumnSubject.Visible = true;
-            this.ColumnSubject.VisibleIndex = 4;
-            this.ColumnSubject.Width = 120;
+            this.ColumnPayable.AppearanceCell.Options.UseTextOptions = true;
+            this.ColumnPayable.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnPayable.AppearanceHeader.Options.UseTextOptions = true;
+            this.ColumnPayable.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnPayable.Caption = GetResourceString(175374);
+            this.ColumnPayable.DisplayFormat.FormatString = GetResourceString(6040);
+            this.ColumnPayable.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.ColumnPayable.FieldName = GetResourceString(175374);
+            this.ColumnPayable.Name = GetResourceString(234354);
+            this.ColumnPayable.SummaryItem.DisplayFormat = GetResourceString(37858);
+            this.ColumnPayable.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.ColumnPayable.Visible = true;
+            this.ColumnPayable.VisibleIndex = 4;
+            this.ColumnPayable.Width = 120;
             // 
-            // ColumnTotal
+            // ColumnPaid
             // 
-            this.ColumnTotal.AppearanceCell.Options.UseTextOptions = true;
-            this.ColumnTotal.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnTotal.AppearanceHeader.Options.UseTextOptions = true;
-            this.ColumnTotal.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnTotal.Caption = GetResourceString(175398);
-            this.ColumnTotal.DisplayFormat.FormatString = GetResourceString(6040);
-            this.ColumnTotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.ColumnTotal.FieldName = GetResourceString(175398);
-            this.ColumnTotal.Name = GetResourceString(234386);
-            this.ColumnTotal.SummaryItem.DisplayFormat = GetResourceString(37858);
-            this.ColumnTotal.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.ColumnTotal.Visible = true;
-            this.ColumnTotal.VisibleIndex = 5;
-            this.ColumnTotal.Width = 120;
+            this.ColumnPaid.AppearanceCell.Options.UseTextOptions = true;
+            this.ColumnPaid.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnPaid.AppearanceHeader.Options.UseTextOptions = true;
+            this.ColumnPaid.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnPaid.Caption = GetResourceString(175398);
+            this.ColumnPaid.DisplayFormat.FormatString = GetResourceString(6040);
+            this.ColumnPaid.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.ColumnPaid.FieldName = GetResourceString(175398);
+            this.ColumnPaid.Name = GetResourceString(234386);
+            this.ColumnPaid.SummaryItem.DisplayFormat = GetResourceString(37858);
+            this.ColumnPaid.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.ColumnPaid.Visible = true;
+            this.ColumnPaid.VisibleIndex = 5;
+            this.ColumnPaid.Width = 120;
             // 
-            // ColumnRemark
+            // ColumnExpense
             // 
-            this.ColumnRemark.AppearanceCell.Options.UseTextOptions = true;
-            this.ColumnRemark.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnRemark.AppearanceHeader.Options.UseTextOptions = true;
-            this.ColumnRemark.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.ColumnRemark.Caption = GetResourceString(79818);
-            this.ColumnRemark.DisplayFormat.FormatString = GetResourceString(6040);
-            this.ColumnRemark.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.ColumnRemark.FieldName = GetResourceString(79818);
-            this.ColumnRemark.Name = GetResourceString(234418);
-            this.ColumnRemark.SummaryItem.DisplayFormat = GetResourceString(37858);
-            this.ColumnRemark.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.ColumnRemark.Visible = true;
-            this.ColumnRemark.VisibleIndex = 6;
-            this.ColumnRemark.Width = 120;
+            this.ColumnExpense.AppearanceCell.Options.UseTextOptions = true;
+            this.ColumnExpense.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnExpense.AppearanceHeader.Options.UseTextOptions = true;
+            this.ColumnExpense.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.ColumnExpense.Caption = GetResourceString(79818);
+            this.ColumnExpense.DisplayFormat.FormatString = GetResourceString(6040);
+            this.ColumnExpense.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.ColumnExpense.FieldName = GetResourceString(79818);
+            this.ColumnExpense.Name = GetResourceString(234418);
+            this.ColumnExpense.SummaryItem.DisplayFormat = GetResourceString(37858);
+            this.ColumnExpense.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.ColumnExpense.Visible = true;
+            this.ColumnExpense.VisibleIndex = 6;
+            this.ColumnExpense.Width = 120;
             // 
             // PanelTop
             // 
@@ -363,8 +363,8 @@ namespace CashFlowManager.Report
             this.PanelTop.Controls.Add(this.CompareCombo2);
             this.PanelTop.Controls.Add(this.CompareCombo1);
             this.PanelTop.Controls.Add(this.PeriodCombo);
-            this.PanelTop.Controls.Add(this.CheckShowDetail);
-            this.PanelTop.Controls.Add(this.CheckShowSummary);
+            this.PanelTop.Controls.Add(this.CheckShowPayables);
+            this.PanelTop.Controls.Add(this.CheckShowReceivables);
             this.PanelTop.Controls.Add(this.gridLookUpEdit查询值);
             this.PanelTop.Controls.Add(this.LabelFilter);
             this.PanelTop.Controls.Add(this.TypeCheckedCombo);
@@ -523,38 +523,38 @@ namespace CashFlowManager.Report
             this.PeriodCombo.Size = new System.Drawing.Size(58, 21);
             this.PeriodCombo.TabIndex = 5;
             // 
-            // CheckShowDetail
+            // CheckShowPayables
             // 
-            this.CheckShowDetail.EditValue = true;
-            this.CheckShowDetail.Location = new System.Drawing.Point(679, 32);
-            this.CheckShowDetail.Name = GetResourceString(60474);
-            this.CheckShowDetail.Properties.Caption = GetResourceString(60500);
-            this.CheckShowDetail.Properties.LookAndFeel.SkinName = GetResourceString(3402);
-            this.CheckShowDetail.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.CheckShowDetail.Size = new System.Drawing.Size(48, 19);
+            this.CheckShowPayables.EditValue = true;
+            this.CheckShowPayables.Location = new System.Drawing.Point(679, 32);
+            this.CheckShowPayables.Name = GetResourceString(60474);
+            this.CheckShowPayables.Properties.Caption = GetResourceString(60500);
+            this.CheckShowPayables.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.CheckShowPayables.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.CheckShowPayables.Size = new System.Drawing.Size(48, 19);
             toolTipItem2.Text = GetResourceString(14862);
             superToolTip2.Items.Add(toolTipItem2);
-            this.CheckShowDetail.SuperTip = superToolTip2;
-            this.CheckShowDetail.TabIndex = 17;
-            // The two check boxes are wired to different handlers: detail to ApplyCheckOptions,
-            // summary to UpdateCheckStates. Toggling one does not directly run the other's
+            this.CheckShowPayables.SuperTip = superToolTip2;
+            this.CheckShowPayables.TabIndex = 17;
+            // The two check boxes are wired to different handlers: payables to ApplyCheckOptions,
+            // receivables to UpdateCheckStates. Toggling one does not directly run the other's
             // handler.
-            this.CheckShowDetail.CheckedChanged += new System.EventHandler(this.ApplyCheckOptions);
+            this.CheckShowPayables.CheckedChanged += new System.EventHandler(this.ApplyCheckOptions);
             // 
-            // CheckShowSummary
+            // CheckShowReceivables
             // 
-            this.CheckShowSummary.EditValue = true;
-            this.CheckShowSummary.Location = new System.Drawing.Point(628, 32);
-            this.CheckShowSummary.Name = GetResourceString(60508);
-            this.CheckShowSummary.Properties.Caption = GetResourceString(60534);
-            this.CheckShowSummary.Properties.LookAndFeel.SkinName = GetResourceString(3402);
-            this.CheckShowSummary.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.CheckShowSummary.Size = new System.Drawing.Size(48, 19);
+            this.CheckShowReceivables.EditValue = true;
+            this.CheckShowReceivables.Location = new System.Drawing.Point(628, 32);
+            this.CheckShowReceivables.Name = GetResourceString(60508);
+            this.CheckShowReceivables.Properties.Caption = GetResourceString(60534);
+            this.CheckShowReceivables.Properties.LookAndFeel.SkinName = GetResourceString(3402);
+            this.CheckShowReceivables.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.CheckShowReceivables.Size = new System.Drawing.Size(48, 19);
             toolTipItem3.Text = GetResourceString(14850);
             superToolTip3.Items.Add(toolTipItem3);
-            this.CheckShowSummary.SuperTip = superToolTip3;
-            this.CheckShowSummary.TabIndex = 16;
-            this.CheckShowSummary.CheckedChanged += new System.EventHandler(this.UpdateCheckStates);
+            this.CheckShowReceivables.SuperTip = superToolTip3;
+            this.CheckShowReceivables.TabIndex = 16;
+            this.CheckShowReceivables.CheckedChanged += new System.EventHandler(this.UpdateCheckStates);
             // 
             // gridLookUpEdit查询值
             // 
@@ -705,8 +705,8 @@ namespace CashFlowManager.Report
             ((System.ComponentModel.ISupportInitialize)(this.CompareCombo2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CompareCombo1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PeriodCombo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CheckShowDetail.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CheckShowSummary.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CheckShowPayables.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CheckShowReceivables.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit查询值.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.LookUpGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeCheckedCombo.Properties)).EndInit();
@@ -745,13 +745,13 @@ namespace CashFlowManager.Report
         private System.Windows.Forms.ToolStripMenuItem MenuItem7;
         private System.Windows.Forms.ToolStripMenuItem MenuItem8;
         private DevExpress.XtraGrid.Views.Grid.GridView GridViewMain;
-        private DevExpress.XtraGrid.Columns.GridColumn ColumnTitle;
-        private DevExpress.XtraGrid.Columns.GridColumn ColumnCategory;
-        private DevExpress.XtraGrid.Columns.GridColumn ColumnCode;
-        private DevExpress.XtraGrid.Columns.GridColumn ColumnAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn ColumnSubject;
-        private DevExpress.XtraGrid.Columns.GridColumn ColumnTotal;
-        private DevExpress.XtraGrid.Columns.GridColumn ColumnRemark;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnCustomer;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnIncome;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnReceivable;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnReceived;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnPayable;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnPaid;
+        private DevExpress.XtraGrid.Columns.GridColumn ColumnExpense;
         private DevExpress.XtraEditors.PanelControl PanelTop;
         private DevExpress.XtraEditors.LabelControl LabelHelp;
         private DevExpress.XtraEditors.CalcEdit AmountEdit2;
@@ -761,8 +761,8 @@ namespace CashFlowManager.Report
         private DevExpress.XtraEditors.ComboBoxEdit CompareCombo2;
         private DevExpress.XtraEditors.ComboBoxEdit CompareCombo1;
         private DevExpress.XtraEditors.ComboBoxEdit PeriodCombo;
-        private DevExpress.XtraEditors.CheckEdit CheckShowDetail;
-        private DevExpress.XtraEditors.CheckEdit CheckShowSummary;
+        private DevExpress.XtraEditors.CheckEdit CheckShowPayables;
+        private DevExpress.XtraEditors.CheckEdit CheckShowReceivables;
         private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit查询值;
         private DevExpress.XtraGrid.Views.Grid.GridView LookUpGridView;
         private DevExpress.XtraEditors.LabelControl LabelFilter;
