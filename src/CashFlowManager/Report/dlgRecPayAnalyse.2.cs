@@ -77,10 +77,10 @@ namespace CashFlowManager.Report
         /// </summary>
         protected void InitCheckedList()
         {
-            TypeCheckedCombo.Properties.NullText = (string)GetResourceString(7174);
+            TypeCheckedCombo.Properties.NullText = GetResourceString(7174);
             TypeCheckedCombo.Properties.ShowButtons = false;
             TypeCheckedCombo.Properties.ShowPopupCloseButton = false;
-            TypeCheckedCombo.Properties.SelectAllItemCaption = (string)GetResourceString(7202);
+            TypeCheckedCombo.Properties.SelectAllItemCaption = GetResourceString(7202);
             TypeCheckedCombo.Properties.DropDownRows = 20;
             (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.收入), OperType.收入.ToString(), CheckState.Checked, true);
             (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.应收款项), OperType.应收款项.ToString(), CheckState.Checked, true);
@@ -91,8 +91,8 @@ namespace CashFlowManager.Report
             // Every change to the checked set goes through OnOperTypeChanged, which refreshes only
             // when immediate refresh is configured.
             TypeCheckedCombo.EditValueChanged += new EventHandler(OnOperTypeChanged);
-            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_INOUT, (string)GetResourceString(245718), CheckState.Unchecked, true);
-            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_BALANCE, (string)GetResourceString(245736), CheckState.Unchecked, true);
+            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_INOUT, GetResourceString(245718), CheckState.Unchecked, true);
+            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_BALANCE, GetResourceString(245736), CheckState.Unchecked, true);
         }
 
         private void OnOperTypeChanged(object sender, EventArgs e)
@@ -112,18 +112,18 @@ namespace CashFlowManager.Report
             if ( result == "" )
                 return "";
             string checkedValues = result;
-            result = (string)GetResourceString(245102) + result;
+            result = GetResourceString(245102) + result;
             // The prefix is prepended so the value 3 is matched as a whole item even when it is
             // the first one. When it is found, 4 is appended after the separator and the first
             // character is dropped; otherwise the checked values are used unchanged.
-            if (result.Contains((string)GetResourceString(245102) + 3))
+            if (result.Contains(GetResourceString(245102) + 3))
             {
-                result += (string)GetResourceString(245102) + 4;
+                result += GetResourceString(245102) + 4;
                 result = result.Substring(1);
             }
             else
                 result = checkedValues;
-            return (string)GetResourceString(4602) + result;
+            return GetResourceString(4602) + result;
         }
 
         /// <summary>
@@ -156,12 +156,12 @@ namespace CashFlowManager.Report
                 {
                     Dictionary<String, int> dict = new Dictionary<String, int>(6);
 
-                    dict.Add((string)GetResourceString(5658), 0);
-                    dict.Add((string)GetResourceString(53796), 1);
-                    dict.Add((string)GetResourceString(53804), 2);
-                    dict.Add((string)GetResourceString(53812), 3);
-                    dict.Add((string)GetResourceString(53820), 4);
-                    dict.Add((string)GetResourceString(4248), 5);
+                    dict.Add(GetResourceString(5658), 0);
+                    dict.Add(GetResourceString(53796), 1);
+                    dict.Add(GetResourceString(53804), 2);
+                    dict.Add(GetResourceString(53812), 3);
+                    dict.Add(GetResourceString(53820), 4);
+                    dict.Add(GetResourceString(4248), 5);
 
                     SubjectIndex.PeriodIndex = dict;
                 }
@@ -175,13 +175,13 @@ namespace CashFlowManager.Report
                             this.StartDate.EditValue = this.EndDate.EditValue = DateTime.Now;
                             break;
                         case 1:
-                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString((string)GetResourceString(53828)));
+                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString(GetResourceString(53828)));
                             // The end is one month after the start, minus one day. A start of 1
                             // March gives an end of 31 March.
                             this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddMonths(1).AddDays(-1);
                             break;
                         case 2:
-                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.AddMonths(-1).ToString((string)GetResourceString(53828)));
+                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.AddMonths(-1).ToString(GetResourceString(53828)));
                             this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddMonths(1).AddDays(-1);
                             break;
                         case 3:
@@ -189,14 +189,14 @@ namespace CashFlowManager.Report
                             // This is the first month of the current quarter. For August, (8 - 1)
                             // / 3 * 3 + 1 = 7.
                             int QuarterStart = (now.Month - 1) / 3 * 3 + 1;
-                            string quarterStartText = DateTime.Now.ToString((string)GetResourceString(53852)).Replace((string)GetResourceString(53876), QuarterStart.ToString());
+                            string quarterStartText = DateTime.Now.ToString(GetResourceString(53852)).Replace(GetResourceString(53876), QuarterStart.ToString());
                             this.StartDate.EditValue = DateTime.Parse(quarterStartText);
                             // The end is three months after the start, minus one day. A start of 1
                             // July gives an end of 30 September.
                             this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddMonths(3).AddDays(-1);
                             break;
                         case 4:
-                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString((string)GetResourceString(53884)));
+                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString(GetResourceString(53884)));
                             this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddYears(1).AddDays(-1);
                             break;
                         // Any other preset keeps the dates already entered.
@@ -207,8 +207,8 @@ namespace CashFlowManager.Report
             }
             // The date editors are enabled only for the last preset, so the other presets cannot
             // be overridden by hand.
-            StartDate.Enabled = PeriodCombo.Text == (string)GetResourceString(4248);
-            EndDate.Enabled = PeriodCombo.Text == (string)GetResourceString(4248);
+            StartDate.Enabled = PeriodCombo.Text == GetResourceString(4248);
+            EndDate.Enabled = PeriodCombo.Text == GetResourceString(4248);
             syncingDates = true;
             RefreshTheData(null, EventArgs.Empty);
         }
@@ -219,13 +219,13 @@ namespace CashFlowManager.Report
             QueryNothing(gridLookUpEdit查询值);
             ItemCombo.EditValueChanged += new EventHandler(OnItemChanged);
             gridLookUpEdit查询值.EditValueChanged += new EventHandler(OnSettingsChanged);
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4670), (string)GetResourceString(37738)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4440), (string)GetResourceString(4542)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4474), (string)GetResourceString(37750)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4474), (string)GetResourceString(37762)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4452), (string)GetResourceString(4452)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4464), (string)GetResourceString(4566)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4482), (string)GetResourceString(4578)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4670), GetResourceString(37738)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4440), GetResourceString(4542)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4474), GetResourceString(37750)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4474), GetResourceString(37762)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4452), GetResourceString(4452)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4464), GetResourceString(4566)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4482), GetResourceString(4578)));
         }
 
 
@@ -248,29 +248,27 @@ namespace CashFlowManager.Report
             if (ItemCombo.SelectedIndex >= 0)
             {
                 BrideDex.Dev.KeyValuePairEx<string, string> item = ItemCombo.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>;
-                filter = String.Format((string)GetResourceString(4632), item.Key, value);
-                return filter;
+                return String.Format(GetResourceString(4632), item.Key, value);
             }
             string[] columns = new string[8];
-            columns[0] = (string)GetResourceString(4412);
-            columns[1] = (string)GetResourceString(4424);
-            columns[2] = (string)GetResourceString(4670);
-            columns[3] = (string)GetResourceString(4440);
-            columns[4] = (string)GetResourceString(4452);
-            columns[5] = (string)GetResourceString(4464);
-            columns[6] = (string)GetResourceString(4474);
-            columns[7] = (string)GetResourceString(4482);
+            columns[0] = GetResourceString(4412);
+            columns[1] = GetResourceString(4424);
+            columns[2] = GetResourceString(4670);
+            columns[3] = GetResourceString(4440);
+            columns[4] = GetResourceString(4452);
+            columns[5] = GetResourceString(4464);
+            columns[6] = GetResourceString(4474);
+            columns[7] = GetResourceString(4482);
             // With no field chosen, one clause is built for each of the eight columns and the
             // clauses are joined in sequence.
             foreach (var s in columns)
             {
-                filter += String.Format((string)GetResourceString(4490), s, value);
+                filter += String.Format(GetResourceString(4490), s, value);
             }
             // This drops the first three characters, which are the leading joiner of the first
             // clause. There are always eight clauses here, so the string is never shorter than
             // that.
-            filter = filter.Substring(3);
-            return filter;
+            return filter.Substring(3);
         }
     }
 }
