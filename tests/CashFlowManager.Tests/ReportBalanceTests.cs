@@ -215,14 +215,14 @@ namespace CashFlowManager.Tests
                 Assert.Equal(new object[] { "银行", 5600.0 }, balances.Rows[1].ItemArray);
                 ChartControl subjects = Ui.Find<ChartControl>(page, "chartSubject");
                 Assert.Equal(80.0, ((DataTable)subjects.DataSource).Rows[0]["收入"]);
-                Ui.Find<CheckEdit>(page, "checkSecond").Checked = true;
-                Assert.False(Ui.Find<CheckEdit>(page, "checkFirst").Checked);
+                Ui.Find<CheckEdit>(page, "checkExpense").Checked = true;
+                Assert.False(Ui.Find<CheckEdit>(page, "checkIncome").Checked);
                 page.Close();
 
                 Settings.Reload();
                 page = Ui.Dock(new dlgHomepage());
-                Assert.True(Ui.Find<CheckEdit>(page, "checkSecond").Checked);
-                Assert.False(Ui.Find<CheckEdit>(page, "checkFirst").Checked);
+                Assert.True(Ui.Find<CheckEdit>(page, "checkExpense").Checked);
+                Assert.False(Ui.Find<CheckEdit>(page, "checkIncome").Checked);
                 subjects = Ui.Find<ChartControl>(page, "chartSubject");
                 Assert.False(subjects.Series["收入"].Visible);
                 Assert.True(subjects.Series["支出"].Visible);

@@ -20,7 +20,7 @@ namespace CashFlowManager.Report
         private void dlgHomepage_Load(object sender, EventArgs e)
         {
             string[] config = Settings.Default.dlgHomepageBalanceConfig.Split(',');
-            checkSecond.Checked = config.Length == 2 && config[1] == "1";
+            checkExpense.Checked = config.Length == 2 && config[1] == "1";
             RefreshTheData(sender, e);
         }
 
@@ -36,9 +36,9 @@ namespace CashFlowManager.Report
         // 收支结构图显示所选的一项，并记下选择
         private void SaveSubjectConfig()
         {
-            chartSubject.Series["收入"].Visible = checkFirst.Checked;
-            chartSubject.Series["支出"].Visible = checkSecond.Checked;
-            Settings.Default.dlgHomepageBalanceConfig = string.Format("{0},{1}", checkFirst.Checked ? 1 : 0, checkSecond.Checked ? 1 : 0);
+            chartSubject.Series["收入"].Visible = checkIncome.Checked;
+            chartSubject.Series["支出"].Visible = checkExpense.Checked;
+            Settings.Default.dlgHomepageBalanceConfig = string.Format("{0},{1}", checkIncome.Checked ? 1 : 0, checkExpense.Checked ? 1 : 0);
             Settings.Default.Save();
         }
     }

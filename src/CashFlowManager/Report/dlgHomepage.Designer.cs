@@ -9,13 +9,13 @@ namespace CashFlowManager.Report
     {        
         private void SyncCheckBoxes(object sender, EventArgs e)
         {
-            if (sender == checkSecond)
+            if (sender == checkExpense)
             {
-                checkFirst.Checked = !checkSecond.Checked;
+                checkIncome.Checked = !checkExpense.Checked;
             }
-            else if (sender == checkFirst)
+            else if (sender == checkIncome)
             {
-                checkSecond.Checked = !checkFirst.Checked;
+                checkExpense.Checked = !checkIncome.Checked;
             }
             SaveSubjectConfig();
         }
@@ -25,8 +25,8 @@ namespace CashFlowManager.Report
         private DevExpress.XtraCharts.ChartControl chartBalance;
         private DevExpress.XtraCharts.ChartControl chartSubject;
         private Panel panelSubject;
-        private DevExpress.XtraEditors.CheckEdit checkFirst;
-        private DevExpress.XtraEditors.CheckEdit checkSecond;
+        private DevExpress.XtraEditors.CheckEdit checkIncome;
+        private DevExpress.XtraEditors.CheckEdit checkExpense;
 
         private void InitializeComponent()
         {
@@ -40,8 +40,8 @@ namespace CashFlowManager.Report
             this.chartBalance = new DevExpress.XtraCharts.ChartControl();
             this.chartSubject = new DevExpress.XtraCharts.ChartControl();
             this.panelSubject = new Panel();
-            this.checkFirst = new DevExpress.XtraEditors.CheckEdit();
-            this.checkSecond = new DevExpress.XtraEditors.CheckEdit();
+            this.checkIncome = new DevExpress.XtraEditors.CheckEdit();
+            this.checkExpense = new DevExpress.XtraEditors.CheckEdit();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
@@ -91,22 +91,22 @@ namespace CashFlowManager.Report
             // 
             // panelSubject
             // 
-            this.panelSubject.Controls.Add(this.checkFirst);
-            this.panelSubject.Controls.Add(this.checkSecond);
+            this.panelSubject.Controls.Add(this.checkIncome);
+            this.panelSubject.Controls.Add(this.checkExpense);
             this.panelSubject.Dock = DockStyle.Top;
             this.panelSubject.Name = "panelSubject";
             this.panelSubject.Size = new System.Drawing.Size(456, 30);
-            this.checkFirst.Checked = true;
-            this.checkFirst.Location = new System.Drawing.Point(8, 6);
-            this.checkFirst.Name = "checkFirst";
-            this.checkFirst.Properties.Caption = "收入";
-            this.checkFirst.Size = new System.Drawing.Size(70, 19);
-            this.checkFirst.CheckedChanged += new System.EventHandler(this.SyncCheckBoxes);
-            this.checkSecond.Location = new System.Drawing.Point(90, 6);
-            this.checkSecond.Name = "checkSecond";
-            this.checkSecond.Properties.Caption = "支出";
-            this.checkSecond.Size = new System.Drawing.Size(70, 19);
-            this.checkSecond.CheckedChanged += new System.EventHandler(this.SyncCheckBoxes);
+            this.checkIncome.Checked = true;
+            this.checkIncome.Location = new System.Drawing.Point(8, 6);
+            this.checkIncome.Name = "checkIncome";
+            this.checkIncome.Properties.Caption = "收入";
+            this.checkIncome.Size = new System.Drawing.Size(70, 19);
+            this.checkIncome.CheckedChanged += new System.EventHandler(this.SyncCheckBoxes);
+            this.checkExpense.Location = new System.Drawing.Point(90, 6);
+            this.checkExpense.Name = "checkExpense";
+            this.checkExpense.Properties.Caption = "支出";
+            this.checkExpense.Size = new System.Drawing.Size(70, 19);
+            this.checkExpense.CheckedChanged += new System.EventHandler(this.SyncCheckBoxes);
             // 
             // dlgHomepage
             // 
