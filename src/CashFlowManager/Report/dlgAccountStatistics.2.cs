@@ -306,8 +306,8 @@ namespace CashFlowManager.Report
         /// text; for example "abcd" with 2 and 3.
         /// </summary>
         internal static object RemoveText(object text, int startIndex, int count) { return ((string)text).Remove(startIndex, count); }
-        internal static bool EditFocusedRow(object left, object right) { return UiActions.CashFlowActions.EditFocusedRow(left, right); }
-        internal static bool DeleteSelectedRows(object left, object right) { return UiActions.CashFlowActions.DeleteSelectedRows(left, right); }
+        internal static bool EditFocusedRow(object form, object view) { return UiActions.CashFlowActions.EditFocusedRow(form, view); }
+        internal static bool DeleteSelectedRows(object form, object view) { return UiActions.CashFlowActions.DeleteSelectedRows(form, view); }
         internal static void CopyGridView(object view) { CashFlowManager.Data.ThisPublic.Copy((DevExpress.XtraGrid.Views.Grid.GridView)view); }
         internal static object GetControlText(object control) { return ((System.Windows.Forms.Control)control).Text; }
         internal static bool IsTextEqual(object left, object right) { return (string)left == (string)right; }

@@ -24,23 +24,23 @@ namespace CashFlowManager.Report
 		/// on the member access. NoInlining keeps each helper as its own frame in stack traces.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetViewGridControl(object e, object f)
+		internal static void SetViewGridControl(object view, object grid)
 		{
-			((BaseView)e).GridControl = (GridControl)f;
+			((BaseView)view).GridControl = (GridControl)grid;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetViewName(object e, object f)
+		internal static void SetViewName(object view, object name)
 		{
-			((BaseView)e).Name = (string)f;
+			((BaseView)view).Name = (string)name;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetViewOptionsSelection(object e)
+		internal static object GetViewOptionsSelection(object view)
 		{
 			// Returned as object so it can go straight into SetSelectionMultiSelect or
 			// SetSelectionFocusedCellAppearance.
-			return ((GridView)e).OptionsSelection;
+			return ((GridView)view).OptionsSelection;
 		}
 
 		/// <summary>
@@ -49,22 +49,22 @@ namespace CashFlowManager.Report
 		/// accept that same object.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetSelectionMultiSelect(object e, bool f)
+		internal static void SetSelectionMultiSelect(object options, bool value)
 		{
-			((ColumnViewOptionsSelection)e).MultiSelect = f;
+			((ColumnViewOptionsSelection)options).MultiSelect = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetViewOptionsView(object e)
+		internal static object GetViewOptionsView(object view)
 		{
 			// The result is meant for SetGroupPanelVisible, which casts it to GridOptionsView.
-			return ((GridView)e).OptionsView;
+			return ((GridView)view).OptionsView;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetGroupPanelVisible(object e, bool f)
+		internal static void SetGroupPanelVisible(object options, bool value)
 		{
-			((GridOptionsView)e).ShowGroupPanel = f;
+			((GridOptionsView)options).ShowGroupPanel = value;
 		}
 
 		/// <summary>
@@ -73,45 +73,45 @@ namespace CashFlowManager.Report
 		/// helpers.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddViewDoubleClickHandler(object e, object f)
+		internal static void AddViewDoubleClickHandler(object view, object handler)
 		{
-			((BaseView)e).DoubleClick += (EventHandler)f;
+			((BaseView)view).DoubleClick += (EventHandler)handler;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetCheckEditCaption(object e, object f)
+		internal static void SetCheckEditCaption(object repositoryItem, object caption)
 		{
-			((RepositoryItemCheckEdit)e).Caption = (string)f;
+			((RepositoryItemCheckEdit)repositoryItem).Caption = (string)caption;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetRepositoryItemLookAndFeel(object e)
+		internal static object GetRepositoryItemLookAndFeel(object repositoryItem)
 		{
-			return ((RepositoryItem)e).LookAndFeel;
+			return ((RepositoryItem)repositoryItem).LookAndFeel;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlToolTip(object e, object f)
+		internal static void SetControlToolTip(object control, object toolTip)
 		{
-			((BaseControl)e).ToolTip = (string)f;
+			((BaseControl)control).ToolTip = (string)toolTip;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddCheckedChangedHandler(object e, object f)
+		internal static void AddCheckedChangedHandler(object checkEdit, object handler)
 		{
-			((CheckEdit)e).CheckedChanged += (EventHandler)f;
+			((CheckEdit)checkEdit).CheckedChanged += (EventHandler)handler;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlAutoSizeEnabled(object e, bool f)
+		internal static void SetControlAutoSizeEnabled(object control, bool value)
 		{
-			((Control)e).AutoSize = f;
+			((Control)control).AutoSize = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlFontStyle(object e, object f)
+		internal static void SetControlFontStyle(object control, object font)
 		{
-			((Control)e).Font = (Font)f;
+			((Control)control).Font = (Font)font;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -121,148 +121,148 @@ namespace CashFlowManager.Report
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlForeColor(object e, Color f)
+		internal static void SetControlForeColor(object control, Color color)
 		{
-			((Control)e).ForeColor = f;
+			((Control)control).ForeColor = color;
 		}
 
 		/// <summary>
 		/// Returns the control's own child collection, and AddControlToCollection adds to it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetControlChildren(object e)
+		internal static object GetControlChildren(object control)
 		{
-			return ((Control)e).Controls;
+			return ((Control)control).Controls;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddControlToCollection(object e, object f)
+		internal static void AddControlToCollection(object controls, object child)
 		{
-			((Control.ControlCollection)e).Add((Control)f);
+			((Control.ControlCollection)controls).Add((Control)child);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetScrollableLookAndFeel(object e)
+		internal static object GetScrollableLookAndFeel(object control)
 		{
-			return ((XtraScrollableControl)e).LookAndFeel;
+			return ((XtraScrollableControl)control).LookAndFeel;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetButtonEditButtons(object e)
+		internal static object GetButtonEditButtons(object repositoryItem)
 		{
-			return ((RepositoryItemButtonEdit)e).Buttons;
+			return ((RepositoryItemButtonEdit)repositoryItem).Buttons;
 		}
 
 		/// <summary>
 		/// The buttons are appended in array order after any buttons already in the collection.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddEditorButtons(object e, object f)
+		internal static void AddEditorButtons(object collection, object buttons)
 		{
-			((EditorButtonCollection)e).AddRange((EditorButton[])f);
+			((EditorButtonCollection)collection).AddRange((EditorButton[])buttons);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetLookUpEditView(object e, object f)
+		internal static void SetLookUpEditView(object repositoryItem, object view)
 		{
-			((RepositoryItemGridLookUpEdit)e).View = (GridView)f;
+			((RepositoryItemGridLookUpEdit)repositoryItem).View = (GridView)view;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddEditValueChangedHandler(object e, object f)
+		internal static void AddEditValueChangedHandler(object editor, object handler)
 		{
-			((BaseEdit)e).EditValueChanged += (EventHandler)f;
+			((BaseEdit)editor).EditValueChanged += (EventHandler)handler;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetGridFocusRectStyle(object e, DrawFocusRectStyle f)
+		internal static void SetGridFocusRectStyle(object view, DrawFocusRectStyle style)
 		{
-			((GridView)e).FocusRectStyle = f;
+			((GridView)view).FocusRectStyle = style;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetSelectionFocusedCellAppearance(object e, bool f)
+		internal static void SetSelectionFocusedCellAppearance(object options, bool value)
 		{
-			((GridOptionsSelection)e).EnableAppearanceFocusedCell = f;
+			((GridOptionsSelection)options).EnableAppearanceFocusedCell = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetControlLookAndFeel(object e)
+		internal static object GetControlLookAndFeel(object control)
 		{
-			return ((BaseControl)e).LookAndFeel;
+			return ((BaseControl)control).LookAndFeel;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddControlClickHandler(object e, object f)
+		internal static void AddControlClickHandler(object control, object handler)
 		{
-			((Control)e).Click += (EventHandler)f;
+			((Control)control).Click += (EventHandler)handler;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetRepositoryItemNullText(object e, object f)
+		internal static void SetRepositoryItemNullText(object repositoryItem, object nullText)
 		{
-			((RepositoryItem)e).NullText = (string)f;
+			((RepositoryItem)repositoryItem).NullText = (string)nullText;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetButtonEditTextStyle(object e, TextEditStyles f)
+		internal static void SetButtonEditTextStyle(object repositoryItem, TextEditStyles style)
 		{
-			((RepositoryItemButtonEdit)e).TextEditStyle = f;
+			((RepositoryItemButtonEdit)repositoryItem).TextEditStyle = style;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddComboSelectedIndexChangedHandler(object e, object f)
+		internal static void AddComboSelectedIndexChangedHandler(object comboBox, object handler)
 		{
-			((ComboBoxEdit)e).SelectedIndexChanged += (EventHandler)f;
+			((ComboBoxEdit)comboBox).SelectedIndexChanged += (EventHandler)handler;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetTextEditEnterMoveNext(object e, bool f)
+		internal static void SetTextEditEnterMoveNext(object editor, bool value)
 		{
-			((TextEdit)e).EnterMoveNextControl = f;
+			((TextEdit)editor).EnterMoveNextControl = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetTextEditAllowNullInput(object e, DefaultBoolean f)
+		internal static void SetTextEditAllowNullInput(object repositoryItem, DefaultBoolean value)
 		{
-			((RepositoryItemTextEdit)e).AllowNullInput = f;
+			((RepositoryItemTextEdit)repositoryItem).AllowNullInput = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetToolTipItemText(object e, object f)
+		internal static void SetToolTipItemText(object item, object text)
 		{
-			((ToolTipItem)e).Text = (string)f;
+			((ToolTipItem)item).Text = (string)text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetSuperToolTipItems(object e)
+		internal static object GetSuperToolTipItems(object superToolTip)
 		{
-			return ((SuperToolTip)e).Items;
+			return ((SuperToolTip)superToolTip).Items;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static int AddToolTipItem(object e, object f)
+		internal static int AddToolTipItem(object collection, object item)
 		{
 			// Returns the index the collection assigned to the new item.
-			return ((ToolTipItemCollection)e).Add((BaseToolTipItem)f);
+			return ((ToolTipItemCollection)collection).Add((BaseToolTipItem)item);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlSuperTip(object e, object f)
+		internal static void SetControlSuperTip(object control, object superToolTip)
 		{
-			((BaseControl)e).SuperTip = (SuperToolTip)f;
+			((BaseControl)control).SuperTip = (SuperToolTip)superToolTip;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlAnchor(object e, AnchorStyles f)
+		internal static void SetControlAnchor(object control, AnchorStyles anchor)
 		{
-			((Control)e).Anchor = f;
+			((Control)control).Anchor = anchor;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetLabelAppearance(object e)
+		internal static object GetLabelAppearance(object label)
 		{
-			return ((LabelControl)e).Appearance;
+			return ((LabelControl)label).Appearance;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -274,15 +274,15 @@ namespace CashFlowManager.Report
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetAppearanceImage(object e, object f)
+		internal static void SetAppearanceImage(object appearance, object image)
 		{
-			((AppearanceObject)e).Image = (Image)f;
+			((AppearanceObject)appearance).Image = (Image)image;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetAppearanceOptions(object e)
+		internal static object GetAppearanceOptions(object appearance)
 		{
-			return ((AppearanceObject)e).Options;
+			return ((AppearanceObject)appearance).Options;
 		}
 
 		/// <summary>
@@ -290,15 +290,15 @@ namespace CashFlowManager.Report
 		/// this appearance.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetAppearanceUseImage(object e, bool f)
+		internal static void SetAppearanceUseImage(object options, bool value)
 		{
-			((AppearanceOptions)e).UseImage = f;
+			((AppearanceOptions)options).UseImage = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetLabelAutoSizeMode(object e, LabelAutoSizeMode f)
+		internal static void SetLabelAutoSizeMode(object label, LabelAutoSizeMode mode)
 		{
-			((LabelControl)e).AutoSizeMode = f;
+			((LabelControl)label).AutoSizeMode = mode;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -309,21 +309,21 @@ namespace CashFlowManager.Report
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlCursor(object e, object f)
+		internal static void SetControlCursor(object control, object cursor)
 		{
-			((Control)e).Cursor = (Cursor)f;
+			((Control)control).Cursor = (Cursor)cursor;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetLabelImageAlignToText(object e, ImageAlignToText f)
+		internal static void SetLabelImageAlignToText(object label, ImageAlignToText align)
 		{
-			((LabelControl)e).ImageAlignToText = f;
+			((LabelControl)label).ImageAlignToText = align;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetToolTipObjectAppearance(object e)
+		internal static object GetToolTipObjectAppearance(object toolTipObject)
 		{
-			return ((BaseToolTipObject)e).Appearance;
+			return ((BaseToolTipObject)toolTipObject).Appearance;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -334,9 +334,9 @@ namespace CashFlowManager.Report
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetToolTipItemImage(object e, object f)
+		internal static void SetToolTipItemImage(object item, object image)
 		{
-			((ToolTipItem)e).Image = (Image)f;
+			((ToolTipItem)item).Image = (Image)image;
 		}
 
 		/// <summary>
@@ -344,15 +344,15 @@ namespace CashFlowManager.Report
 		/// current ones at run time, so a wrong value rescales every child control.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetContainerAutoScaleDimensions(object e, SizeF f)
+		internal static void SetContainerAutoScaleDimensions(object control, SizeF dimensions)
 		{
-			((ContainerControl)e).AutoScaleDimensions = f;
+			((ContainerControl)control).AutoScaleDimensions = dimensions;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetContainerAutoScaleMode(object e, AutoScaleMode f)
+		internal static void SetContainerAutoScaleMode(object control, AutoScaleMode mode)
 		{
-			((ContainerControl)e).AutoScaleMode = f;
+			((ContainerControl)control).AutoScaleMode = mode;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -362,59 +362,59 @@ namespace CashFlowManager.Report
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlBackColor(object e, Color f)
+		internal static void SetControlBackColor(object control, Color color)
 		{
-			((Control)e).BackColor = f;
+			((Control)control).BackColor = color;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetFormClientSize(object e, Size f)
+		internal static void SetFormClientSize(object form, Size size)
 		{
-			((Form)e).ClientSize = f;
+			((Form)form).ClientSize = size;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetFormChildControls(object e)
+		internal static object GetFormChildControls(object control)
 		{
 			// The cast is to Control, so any control works here, not only a form. For the same
 			// control it gives the same collection as GetControlChildren.
-			return ((Control)e).Controls;
+			return ((Control)control).Controls;
 		}
 
 		/// <summary>
 		/// DockAreas is a flags value, and the window may dock only in the areas set here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetDockContentAreas(object e, DockAreas f)
+		internal static void SetDockContentAreas(object content, DockAreas areas)
 		{
-			((DockContent)e).DockAreas = f;
+			((DockContent)content).DockAreas = areas;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetControlName2(object e, object f)
+		internal static void SetControlName2(object control, object name)
 		{
-			((Control)e).Name = (string)f;
+			((Control)control).Name = (string)name;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetDockContentTabText(object e, object f)
+		internal static void SetDockContentTabText(object content, object text)
 		{
-			((DockContent)e).TabText = (string)f;
+			((DockContent)content).TabText = (string)text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void AddFormLoadHandler(object e, object f)
+		internal static void AddFormLoadHandler(object form, object handler)
 		{
-			((Form)e).Load += (EventHandler)f;
+			((Form)form).Load += (EventHandler)handler;
 		}
 
 		/// <summary>
 		/// Pairs with a BeginInit on the same component, and deferred initialisation runs here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void EndComponentInit(object e)
+		internal static void EndComponentInit(object component)
 		{
-			((ISupportInitialize)e).EndInit();
+			((ISupportInitialize)component).EndInit();
 		}
 
 		/// <summary>
@@ -422,24 +422,24 @@ namespace CashFlowManager.Report
 		/// waits for the next layout pass, which PerformControlLayout can force.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void ResumeControlLayout(object e, bool f)
+		internal static void ResumeControlLayout(object control, bool performLayout)
 		{
-			((Control)e).ResumeLayout(f);
+			((Control)control).ResumeLayout(performLayout);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void PerformControlLayout(object e)
+		internal static void PerformControlLayout(object control)
 		{
-			((Control)e).PerformLayout();
+			((Control)control).PerformLayout();
 		}
 
 		/// <summary>
 		/// This makes the same call as ResumeControlLayout, and the flag has the same meaning.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void ResumeControlLayoutOnce(object e, bool f)
+		internal static void ResumeControlLayoutOnce(object control, bool performLayout)
 		{
-			((Control)e).ResumeLayout(f);
+			((Control)control).ResumeLayout(performLayout);
 		}
 	}
 }
