@@ -261,7 +261,7 @@ namespace CashFlowManager.Report
             ((Control)control).ResumeLayout(performLayout);
         }
 
-        internal static void RefreshReport()
+        internal static void RunStartupSetupCall()
         {
             // Nothing from this window is passed in; all of the effect comes from the bootstrap
             // initializer.
