@@ -25,13 +25,13 @@ namespace CashFlowManager.Report
         private void dlgRecPayAnalyse_Load(object sender, EventArgs e)
         {
             InitCheckedList();
-            InitReportCombo();
+            InitPeriodCombo();
             InitItemCombo();
             syncingDates = true;
             RefreshTheData(sender, e);
         }
 
-        private void scriptDate_EditValueChanged(object sender, EventArgs e)
+        private void Date_EditValueChanged(object sender, EventArgs e)
         {
             if (syncingDates)
                 OnSettingsChanged(sender, e);
@@ -48,7 +48,7 @@ namespace CashFlowManager.Report
         public void RefreshTheData(object sender, EventArgs e)
         {
             string sql = string.Format("SELECT 客户.客户名称 AS \"{0}\", {1} FROM 收支 JOIN 客户 ON 客户.ID = 收支.客户ID WHERE 收支.日期 >= @from AND 收支.日期 < @to",
-                ColumnTitle.FieldName.Replace("\"", "\"\""), string.Join(", ", new GridColumn[] { ColumnCategory, ColumnCode, ColumnAmount, ColumnSubject, ColumnTotal, ColumnRemark }
+                ColumnCustomer.FieldName.Replace("\"", "\"\""), string.Join(", ", new GridColumn[] { ColumnIncome, ColumnReceivable, ColumnReceived, ColumnPayable, ColumnPaid, ColumnExpense }
                     .Select((c, i) => string.Format("SUM(CASE 收支.类型ID WHEN @t{0} THEN 收支.收入 + 收支.支出 + 收支.应收应付 + 收支.入账金额 ELSE 0.0 END) AS \"{1}\"", i, c.FieldName.Replace("\"", "\"\"")))));
             string types = GetCheckedFilter();
             if (types != "")
@@ -77,10 +77,10 @@ namespace CashFlowManager.Report
         /// </summary>
         protected void InitCheckedList()
         {
-            TypeCheckedCombo.Properties.NullText = (string)GetResourceString(7174);
+            TypeCheckedCombo.Properties.NullText = GetResourceString(7174);
             TypeCheckedCombo.Properties.ShowButtons = false;
             TypeCheckedCombo.Properties.ShowPopupCloseButton = false;
-            TypeCheckedCombo.Properties.SelectAllItemCaption = (string)GetResourceString(7202);
+            TypeCheckedCombo.Properties.SelectAllItemCaption = GetResourceString(7202);
             TypeCheckedCombo.Properties.DropDownRows = 20;
             (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.收入), OperType.收入.ToString(), CheckState.Checked, true);
             (TypeCheckedCombo.Properties.Items).Add((Int32)(OperType.应收款项), OperType.应收款项.ToString(), CheckState.Checked, true);
@@ -91,11 +91,11 @@ namespace CashFlowManager.Report
             // Every change to the checked set goes through OnOperTypeChanged, which refreshes only
             // when immediate refresh is configured.
             TypeCheckedCombo.EditValueChanged += new EventHandler(OnOperTypeChanged);
-            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_INOUT, (string)GetResourceString(245718), CheckState.Unchecked, true);
-            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_BALANCE, (string)GetResourceString(245736), CheckState.Unchecked, true);
+            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_INOUT, GetResourceString(245718), CheckState.Unchecked, true);
+            (TypeCheckedCombo.Properties.Items).Add(ID_HIDDEN_BALANCE, GetResourceString(245736), CheckState.Unchecked, true);
         }
 
-        private void OnOperTypeChanged(object e, EventArgs f)
+        private void OnOperTypeChanged(object sender, EventArgs e)
         {
             // With immediate refresh off, changing the checked types leaves the report as it is
             // until it is refreshed some other way.
@@ -112,76 +112,76 @@ namespace CashFlowManager.Report
             if ( result == "" )
                 return "";
             string checkedValues = result;
-            result = (string)GetResourceString(245102) + result;
+            result = GetResourceString(245102) + result;
             // The prefix is prepended so the value 3 is matched as a whole item even when it is
             // the first one. When it is found, 4 is appended after the separator and the first
             // character is dropped; otherwise the checked values are used unchanged.
-            if (result.Contains((string)GetResourceString(245102) + 3))
+            if (result.Contains(GetResourceString(245102) + 3))
             {
-                result += (string)GetResourceString(245102) + 4;
+                result += GetResourceString(245102) + 4;
                 result = result.Substring(1);
             }
             else
                 result = checkedValues;
-            return (string)GetResourceString(4602) + result;
+            return GetResourceString(4602) + result;
         }
 
         /// <summary>
-        /// The order of these items must match the indexes 0 to 5 in OnReportTypeChanged. The last
+        /// The order of these items must match the indexes 0 to 5 in OnPeriodChanged. The last
         /// item is the one that leaves the dates free to edit.
         /// </summary>
-        private void InitReportCombo()
+        private void InitPeriodCombo()
         {
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(5658));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(53796));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(53804));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(53812));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(53820));
-            ReportTypeCombo.Properties.Items.Add(GetResourceString(4248));
-            ReportTypeCombo.SelectedIndex = 0;
-            ReportTypeCombo.SelectedIndexChanged += new EventHandler(OnReportTypeChanged);
+            PeriodCombo.Properties.Items.Add(GetResourceString(5658));
+            PeriodCombo.Properties.Items.Add(GetResourceString(53796));
+            PeriodCombo.Properties.Items.Add(GetResourceString(53804));
+            PeriodCombo.Properties.Items.Add(GetResourceString(53812));
+            PeriodCombo.Properties.Items.Add(GetResourceString(53820));
+            PeriodCombo.Properties.Items.Add(GetResourceString(4248));
+            PeriodCombo.SelectedIndex = 0;
+            PeriodCombo.SelectedIndexChanged += new EventHandler(OnPeriodChanged);
         }
 
-        private void OnReportTypeChanged(object e, EventArgs f)
+        private void OnPeriodChanged(object sender, EventArgs e)
         {
             // Cleared while the presets write StartDate and EndDate, and set again just before the
             // single refresh at the end.
             syncingDates = false;
-            string reportType = ReportTypeCombo.Text;
-            if (reportType != null)
+            string period = PeriodCombo.Text;
+            if (period != null)
             {
                 // The caption-to-index map is built on first use and stored in a static, so later
                 // calls reuse it. Its keys must be the same resource strings as the combo items.
-                if (SubjectIndex.ag == null)
+                if (SubjectIndex.PeriodIndex == null)
                 {
                     Dictionary<String, int> dict = new Dictionary<String, int>(6);
 
-                    dict.Add((string)GetResourceString(5658), 0);
-                    dict.Add((string)GetResourceString(53796), 1);
-                    dict.Add((string)GetResourceString(53804), 2);
-                    dict.Add((string)GetResourceString(53812), 3);
-                    dict.Add((string)GetResourceString(53820), 4);
-                    dict.Add((string)GetResourceString(4248), 5);
+                    dict.Add(GetResourceString(5658), 0);
+                    dict.Add(GetResourceString(53796), 1);
+                    dict.Add(GetResourceString(53804), 2);
+                    dict.Add(GetResourceString(53812), 3);
+                    dict.Add(GetResourceString(53820), 4);
+                    dict.Add(GetResourceString(4248), 5);
 
-                    SubjectIndex.ag = dict;
+                    SubjectIndex.PeriodIndex = dict;
                 }
-                int reportIndex;
-                if (SubjectIndex.ag.TryGetValue(reportType, out reportIndex))
+                int periodIndex;
+                if (SubjectIndex.PeriodIndex.TryGetValue(period, out periodIndex))
                 {
-                    switch (reportIndex)
+                    switch (periodIndex)
                     {
                         // Both ends of the period are the current moment.
                         case 0:
                             this.StartDate.EditValue = this.EndDate.EditValue = DateTime.Now;
                             break;
                         case 1:
-                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString((string)GetResourceString(53828)));
+                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString(GetResourceString(53828)));
                             // The end is one month after the start, minus one day. A start of 1
                             // March gives an end of 31 March.
                             this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddMonths(1).AddDays(-1);
                             break;
                         case 2:
-                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.AddMonths(-1).ToString((string)GetResourceString(53828)));
+                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.AddMonths(-1).ToString(GetResourceString(53828)));
                             this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddMonths(1).AddDays(-1);
                             break;
                         case 3:
@@ -189,14 +189,14 @@ namespace CashFlowManager.Report
                             // This is the first month of the current quarter. For August, (8 - 1)
                             // / 3 * 3 + 1 = 7.
                             int QuarterStart = (now.Month - 1) / 3 * 3 + 1;
-                            string quarterStartText = DateTime.Now.ToString((string)GetResourceString(53852)).Replace((string)GetResourceString(53876), QuarterStart.ToString());
+                            string quarterStartText = DateTime.Now.ToString(GetResourceString(53852)).Replace(GetResourceString(53876), QuarterStart.ToString());
                             this.StartDate.EditValue = DateTime.Parse(quarterStartText);
                             // The end is three months after the start, minus one day. A start of 1
                             // July gives an end of 30 September.
                             this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddMonths(3).AddDays(-1);
                             break;
                         case 4:
-                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString((string)GetResourceString(53884)));
+                            this.StartDate.EditValue = DateTime.Parse(DateTime.Now.ToString(GetResourceString(53884)));
                             this.EndDate.EditValue = ((DateTime)StartDate.EditValue).AddYears(1).AddDays(-1);
                             break;
                         // Any other preset keeps the dates already entered.
@@ -207,8 +207,8 @@ namespace CashFlowManager.Report
             }
             // The date editors are enabled only for the last preset, so the other presets cannot
             // be overridden by hand.
-            StartDate.Enabled = ReportTypeCombo.Text == (string)GetResourceString(4248);
-            EndDate.Enabled = ReportTypeCombo.Text == (string)GetResourceString(4248);
+            StartDate.Enabled = PeriodCombo.Text == GetResourceString(4248);
+            EndDate.Enabled = PeriodCombo.Text == GetResourceString(4248);
             syncingDates = true;
             RefreshTheData(null, EventArgs.Empty);
         }
@@ -217,15 +217,15 @@ namespace CashFlowManager.Report
         {
             InitComboEdit(ItemCombo, GetResourceString(4248));
             QueryNothing(gridLookUpEdit查询值);
-            ItemCombo.EditValueChanged += new EventHandler(OnLookupValueChanged);
+            ItemCombo.EditValueChanged += new EventHandler(OnItemChanged);
             gridLookUpEdit查询值.EditValueChanged += new EventHandler(OnSettingsChanged);
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4670), (string)GetResourceString(37738)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4440), (string)GetResourceString(4542)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4474), (string)GetResourceString(37750)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4474), (string)GetResourceString(37762)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4452), (string)GetResourceString(4452)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4464), (string)GetResourceString(4566)));
-            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>((string)GetResourceString(4482), (string)GetResourceString(4578)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4670), GetResourceString(37738)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4440), GetResourceString(4542)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4474), GetResourceString(37750)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4474), GetResourceString(37762)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4452), GetResourceString(4452)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4464), GetResourceString(4566)));
+            ItemCombo.Properties.Items.Add(new BrideDex.Dev.KeyValuePairEx<string, string>(GetResourceString(4482), GetResourceString(4578)));
         }
 
 
@@ -247,30 +247,28 @@ namespace CashFlowManager.Report
             // With a field chosen, only that item's Key column is searched.
             if (ItemCombo.SelectedIndex >= 0)
             {
-                BrideDex.Dev.KeyValuePairEx<string, string> gu = ItemCombo.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>;
-                filter = String.Format((string)GetResourceString(4632), gu.Key, value);
-                return filter;
+                BrideDex.Dev.KeyValuePairEx<string, string> item = ItemCombo.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>;
+                return String.Format(GetResourceString(4632), item.Key, value);
             }
             string[] columns = new string[8];
-            columns[0] = (string)GetResourceString(4412);
-            columns[1] = (string)GetResourceString(4424);
-            columns[2] = (string)GetResourceString(4670);
-            columns[3] = (string)GetResourceString(4440);
-            columns[4] = (string)GetResourceString(4452);
-            columns[5] = (string)GetResourceString(4464);
-            columns[6] = (string)GetResourceString(4474);
-            columns[7] = (string)GetResourceString(4482);
+            columns[0] = GetResourceString(4412);
+            columns[1] = GetResourceString(4424);
+            columns[2] = GetResourceString(4670);
+            columns[3] = GetResourceString(4440);
+            columns[4] = GetResourceString(4452);
+            columns[5] = GetResourceString(4464);
+            columns[6] = GetResourceString(4474);
+            columns[7] = GetResourceString(4482);
             // With no field chosen, one clause is built for each of the eight columns and the
             // clauses are joined in sequence.
             foreach (var s in columns)
             {
-                filter += String.Format((string)GetResourceString(4490), s, value);
+                filter += String.Format(GetResourceString(4490), s, value);
             }
             // This drops the first three characters, which are the leading joiner of the first
             // clause. There are always eight clauses here, so the string is never shorter than
             // that.
-            filter = filter.Substring(3);
-            return filter;
+            return filter.Substring(3);
         }
     }
 }
