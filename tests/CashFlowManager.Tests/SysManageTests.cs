@@ -63,10 +63,10 @@ namespace CashFlowManager.Tests
                 {
                     Ui.OnDialog<dlgConfig>(dlg =>
                     {
-                        Ui.Find<CheckEdit>(dlg, "YqGCe2CwUn").Checked = false;      // 退出时提醒备份
-                        Ui.Find<TextEdit>(dlg, "e85aRoonua").Text = "东方贸易";       // 单位名称
-                        Ui.Find<CheckEdit>(dlg, "FlmaTmOpf3").Checked = true;       // 更改备份路径
-                        TextEdit path = Ui.Find<TextEdit>(dlg, "a0qaOPKtuP");
+                        Ui.Find<CheckEdit>(dlg, "chkAlarmBackup").Checked = false;      // 退出时提醒备份
+                        Ui.Find<TextEdit>(dlg, "txtAccountName").Text = "东方贸易";       // 单位名称
+                        Ui.Find<CheckEdit>(dlg, "chkChangeBackupPath").Checked = true;       // 更改备份路径
+                        TextEdit path = Ui.Find<TextEdit>(dlg, "txtBackupPath");
                         path.Text = Path.Combine(dir, "none");
                         SimpleButton ok = Ui.Find<SimpleButton>(dlg, "btnOK");
                         ok.PerformClick();
@@ -227,7 +227,7 @@ namespace CashFlowManager.Tests
                 dlgConfig config = new dlgConfig();
                 config.Show();
                 ShowPage(config, "tabSubject");
-                SimpleButton receipt = Ui.Find<SimpleButton>(config, "d54a3L6DGa");   // 收款单
+                SimpleButton receipt = Ui.Find<SimpleButton>(config, "btnSubject3");   // 收款单
                 Ui.OnDialog<dlgConfig_Rec>(dlg =>
                 {
                     TextEdit subject = Ui.Find<TextEdit>(dlg, "txtSubject");
@@ -250,8 +250,8 @@ namespace CashFlowManager.Tests
                 dlgConfig config = new dlgConfig();
                 config.Show();
                 ShowPage(config, "tabSubject");
-                Ui.Find<CheckEdit>(config, "tgaaVWNjnB").Checked = false;
-                SimpleButton receipt = Ui.Find<SimpleButton>(config, "d54a3L6DGa");
+                Ui.Find<CheckEdit>(config, "chkUseCustomBillConfig").Checked = false;
+                SimpleButton receipt = Ui.Find<SimpleButton>(config, "btnSubject3");
                 enabled = receipt.Enabled;
                 receipt.Text = "其他";
                 Ui.Find<SimpleButton>(config, "btnOK").PerformClick();

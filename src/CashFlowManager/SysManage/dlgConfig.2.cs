@@ -84,9 +84,9 @@ namespace CashFlowManager.SysManage
         }
         private void SyncDayComboState(object e, System.EventArgs f)
         {
-            // DayOfMonthCombo is enabled only while AILCH8WdaI is checked, and it follows that box
+            // DayOfMonthCombo is enabled only while chkUseAccountDay is checked, and it follows that box
             // on every change.
-            SetControlEnabled(DayOfMonthCombo, IsCheckEditChecked(AILCH8WdaI));
+            SetControlEnabled(DayOfMonthCombo, IsCheckEditChecked(chkUseAccountDay));
         }
         /// <summary>
         /// If ConfirmCheck is checked, this handler only clears it and creates no shortcut. A

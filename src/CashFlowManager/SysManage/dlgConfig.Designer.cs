@@ -29,68 +29,68 @@ namespace CashFlowManager.SysManage
             this.tabBill = new DevExpress.XtraTab.XtraTabPage();
             this.tabSubject = new DevExpress.XtraTab.XtraTabPage();
             this.tabGrid = new DevExpress.XtraTab.XtraTabPage();
-            this.bceayL7V6m = new DevExpress.XtraEditors.CheckEdit();
-            this.h2WalFkYsV = new DevExpress.XtraEditors.CheckEdit();
-            this.ji5Cn75CmN = new DevExpress.XtraEditors.CheckEdit();
-            this.qwNCBeMoPs = new DevExpress.XtraEditors.CheckEdit();
-            this.zHfCvlC9VB = new DevExpress.XtraEditors.CheckEdit();
-            this.DYGCc2rKmM = new DevExpress.XtraEditors.CheckEdit();
-            this.xE3CfnJ7kX = new DevExpress.XtraEditors.CheckEdit();
-            this.FCtCUZLWeK = new DevExpress.XtraEditors.CheckEdit();
-            this.YqGCe2CwUn = new DevExpress.XtraEditors.CheckEdit();
+            this.chkShowWelcome = new DevExpress.XtraEditors.CheckEdit();
+            this.chkShowHomepage = new DevExpress.XtraEditors.CheckEdit();
+            this.chkAutoSaveHomepageLayout = new DevExpress.XtraEditors.CheckEdit();
+            this.chkImeInform = new DevExpress.XtraEditors.CheckEdit();
+            this.chkInformCredit = new DevExpress.XtraEditors.CheckEdit();
+            this.chkNotClose = new DevExpress.XtraEditors.CheckEdit();
+            this.chkUpdateInform = new DevExpress.XtraEditors.CheckEdit();
+            this.chkAutorun = new DevExpress.XtraEditors.CheckEdit();
+            this.chkAlarmBackup = new DevExpress.XtraEditors.CheckEdit();
             this.ConfirmCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.FlmaTmOpf3 = new DevExpress.XtraEditors.CheckEdit();
+            this.chkChangeBackupPath = new DevExpress.XtraEditors.CheckEdit();
             this.lblBackupPath = new DevExpress.XtraEditors.LabelControl();
-            this.a0qaOPKtuP = new DevExpress.XtraEditors.TextEdit();
-            this.yE3asyP0LL = new DevExpress.XtraEditors.SimpleButton();
+            this.txtBackupPath = new DevExpress.XtraEditors.TextEdit();
+            this.btnBrowseBackupPath = new DevExpress.XtraEditors.SimpleButton();
             this.EnableSaveCheck = new DevExpress.XtraEditors.CheckEdit();
             this.ClearOnSaveCheck = new DevExpress.XtraEditors.CheckEdit();
             this.SaveButton = new DevExpress.XtraEditors.SimpleButton();
             this.lblAccountName = new DevExpress.XtraEditors.LabelControl();
-            this.e85aRoonua = new DevExpress.XtraEditors.TextEdit();
-            this.AILCH8WdaI = new DevExpress.XtraEditors.CheckEdit();
+            this.txtAccountName = new DevExpress.XtraEditors.TextEdit();
+            this.chkUseAccountDay = new DevExpress.XtraEditors.CheckEdit();
             this.lblAccountDay = new DevExpress.XtraEditors.LabelControl();
-            this.TB5CN1hfUm = new DevExpress.XtraEditors.SpinEdit();
+            this.spinAccountDay = new DevExpress.XtraEditors.SpinEdit();
             this.DayOfMonthCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblPrinter = new DevExpress.XtraEditors.LabelControl();
-            this.bipaupmkvA = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cbPrinter = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblMarginLeft = new DevExpress.XtraEditors.LabelControl();
-            this.r9Ma13pJ1L = new DevExpress.XtraEditors.CalcEdit();
+            this.calcMarginLeft = new DevExpress.XtraEditors.CalcEdit();
             this.lblMarginRight = new DevExpress.XtraEditors.LabelControl();
-            this.WZqadTgn56 = new DevExpress.XtraEditors.CalcEdit();
+            this.calcMarginRight = new DevExpress.XtraEditors.CalcEdit();
             this.lblMarginTop = new DevExpress.XtraEditors.LabelControl();
-            this.bbKCwPK3s6 = new DevExpress.XtraEditors.CalcEdit();
+            this.calcMarginTop = new DevExpress.XtraEditors.CalcEdit();
             this.lblMarginBottom = new DevExpress.XtraEditors.LabelControl();
-            this.bY0azgnlIR = new DevExpress.XtraEditors.CalcEdit();
+            this.calcMarginBottom = new DevExpress.XtraEditors.CalcEdit();
             this.lblBillPerson = new DevExpress.XtraEditors.LabelControl();
-            this.pNKaWmGiU1 = new DevExpress.XtraEditors.TextEdit();
-            this.uVMa641uNR = new DevExpress.XtraEditors.CheckEdit();
-            this.SInCxylBoq = new DevExpress.XtraEditors.CheckEdit();
-            this.jOFaiBhe5U = new DevExpress.XtraEditors.CheckEdit();
-            this.BtyCmr8JKa = new DevExpress.XtraEditors.CheckEdit();
-            this.kmraoFWwJE = new DevExpress.XtraEditors.CheckEdit();
-            this.tgaaVWNjnB = new DevExpress.XtraEditors.CheckEdit();
+            this.txtBillPerson = new DevExpress.XtraEditors.TextEdit();
+            this.chkPrintBillAfterSave = new DevExpress.XtraEditors.CheckEdit();
+            this.chkGenerateBillNo = new DevExpress.XtraEditors.CheckEdit();
+            this.chkShowBillTotal = new DevExpress.XtraEditors.CheckEdit();
+            this.chkHourTip = new DevExpress.XtraEditors.CheckEdit();
+            this.chkSaveBillSettings = new DevExpress.XtraEditors.CheckEdit();
+            this.chkUseCustomBillConfig = new DevExpress.XtraEditors.CheckEdit();
             this.lblSubject1 = new DevExpress.XtraEditors.LabelControl();
-            this.mqWaCRhEi1 = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSubject1 = new DevExpress.XtraEditors.SimpleButton();
             this.lblSubject2 = new DevExpress.XtraEditors.LabelControl();
-            this.Ff1aFCFBey = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSubject2 = new DevExpress.XtraEditors.SimpleButton();
             this.lblSubject3 = new DevExpress.XtraEditors.LabelControl();
-            this.d54a3L6DGa = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSubject3 = new DevExpress.XtraEditors.SimpleButton();
             this.lblSubject4 = new DevExpress.XtraEditors.LabelControl();
-            this.sIqaYIZgqG = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSubject4 = new DevExpress.XtraEditors.SimpleButton();
             this.lblSubject5 = new DevExpress.XtraEditors.LabelControl();
-            this.bOLapZZPiX = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSubject5 = new DevExpress.XtraEditors.SimpleButton();
             this.lblSubject6 = new DevExpress.XtraEditors.LabelControl();
-            this.riLaGBpaLc = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSubject6 = new DevExpress.XtraEditors.SimpleButton();
             this.lblSubject7 = new DevExpress.XtraEditors.LabelControl();
-            this.MbYaPEjRWx = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSubject7 = new DevExpress.XtraEditors.SimpleButton();
             this.lblSubject8 = new DevExpress.XtraEditors.LabelControl();
-            this.fDLaaPZLKE = new DevExpress.XtraEditors.SimpleButton();
-            this.toPCZ1SwFG = new DevExpress.XtraEditors.CheckEdit();
-            this.zv8C5L3GVI = new DevExpress.XtraEditors.CheckEdit();
-            this.JyYC40kEGR = new DevExpress.XtraEditors.CheckEdit();
+            this.btnSubject8 = new DevExpress.XtraEditors.SimpleButton();
+            this.chkImmediateRefresh = new DevExpress.XtraEditors.CheckEdit();
+            this.chkHideDateColumnTime = new DevExpress.XtraEditors.CheckEdit();
+            this.chkGridColumnHeaderFilter = new DevExpress.XtraEditors.CheckEdit();
             this.lblTagColor = new DevExpress.XtraEditors.LabelControl();
-            this.ASKaKlQb81 = new DevExpress.XtraEditors.ColorEdit();
+            this.clrTag = new DevExpress.XtraEditors.ColorEdit();
             this.btnTagColor = new DevExpress.XtraEditors.SimpleButton();
             this.btnCustomField = new DevExpress.XtraEditors.SimpleButton();
             this.labelHelp = new DevExpress.XtraEditors.LabelControl();
@@ -119,20 +119,20 @@ namespace CashFlowManager.SysManage
             // 
             // tabBasic
             // 
-            this.tabBasic.Controls.Add(this.bceayL7V6m);
-            this.tabBasic.Controls.Add(this.h2WalFkYsV);
-            this.tabBasic.Controls.Add(this.ji5Cn75CmN);
-            this.tabBasic.Controls.Add(this.qwNCBeMoPs);
-            this.tabBasic.Controls.Add(this.zHfCvlC9VB);
-            this.tabBasic.Controls.Add(this.DYGCc2rKmM);
-            this.tabBasic.Controls.Add(this.xE3CfnJ7kX);
-            this.tabBasic.Controls.Add(this.FCtCUZLWeK);
-            this.tabBasic.Controls.Add(this.YqGCe2CwUn);
+            this.tabBasic.Controls.Add(this.chkShowWelcome);
+            this.tabBasic.Controls.Add(this.chkShowHomepage);
+            this.tabBasic.Controls.Add(this.chkAutoSaveHomepageLayout);
+            this.tabBasic.Controls.Add(this.chkImeInform);
+            this.tabBasic.Controls.Add(this.chkInformCredit);
+            this.tabBasic.Controls.Add(this.chkNotClose);
+            this.tabBasic.Controls.Add(this.chkUpdateInform);
+            this.tabBasic.Controls.Add(this.chkAutorun);
+            this.tabBasic.Controls.Add(this.chkAlarmBackup);
             this.tabBasic.Controls.Add(this.ConfirmCheck);
-            this.tabBasic.Controls.Add(this.FlmaTmOpf3);
+            this.tabBasic.Controls.Add(this.chkChangeBackupPath);
             this.tabBasic.Controls.Add(this.lblBackupPath);
-            this.tabBasic.Controls.Add(this.a0qaOPKtuP);
-            this.tabBasic.Controls.Add(this.yE3asyP0LL);
+            this.tabBasic.Controls.Add(this.txtBackupPath);
+            this.tabBasic.Controls.Add(this.btnBrowseBackupPath);
             this.tabBasic.Controls.Add(this.EnableSaveCheck);
             this.tabBasic.Controls.Add(this.ClearOnSaveCheck);
             this.tabBasic.Controls.Add(this.SaveButton);
@@ -140,79 +140,79 @@ namespace CashFlowManager.SysManage
             this.tabBasic.Size = new System.Drawing.Size(448, 323);
             this.tabBasic.Text = "基本设置";
             // 
-            // bceayL7V6m
+            // chkShowWelcome
             // 
-            this.bceayL7V6m.Properties.Caption = "启动时显示欢迎页";
-            this.bceayL7V6m.Properties.RadioGroupIndex = 0;
-            this.bceayL7V6m.Location = new System.Drawing.Point(15, 15);
-            this.bceayL7V6m.Name = "bceayL7V6m";
-            this.bceayL7V6m.Size = new System.Drawing.Size(200, 19);
-            this.bceayL7V6m.TabIndex = 0;
+            this.chkShowWelcome.Properties.Caption = "启动时显示欢迎页";
+            this.chkShowWelcome.Properties.RadioGroupIndex = 0;
+            this.chkShowWelcome.Location = new System.Drawing.Point(15, 15);
+            this.chkShowWelcome.Name = "chkShowWelcome";
+            this.chkShowWelcome.Size = new System.Drawing.Size(200, 19);
+            this.chkShowWelcome.TabIndex = 0;
             // 
-            // h2WalFkYsV
+            // chkShowHomepage
             // 
-            this.h2WalFkYsV.Properties.Caption = "启动时显示首页";
-            this.h2WalFkYsV.Properties.RadioGroupIndex = 0;
-            this.h2WalFkYsV.Location = new System.Drawing.Point(230, 15);
-            this.h2WalFkYsV.Name = "h2WalFkYsV";
-            this.h2WalFkYsV.Size = new System.Drawing.Size(200, 19);
-            this.h2WalFkYsV.TabIndex = 1;
+            this.chkShowHomepage.Properties.Caption = "启动时显示首页";
+            this.chkShowHomepage.Properties.RadioGroupIndex = 0;
+            this.chkShowHomepage.Location = new System.Drawing.Point(230, 15);
+            this.chkShowHomepage.Name = "chkShowHomepage";
+            this.chkShowHomepage.Size = new System.Drawing.Size(200, 19);
+            this.chkShowHomepage.TabIndex = 1;
             // 
-            // ji5Cn75CmN
+            // chkAutoSaveHomepageLayout
             // 
-            this.ji5Cn75CmN.Properties.Caption = "自动保存首页布局";
-            this.ji5Cn75CmN.Location = new System.Drawing.Point(15, 42);
-            this.ji5Cn75CmN.Name = "ji5Cn75CmN";
-            this.ji5Cn75CmN.Size = new System.Drawing.Size(200, 19);
-            this.ji5Cn75CmN.TabIndex = 2;
+            this.chkAutoSaveHomepageLayout.Properties.Caption = "自动保存首页布局";
+            this.chkAutoSaveHomepageLayout.Location = new System.Drawing.Point(15, 42);
+            this.chkAutoSaveHomepageLayout.Name = "chkAutoSaveHomepageLayout";
+            this.chkAutoSaveHomepageLayout.Size = new System.Drawing.Size(200, 19);
+            this.chkAutoSaveHomepageLayout.TabIndex = 2;
             // 
-            // qwNCBeMoPs
+            // chkImeInform
             // 
-            this.qwNCBeMoPs.Properties.Caption = "提示安装输入法补丁";
-            this.qwNCBeMoPs.Location = new System.Drawing.Point(230, 42);
-            this.qwNCBeMoPs.Name = "qwNCBeMoPs";
-            this.qwNCBeMoPs.Size = new System.Drawing.Size(200, 19);
-            this.qwNCBeMoPs.TabIndex = 3;
+            this.chkImeInform.Properties.Caption = "提示安装输入法补丁";
+            this.chkImeInform.Location = new System.Drawing.Point(230, 42);
+            this.chkImeInform.Name = "chkImeInform";
+            this.chkImeInform.Size = new System.Drawing.Size(200, 19);
+            this.chkImeInform.TabIndex = 3;
             // 
-            // zHfCvlC9VB
+            // chkInformCredit
             // 
-            this.zHfCvlC9VB.Properties.Caption = "超出信用额度时提醒";
-            this.zHfCvlC9VB.Location = new System.Drawing.Point(15, 69);
-            this.zHfCvlC9VB.Name = "zHfCvlC9VB";
-            this.zHfCvlC9VB.Size = new System.Drawing.Size(200, 19);
-            this.zHfCvlC9VB.TabIndex = 4;
+            this.chkInformCredit.Properties.Caption = "超出信用额度时提醒";
+            this.chkInformCredit.Location = new System.Drawing.Point(15, 69);
+            this.chkInformCredit.Name = "chkInformCredit";
+            this.chkInformCredit.Size = new System.Drawing.Size(200, 19);
+            this.chkInformCredit.TabIndex = 4;
             // 
-            // DYGCc2rKmM
+            // chkNotClose
             // 
-            this.DYGCc2rKmM.Properties.Caption = "关闭窗口时不退出程序";
-            this.DYGCc2rKmM.Location = new System.Drawing.Point(230, 69);
-            this.DYGCc2rKmM.Name = "DYGCc2rKmM";
-            this.DYGCc2rKmM.Size = new System.Drawing.Size(200, 19);
-            this.DYGCc2rKmM.TabIndex = 5;
+            this.chkNotClose.Properties.Caption = "关闭窗口时不退出程序";
+            this.chkNotClose.Location = new System.Drawing.Point(230, 69);
+            this.chkNotClose.Name = "chkNotClose";
+            this.chkNotClose.Size = new System.Drawing.Size(200, 19);
+            this.chkNotClose.TabIndex = 5;
             // 
-            // xE3CfnJ7kX
+            // chkUpdateInform
             // 
-            this.xE3CfnJ7kX.Properties.Caption = "启动时检查更新";
-            this.xE3CfnJ7kX.Location = new System.Drawing.Point(15, 96);
-            this.xE3CfnJ7kX.Name = "xE3CfnJ7kX";
-            this.xE3CfnJ7kX.Size = new System.Drawing.Size(200, 19);
-            this.xE3CfnJ7kX.TabIndex = 6;
+            this.chkUpdateInform.Properties.Caption = "启动时检查更新";
+            this.chkUpdateInform.Location = new System.Drawing.Point(15, 96);
+            this.chkUpdateInform.Name = "chkUpdateInform";
+            this.chkUpdateInform.Size = new System.Drawing.Size(200, 19);
+            this.chkUpdateInform.TabIndex = 6;
             // 
-            // FCtCUZLWeK
+            // chkAutorun
             // 
-            this.FCtCUZLWeK.Properties.Caption = "开机自动运行";
-            this.FCtCUZLWeK.Location = new System.Drawing.Point(230, 96);
-            this.FCtCUZLWeK.Name = "FCtCUZLWeK";
-            this.FCtCUZLWeK.Size = new System.Drawing.Size(200, 19);
-            this.FCtCUZLWeK.TabIndex = 7;
+            this.chkAutorun.Properties.Caption = "开机自动运行";
+            this.chkAutorun.Location = new System.Drawing.Point(230, 96);
+            this.chkAutorun.Name = "chkAutorun";
+            this.chkAutorun.Size = new System.Drawing.Size(200, 19);
+            this.chkAutorun.TabIndex = 7;
             // 
-            // YqGCe2CwUn
+            // chkAlarmBackup
             // 
-            this.YqGCe2CwUn.Properties.Caption = "退出时提醒备份";
-            this.YqGCe2CwUn.Location = new System.Drawing.Point(15, 123);
-            this.YqGCe2CwUn.Name = "YqGCe2CwUn";
-            this.YqGCe2CwUn.Size = new System.Drawing.Size(200, 19);
-            this.YqGCe2CwUn.TabIndex = 8;
+            this.chkAlarmBackup.Properties.Caption = "退出时提醒备份";
+            this.chkAlarmBackup.Location = new System.Drawing.Point(15, 123);
+            this.chkAlarmBackup.Name = "chkAlarmBackup";
+            this.chkAlarmBackup.Size = new System.Drawing.Size(200, 19);
+            this.chkAlarmBackup.TabIndex = 8;
             // 
             // ConfirmCheck
             // 
@@ -223,14 +223,14 @@ namespace CashFlowManager.SysManage
             this.ConfirmCheck.TabIndex = 9;
             this.ConfirmCheck.CheckedChanged += new System.EventHandler(this.ConfirmAndUncheck);
             // 
-            // FlmaTmOpf3
+            // chkChangeBackupPath
             // 
-            this.FlmaTmOpf3.Properties.Caption = "更改备份路径";
-            this.FlmaTmOpf3.Location = new System.Drawing.Point(15, 160);
-            this.FlmaTmOpf3.Name = "FlmaTmOpf3";
-            this.FlmaTmOpf3.Size = new System.Drawing.Size(200, 19);
-            this.FlmaTmOpf3.TabIndex = 10;
-            this.FlmaTmOpf3.CheckedChanged += new System.EventHandler(this.SyncEnabledState);
+            this.chkChangeBackupPath.Properties.Caption = "更改备份路径";
+            this.chkChangeBackupPath.Location = new System.Drawing.Point(15, 160);
+            this.chkChangeBackupPath.Name = "chkChangeBackupPath";
+            this.chkChangeBackupPath.Size = new System.Drawing.Size(200, 19);
+            this.chkChangeBackupPath.TabIndex = 10;
+            this.chkChangeBackupPath.CheckedChanged += new System.EventHandler(this.SyncEnabledState);
             // 
             // lblBackupPath
             // 
@@ -240,21 +240,21 @@ namespace CashFlowManager.SysManage
             this.lblBackupPath.TabIndex = 11;
             this.lblBackupPath.Text = "备份路径";
             // 
-            // a0qaOPKtuP
+            // txtBackupPath
             // 
-            this.a0qaOPKtuP.Location = new System.Drawing.Point(80, 188);
-            this.a0qaOPKtuP.Name = "a0qaOPKtuP";
-            this.a0qaOPKtuP.Size = new System.Drawing.Size(270, 21);
-            this.a0qaOPKtuP.TabIndex = 12;
+            this.txtBackupPath.Location = new System.Drawing.Point(80, 188);
+            this.txtBackupPath.Name = "txtBackupPath";
+            this.txtBackupPath.Size = new System.Drawing.Size(270, 21);
+            this.txtBackupPath.TabIndex = 12;
             // 
-            // yE3asyP0LL
+            // btnBrowseBackupPath
             // 
-            this.yE3asyP0LL.Location = new System.Drawing.Point(358, 187);
-            this.yE3asyP0LL.Name = "yE3asyP0LL";
-            this.yE3asyP0LL.Size = new System.Drawing.Size(70, 23);
-            this.yE3asyP0LL.TabIndex = 13;
-            this.yE3asyP0LL.Text = "浏览...";
-            this.yE3asyP0LL.Click += new System.EventHandler(this.BrowseBackupPath);
+            this.btnBrowseBackupPath.Location = new System.Drawing.Point(358, 187);
+            this.btnBrowseBackupPath.Name = "btnBrowseBackupPath";
+            this.btnBrowseBackupPath.Size = new System.Drawing.Size(70, 23);
+            this.btnBrowseBackupPath.TabIndex = 13;
+            this.btnBrowseBackupPath.Text = "浏览...";
+            this.btnBrowseBackupPath.Click += new System.EventHandler(this.BrowseBackupPath);
             // 
             // EnableSaveCheck
             // 
@@ -286,10 +286,10 @@ namespace CashFlowManager.SysManage
             // tabOrg
             // 
             this.tabOrg.Controls.Add(this.lblAccountName);
-            this.tabOrg.Controls.Add(this.e85aRoonua);
-            this.tabOrg.Controls.Add(this.AILCH8WdaI);
+            this.tabOrg.Controls.Add(this.txtAccountName);
+            this.tabOrg.Controls.Add(this.chkUseAccountDay);
             this.tabOrg.Controls.Add(this.lblAccountDay);
-            this.tabOrg.Controls.Add(this.TB5CN1hfUm);
+            this.tabOrg.Controls.Add(this.spinAccountDay);
             this.tabOrg.Controls.Add(this.DayOfMonthCombo);
             this.tabOrg.Name = "tabOrg";
             this.tabOrg.Size = new System.Drawing.Size(448, 323);
@@ -303,21 +303,21 @@ namespace CashFlowManager.SysManage
             this.lblAccountName.TabIndex = 0;
             this.lblAccountName.Text = "单位名称";
             // 
-            // e85aRoonua
+            // txtAccountName
             // 
-            this.e85aRoonua.Location = new System.Drawing.Point(80, 15);
-            this.e85aRoonua.Name = "e85aRoonua";
-            this.e85aRoonua.Size = new System.Drawing.Size(350, 21);
-            this.e85aRoonua.TabIndex = 1;
+            this.txtAccountName.Location = new System.Drawing.Point(80, 15);
+            this.txtAccountName.Name = "txtAccountName";
+            this.txtAccountName.Size = new System.Drawing.Size(350, 21);
+            this.txtAccountName.TabIndex = 1;
             // 
-            // AILCH8WdaI
+            // chkUseAccountDay
             // 
-            this.AILCH8WdaI.Properties.Caption = "使用结账日";
-            this.AILCH8WdaI.Location = new System.Drawing.Point(15, 50);
-            this.AILCH8WdaI.Name = "AILCH8WdaI";
-            this.AILCH8WdaI.Size = new System.Drawing.Size(200, 19);
-            this.AILCH8WdaI.TabIndex = 2;
-            this.AILCH8WdaI.CheckedChanged += new System.EventHandler(this.SyncDayComboState);
+            this.chkUseAccountDay.Properties.Caption = "使用结账日";
+            this.chkUseAccountDay.Location = new System.Drawing.Point(15, 50);
+            this.chkUseAccountDay.Name = "chkUseAccountDay";
+            this.chkUseAccountDay.Size = new System.Drawing.Size(200, 19);
+            this.chkUseAccountDay.TabIndex = 2;
+            this.chkUseAccountDay.CheckedChanged += new System.EventHandler(this.SyncDayComboState);
             // 
             // lblAccountDay
             // 
@@ -327,15 +327,15 @@ namespace CashFlowManager.SysManage
             this.lblAccountDay.TabIndex = 3;
             this.lblAccountDay.Text = "结账日";
             // 
-            // TB5CN1hfUm
+            // spinAccountDay
             // 
-            this.TB5CN1hfUm.Properties.IsFloatValue = false;
-            this.TB5CN1hfUm.Properties.MaxValue = new decimal(28);
-            this.TB5CN1hfUm.Properties.MinValue = new decimal(1);
-            this.TB5CN1hfUm.Location = new System.Drawing.Point(80, 80);
-            this.TB5CN1hfUm.Name = "TB5CN1hfUm";
-            this.TB5CN1hfUm.Size = new System.Drawing.Size(80, 21);
-            this.TB5CN1hfUm.TabIndex = 4;
+            this.spinAccountDay.Properties.IsFloatValue = false;
+            this.spinAccountDay.Properties.MaxValue = new decimal(28);
+            this.spinAccountDay.Properties.MinValue = new decimal(1);
+            this.spinAccountDay.Location = new System.Drawing.Point(80, 80);
+            this.spinAccountDay.Name = "spinAccountDay";
+            this.spinAccountDay.Size = new System.Drawing.Size(80, 21);
+            this.spinAccountDay.TabIndex = 4;
             // 
             // DayOfMonthCombo
             // 
@@ -349,22 +349,22 @@ namespace CashFlowManager.SysManage
             // tabBill
             // 
             this.tabBill.Controls.Add(this.lblPrinter);
-            this.tabBill.Controls.Add(this.bipaupmkvA);
+            this.tabBill.Controls.Add(this.cbPrinter);
             this.tabBill.Controls.Add(this.lblMarginLeft);
-            this.tabBill.Controls.Add(this.r9Ma13pJ1L);
+            this.tabBill.Controls.Add(this.calcMarginLeft);
             this.tabBill.Controls.Add(this.lblMarginRight);
-            this.tabBill.Controls.Add(this.WZqadTgn56);
+            this.tabBill.Controls.Add(this.calcMarginRight);
             this.tabBill.Controls.Add(this.lblMarginTop);
-            this.tabBill.Controls.Add(this.bbKCwPK3s6);
+            this.tabBill.Controls.Add(this.calcMarginTop);
             this.tabBill.Controls.Add(this.lblMarginBottom);
-            this.tabBill.Controls.Add(this.bY0azgnlIR);
+            this.tabBill.Controls.Add(this.calcMarginBottom);
             this.tabBill.Controls.Add(this.lblBillPerson);
-            this.tabBill.Controls.Add(this.pNKaWmGiU1);
-            this.tabBill.Controls.Add(this.uVMa641uNR);
-            this.tabBill.Controls.Add(this.SInCxylBoq);
-            this.tabBill.Controls.Add(this.jOFaiBhe5U);
-            this.tabBill.Controls.Add(this.BtyCmr8JKa);
-            this.tabBill.Controls.Add(this.kmraoFWwJE);
+            this.tabBill.Controls.Add(this.txtBillPerson);
+            this.tabBill.Controls.Add(this.chkPrintBillAfterSave);
+            this.tabBill.Controls.Add(this.chkGenerateBillNo);
+            this.tabBill.Controls.Add(this.chkShowBillTotal);
+            this.tabBill.Controls.Add(this.chkHourTip);
+            this.tabBill.Controls.Add(this.chkSaveBillSettings);
             this.tabBill.Name = "tabBill";
             this.tabBill.Size = new System.Drawing.Size(448, 323);
             this.tabBill.Text = "单据设置";
@@ -377,12 +377,12 @@ namespace CashFlowManager.SysManage
             this.lblPrinter.TabIndex = 0;
             this.lblPrinter.Text = "打印机";
             // 
-            // bipaupmkvA
+            // cbPrinter
             // 
-            this.bipaupmkvA.Location = new System.Drawing.Point(100, 15);
-            this.bipaupmkvA.Name = "bipaupmkvA";
-            this.bipaupmkvA.Size = new System.Drawing.Size(330, 21);
-            this.bipaupmkvA.TabIndex = 1;
+            this.cbPrinter.Location = new System.Drawing.Point(100, 15);
+            this.cbPrinter.Name = "cbPrinter";
+            this.cbPrinter.Size = new System.Drawing.Size(330, 21);
+            this.cbPrinter.TabIndex = 1;
             // 
             // lblMarginLeft
             // 
@@ -392,14 +392,14 @@ namespace CashFlowManager.SysManage
             this.lblMarginLeft.TabIndex = 2;
             this.lblMarginLeft.Text = "左边距(英寸)";
             // 
-            // r9Ma13pJ1L
+            // calcMarginLeft
             // 
-            this.r9Ma13pJ1L.Properties.Precision = 2;
-            this.r9Ma13pJ1L.Location = new System.Drawing.Point(100, 49);
-            this.r9Ma13pJ1L.Name = "r9Ma13pJ1L";
-            this.r9Ma13pJ1L.Size = new System.Drawing.Size(100, 21);
-            this.r9Ma13pJ1L.TabIndex = 3;
-            this.r9Ma13pJ1L.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.calcMarginLeft.Properties.Precision = 2;
+            this.calcMarginLeft.Location = new System.Drawing.Point(100, 49);
+            this.calcMarginLeft.Name = "calcMarginLeft";
+            this.calcMarginLeft.Size = new System.Drawing.Size(100, 21);
+            this.calcMarginLeft.TabIndex = 3;
+            this.calcMarginLeft.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
             // 
             // lblMarginRight
             // 
@@ -409,14 +409,14 @@ namespace CashFlowManager.SysManage
             this.lblMarginRight.TabIndex = 4;
             this.lblMarginRight.Text = "右边距(英寸)";
             // 
-            // WZqadTgn56
+            // calcMarginRight
             // 
-            this.WZqadTgn56.Properties.Precision = 2;
-            this.WZqadTgn56.Location = new System.Drawing.Point(315, 49);
-            this.WZqadTgn56.Name = "WZqadTgn56";
-            this.WZqadTgn56.Size = new System.Drawing.Size(100, 21);
-            this.WZqadTgn56.TabIndex = 5;
-            this.WZqadTgn56.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.calcMarginRight.Properties.Precision = 2;
+            this.calcMarginRight.Location = new System.Drawing.Point(315, 49);
+            this.calcMarginRight.Name = "calcMarginRight";
+            this.calcMarginRight.Size = new System.Drawing.Size(100, 21);
+            this.calcMarginRight.TabIndex = 5;
+            this.calcMarginRight.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
             // 
             // lblMarginTop
             // 
@@ -426,14 +426,14 @@ namespace CashFlowManager.SysManage
             this.lblMarginTop.TabIndex = 6;
             this.lblMarginTop.Text = "上边距(英寸)";
             // 
-            // bbKCwPK3s6
+            // calcMarginTop
             // 
-            this.bbKCwPK3s6.Properties.Precision = 2;
-            this.bbKCwPK3s6.Location = new System.Drawing.Point(100, 76);
-            this.bbKCwPK3s6.Name = "bbKCwPK3s6";
-            this.bbKCwPK3s6.Size = new System.Drawing.Size(100, 21);
-            this.bbKCwPK3s6.TabIndex = 7;
-            this.bbKCwPK3s6.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.calcMarginTop.Properties.Precision = 2;
+            this.calcMarginTop.Location = new System.Drawing.Point(100, 76);
+            this.calcMarginTop.Name = "calcMarginTop";
+            this.calcMarginTop.Size = new System.Drawing.Size(100, 21);
+            this.calcMarginTop.TabIndex = 7;
+            this.calcMarginTop.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
             // 
             // lblMarginBottom
             // 
@@ -443,14 +443,14 @@ namespace CashFlowManager.SysManage
             this.lblMarginBottom.TabIndex = 8;
             this.lblMarginBottom.Text = "下边距(英寸)";
             // 
-            // bY0azgnlIR
+            // calcMarginBottom
             // 
-            this.bY0azgnlIR.Properties.Precision = 2;
-            this.bY0azgnlIR.Location = new System.Drawing.Point(315, 76);
-            this.bY0azgnlIR.Name = "bY0azgnlIR";
-            this.bY0azgnlIR.Size = new System.Drawing.Size(100, 21);
-            this.bY0azgnlIR.TabIndex = 9;
-            this.bY0azgnlIR.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.calcMarginBottom.Properties.Precision = 2;
+            this.calcMarginBottom.Location = new System.Drawing.Point(315, 76);
+            this.calcMarginBottom.Name = "calcMarginBottom";
+            this.calcMarginBottom.Size = new System.Drawing.Size(100, 21);
+            this.calcMarginBottom.TabIndex = 9;
+            this.calcMarginBottom.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
             // 
             // lblBillPerson
             // 
@@ -460,86 +460,86 @@ namespace CashFlowManager.SysManage
             this.lblBillPerson.TabIndex = 10;
             this.lblBillPerson.Text = "默认经手人";
             // 
-            // pNKaWmGiU1
+            // txtBillPerson
             // 
-            this.pNKaWmGiU1.Location = new System.Drawing.Point(100, 110);
-            this.pNKaWmGiU1.Name = "pNKaWmGiU1";
-            this.pNKaWmGiU1.Size = new System.Drawing.Size(150, 21);
-            this.pNKaWmGiU1.TabIndex = 11;
-            this.pNKaWmGiU1.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.txtBillPerson.Location = new System.Drawing.Point(100, 110);
+            this.txtBillPerson.Name = "txtBillPerson";
+            this.txtBillPerson.Size = new System.Drawing.Size(150, 21);
+            this.txtBillPerson.TabIndex = 11;
+            this.txtBillPerson.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
             // 
-            // uVMa641uNR
+            // chkPrintBillAfterSave
             // 
-            this.uVMa641uNR.Properties.Caption = "保存后打印单据";
-            this.uVMa641uNR.Location = new System.Drawing.Point(15, 145);
-            this.uVMa641uNR.Name = "uVMa641uNR";
-            this.uVMa641uNR.Size = new System.Drawing.Size(200, 19);
-            this.uVMa641uNR.TabIndex = 12;
-            this.uVMa641uNR.CheckedChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.chkPrintBillAfterSave.Properties.Caption = "保存后打印单据";
+            this.chkPrintBillAfterSave.Location = new System.Drawing.Point(15, 145);
+            this.chkPrintBillAfterSave.Name = "chkPrintBillAfterSave";
+            this.chkPrintBillAfterSave.Size = new System.Drawing.Size(200, 19);
+            this.chkPrintBillAfterSave.TabIndex = 12;
+            this.chkPrintBillAfterSave.CheckedChanged += new System.EventHandler(this.ActivateOnLoad);
             // 
-            // SInCxylBoq
+            // chkGenerateBillNo
             // 
-            this.SInCxylBoq.Properties.Caption = "自动生成单据编号";
-            this.SInCxylBoq.Location = new System.Drawing.Point(230, 145);
-            this.SInCxylBoq.Name = "SInCxylBoq";
-            this.SInCxylBoq.Size = new System.Drawing.Size(200, 19);
-            this.SInCxylBoq.TabIndex = 13;
+            this.chkGenerateBillNo.Properties.Caption = "自动生成单据编号";
+            this.chkGenerateBillNo.Location = new System.Drawing.Point(230, 145);
+            this.chkGenerateBillNo.Name = "chkGenerateBillNo";
+            this.chkGenerateBillNo.Size = new System.Drawing.Size(200, 19);
+            this.chkGenerateBillNo.TabIndex = 13;
             // 
-            // jOFaiBhe5U
+            // chkShowBillTotal
             // 
-            this.jOFaiBhe5U.Properties.Caption = "单据显示合计";
-            this.jOFaiBhe5U.Location = new System.Drawing.Point(15, 172);
-            this.jOFaiBhe5U.Name = "jOFaiBhe5U";
-            this.jOFaiBhe5U.Size = new System.Drawing.Size(200, 19);
-            this.jOFaiBhe5U.TabIndex = 14;
+            this.chkShowBillTotal.Properties.Caption = "单据显示合计";
+            this.chkShowBillTotal.Location = new System.Drawing.Point(15, 172);
+            this.chkShowBillTotal.Name = "chkShowBillTotal";
+            this.chkShowBillTotal.Size = new System.Drawing.Size(200, 19);
+            this.chkShowBillTotal.TabIndex = 14;
             // 
-            // BtyCmr8JKa
+            // chkHourTip
             // 
-            this.BtyCmr8JKa.Properties.Caption = "整点提示";
-            this.BtyCmr8JKa.Location = new System.Drawing.Point(230, 172);
-            this.BtyCmr8JKa.Name = "BtyCmr8JKa";
-            this.BtyCmr8JKa.Size = new System.Drawing.Size(200, 19);
-            this.BtyCmr8JKa.TabIndex = 15;
+            this.chkHourTip.Properties.Caption = "整点提示";
+            this.chkHourTip.Location = new System.Drawing.Point(230, 172);
+            this.chkHourTip.Name = "chkHourTip";
+            this.chkHourTip.Size = new System.Drawing.Size(200, 19);
+            this.chkHourTip.TabIndex = 15;
             // 
-            // kmraoFWwJE
+            // chkSaveBillSettings
             // 
-            this.kmraoFWwJE.Properties.Caption = "保存打印机以外的单据设置";
-            this.kmraoFWwJE.Location = new System.Drawing.Point(15, 205);
-            this.kmraoFWwJE.Name = "kmraoFWwJE";
-            this.kmraoFWwJE.Size = new System.Drawing.Size(260, 19);
-            this.kmraoFWwJE.TabIndex = 16;
+            this.chkSaveBillSettings.Properties.Caption = "保存打印机以外的单据设置";
+            this.chkSaveBillSettings.Location = new System.Drawing.Point(15, 205);
+            this.chkSaveBillSettings.Name = "chkSaveBillSettings";
+            this.chkSaveBillSettings.Size = new System.Drawing.Size(260, 19);
+            this.chkSaveBillSettings.TabIndex = 16;
             // 
             // tabSubject
             // 
-            this.tabSubject.Controls.Add(this.tgaaVWNjnB);
+            this.tabSubject.Controls.Add(this.chkUseCustomBillConfig);
             this.tabSubject.Controls.Add(this.lblSubject1);
-            this.tabSubject.Controls.Add(this.mqWaCRhEi1);
+            this.tabSubject.Controls.Add(this.btnSubject1);
             this.tabSubject.Controls.Add(this.lblSubject2);
-            this.tabSubject.Controls.Add(this.Ff1aFCFBey);
+            this.tabSubject.Controls.Add(this.btnSubject2);
             this.tabSubject.Controls.Add(this.lblSubject3);
-            this.tabSubject.Controls.Add(this.d54a3L6DGa);
+            this.tabSubject.Controls.Add(this.btnSubject3);
             this.tabSubject.Controls.Add(this.lblSubject4);
-            this.tabSubject.Controls.Add(this.sIqaYIZgqG);
+            this.tabSubject.Controls.Add(this.btnSubject4);
             this.tabSubject.Controls.Add(this.lblSubject5);
-            this.tabSubject.Controls.Add(this.bOLapZZPiX);
+            this.tabSubject.Controls.Add(this.btnSubject5);
             this.tabSubject.Controls.Add(this.lblSubject6);
-            this.tabSubject.Controls.Add(this.riLaGBpaLc);
+            this.tabSubject.Controls.Add(this.btnSubject6);
             this.tabSubject.Controls.Add(this.lblSubject7);
-            this.tabSubject.Controls.Add(this.MbYaPEjRWx);
+            this.tabSubject.Controls.Add(this.btnSubject7);
             this.tabSubject.Controls.Add(this.lblSubject8);
-            this.tabSubject.Controls.Add(this.fDLaaPZLKE);
+            this.tabSubject.Controls.Add(this.btnSubject8);
             this.tabSubject.Name = "tabSubject";
             this.tabSubject.Size = new System.Drawing.Size(448, 323);
             this.tabSubject.Text = "单据科目";
             // 
-            // tgaaVWNjnB
+            // chkUseCustomBillConfig
             // 
-            this.tgaaVWNjnB.Properties.Caption = "使用自定义单据科目";
-            this.tgaaVWNjnB.Location = new System.Drawing.Point(15, 15);
-            this.tgaaVWNjnB.Name = "tgaaVWNjnB";
-            this.tgaaVWNjnB.Size = new System.Drawing.Size(200, 19);
-            this.tgaaVWNjnB.TabIndex = 0;
-            this.tgaaVWNjnB.CheckedChanged += new System.EventHandler(this.OnRestoreDefaultsClick);
+            this.chkUseCustomBillConfig.Properties.Caption = "使用自定义单据科目";
+            this.chkUseCustomBillConfig.Location = new System.Drawing.Point(15, 15);
+            this.chkUseCustomBillConfig.Name = "chkUseCustomBillConfig";
+            this.chkUseCustomBillConfig.Size = new System.Drawing.Size(200, 19);
+            this.chkUseCustomBillConfig.TabIndex = 0;
+            this.chkUseCustomBillConfig.CheckedChanged += new System.EventHandler(this.OnRestoreDefaultsClick);
             // 
             // lblSubject1
             // 
@@ -549,14 +549,14 @@ namespace CashFlowManager.SysManage
             this.lblSubject1.TabIndex = 1;
             this.lblSubject1.Text = "进货单";
             // 
-            // mqWaCRhEi1
+            // btnSubject1
             // 
-            this.mqWaCRhEi1.Location = new System.Drawing.Point(90, 50);
-            this.mqWaCRhEi1.Name = "mqWaCRhEi1";
-            this.mqWaCRhEi1.Size = new System.Drawing.Size(120, 23);
-            this.mqWaCRhEi1.TabIndex = 2;
-            this.mqWaCRhEi1.Text = "";
-            this.mqWaCRhEi1.Click += new System.EventHandler(this.OpenInputBillConfig);
+            this.btnSubject1.Location = new System.Drawing.Point(90, 50);
+            this.btnSubject1.Name = "btnSubject1";
+            this.btnSubject1.Size = new System.Drawing.Size(120, 23);
+            this.btnSubject1.TabIndex = 2;
+            this.btnSubject1.Text = "";
+            this.btnSubject1.Click += new System.EventHandler(this.OpenInputBillConfig);
             // 
             // lblSubject2
             // 
@@ -566,14 +566,14 @@ namespace CashFlowManager.SysManage
             this.lblSubject2.TabIndex = 3;
             this.lblSubject2.Text = "出货单";
             // 
-            // Ff1aFCFBey
+            // btnSubject2
             // 
-            this.Ff1aFCFBey.Location = new System.Drawing.Point(90, 80);
-            this.Ff1aFCFBey.Name = "Ff1aFCFBey";
-            this.Ff1aFCFBey.Size = new System.Drawing.Size(120, 23);
-            this.Ff1aFCFBey.TabIndex = 4;
-            this.Ff1aFCFBey.Text = "";
-            this.Ff1aFCFBey.Click += new System.EventHandler(this.OpenOutputBillConfig);
+            this.btnSubject2.Location = new System.Drawing.Point(90, 80);
+            this.btnSubject2.Name = "btnSubject2";
+            this.btnSubject2.Size = new System.Drawing.Size(120, 23);
+            this.btnSubject2.TabIndex = 4;
+            this.btnSubject2.Text = "";
+            this.btnSubject2.Click += new System.EventHandler(this.OpenOutputBillConfig);
             // 
             // lblSubject3
             // 
@@ -583,14 +583,14 @@ namespace CashFlowManager.SysManage
             this.lblSubject3.TabIndex = 5;
             this.lblSubject3.Text = "收款单";
             // 
-            // d54a3L6DGa
+            // btnSubject3
             // 
-            this.d54a3L6DGa.Location = new System.Drawing.Point(90, 110);
-            this.d54a3L6DGa.Name = "d54a3L6DGa";
-            this.d54a3L6DGa.Size = new System.Drawing.Size(120, 23);
-            this.d54a3L6DGa.TabIndex = 6;
-            this.d54a3L6DGa.Text = "";
-            this.d54a3L6DGa.Click += new System.EventHandler(this.OpenReceiptConfig);
+            this.btnSubject3.Location = new System.Drawing.Point(90, 110);
+            this.btnSubject3.Name = "btnSubject3";
+            this.btnSubject3.Size = new System.Drawing.Size(120, 23);
+            this.btnSubject3.TabIndex = 6;
+            this.btnSubject3.Text = "";
+            this.btnSubject3.Click += new System.EventHandler(this.OpenReceiptConfig);
             // 
             // lblSubject4
             // 
@@ -600,14 +600,14 @@ namespace CashFlowManager.SysManage
             this.lblSubject4.TabIndex = 7;
             this.lblSubject4.Text = "付款单";
             // 
-            // sIqaYIZgqG
+            // btnSubject4
             // 
-            this.sIqaYIZgqG.Location = new System.Drawing.Point(90, 140);
-            this.sIqaYIZgqG.Name = "sIqaYIZgqG";
-            this.sIqaYIZgqG.Size = new System.Drawing.Size(120, 23);
-            this.sIqaYIZgqG.TabIndex = 8;
-            this.sIqaYIZgqG.Text = "";
-            this.sIqaYIZgqG.Click += new System.EventHandler(this.OpenPaymentConfig);
+            this.btnSubject4.Location = new System.Drawing.Point(90, 140);
+            this.btnSubject4.Name = "btnSubject4";
+            this.btnSubject4.Size = new System.Drawing.Size(120, 23);
+            this.btnSubject4.TabIndex = 8;
+            this.btnSubject4.Text = "";
+            this.btnSubject4.Click += new System.EventHandler(this.OpenPaymentConfig);
             // 
             // lblSubject5
             // 
@@ -617,14 +617,14 @@ namespace CashFlowManager.SysManage
             this.lblSubject5.TabIndex = 9;
             this.lblSubject5.Text = "借款单";
             // 
-            // bOLapZZPiX
+            // btnSubject5
             // 
-            this.bOLapZZPiX.Location = new System.Drawing.Point(305, 50);
-            this.bOLapZZPiX.Name = "bOLapZZPiX";
-            this.bOLapZZPiX.Size = new System.Drawing.Size(120, 23);
-            this.bOLapZZPiX.TabIndex = 10;
-            this.bOLapZZPiX.Text = "";
-            this.bOLapZZPiX.Click += new System.EventHandler(this.OpenBorrowConfig);
+            this.btnSubject5.Location = new System.Drawing.Point(305, 50);
+            this.btnSubject5.Name = "btnSubject5";
+            this.btnSubject5.Size = new System.Drawing.Size(120, 23);
+            this.btnSubject5.TabIndex = 10;
+            this.btnSubject5.Text = "";
+            this.btnSubject5.Click += new System.EventHandler(this.OpenBorrowConfig);
             // 
             // lblSubject6
             // 
@@ -634,14 +634,14 @@ namespace CashFlowManager.SysManage
             this.lblSubject6.TabIndex = 11;
             this.lblSubject6.Text = "报账还款单";
             // 
-            // riLaGBpaLc
+            // btnSubject6
             // 
-            this.riLaGBpaLc.Location = new System.Drawing.Point(305, 80);
-            this.riLaGBpaLc.Name = "riLaGBpaLc";
-            this.riLaGBpaLc.Size = new System.Drawing.Size(120, 23);
-            this.riLaGBpaLc.TabIndex = 12;
-            this.riLaGBpaLc.Text = "";
-            this.riLaGBpaLc.Click += new System.EventHandler(this.OpenBorrowPayConfig);
+            this.btnSubject6.Location = new System.Drawing.Point(305, 80);
+            this.btnSubject6.Name = "btnSubject6";
+            this.btnSubject6.Size = new System.Drawing.Size(120, 23);
+            this.btnSubject6.TabIndex = 12;
+            this.btnSubject6.Text = "";
+            this.btnSubject6.Click += new System.EventHandler(this.OpenBorrowPayConfig);
             // 
             // lblSubject7
             // 
@@ -651,14 +651,14 @@ namespace CashFlowManager.SysManage
             this.lblSubject7.TabIndex = 13;
             this.lblSubject7.Text = "其他收入单";
             // 
-            // MbYaPEjRWx
+            // btnSubject7
             // 
-            this.MbYaPEjRWx.Location = new System.Drawing.Point(305, 110);
-            this.MbYaPEjRWx.Name = "MbYaPEjRWx";
-            this.MbYaPEjRWx.Size = new System.Drawing.Size(120, 23);
-            this.MbYaPEjRWx.TabIndex = 14;
-            this.MbYaPEjRWx.Text = "";
-            this.MbYaPEjRWx.Click += new System.EventHandler(this.OpenInnerInConfig);
+            this.btnSubject7.Location = new System.Drawing.Point(305, 110);
+            this.btnSubject7.Name = "btnSubject7";
+            this.btnSubject7.Size = new System.Drawing.Size(120, 23);
+            this.btnSubject7.TabIndex = 14;
+            this.btnSubject7.Text = "";
+            this.btnSubject7.Click += new System.EventHandler(this.OpenInnerInConfig);
             // 
             // lblSubject8
             // 
@@ -668,51 +668,51 @@ namespace CashFlowManager.SysManage
             this.lblSubject8.TabIndex = 15;
             this.lblSubject8.Text = "其他支出单";
             // 
-            // fDLaaPZLKE
+            // btnSubject8
             // 
-            this.fDLaaPZLKE.Location = new System.Drawing.Point(305, 140);
-            this.fDLaaPZLKE.Name = "fDLaaPZLKE";
-            this.fDLaaPZLKE.Size = new System.Drawing.Size(120, 23);
-            this.fDLaaPZLKE.TabIndex = 16;
-            this.fDLaaPZLKE.Text = "";
-            this.fDLaaPZLKE.Click += new System.EventHandler(this.OpenInnerOutConfig);
+            this.btnSubject8.Location = new System.Drawing.Point(305, 140);
+            this.btnSubject8.Name = "btnSubject8";
+            this.btnSubject8.Size = new System.Drawing.Size(120, 23);
+            this.btnSubject8.TabIndex = 16;
+            this.btnSubject8.Text = "";
+            this.btnSubject8.Click += new System.EventHandler(this.OpenInnerOutConfig);
             // 
             // tabGrid
             // 
-            this.tabGrid.Controls.Add(this.toPCZ1SwFG);
-            this.tabGrid.Controls.Add(this.zv8C5L3GVI);
-            this.tabGrid.Controls.Add(this.JyYC40kEGR);
+            this.tabGrid.Controls.Add(this.chkImmediateRefresh);
+            this.tabGrid.Controls.Add(this.chkHideDateColumnTime);
+            this.tabGrid.Controls.Add(this.chkGridColumnHeaderFilter);
             this.tabGrid.Controls.Add(this.lblTagColor);
-            this.tabGrid.Controls.Add(this.ASKaKlQb81);
+            this.tabGrid.Controls.Add(this.clrTag);
             this.tabGrid.Controls.Add(this.btnTagColor);
             this.tabGrid.Controls.Add(this.btnCustomField);
             this.tabGrid.Name = "tabGrid";
             this.tabGrid.Size = new System.Drawing.Size(448, 323);
             this.tabGrid.Text = "表格设置";
             // 
-            // toPCZ1SwFG
+            // chkImmediateRefresh
             // 
-            this.toPCZ1SwFG.Properties.Caption = "修改日期后立即刷新";
-            this.toPCZ1SwFG.Location = new System.Drawing.Point(15, 15);
-            this.toPCZ1SwFG.Name = "toPCZ1SwFG";
-            this.toPCZ1SwFG.Size = new System.Drawing.Size(200, 19);
-            this.toPCZ1SwFG.TabIndex = 0;
+            this.chkImmediateRefresh.Properties.Caption = "修改日期后立即刷新";
+            this.chkImmediateRefresh.Location = new System.Drawing.Point(15, 15);
+            this.chkImmediateRefresh.Name = "chkImmediateRefresh";
+            this.chkImmediateRefresh.Size = new System.Drawing.Size(200, 19);
+            this.chkImmediateRefresh.TabIndex = 0;
             // 
-            // zv8C5L3GVI
+            // chkHideDateColumnTime
             // 
-            this.zv8C5L3GVI.Properties.Caption = "日期列不显示时间";
-            this.zv8C5L3GVI.Location = new System.Drawing.Point(230, 15);
-            this.zv8C5L3GVI.Name = "zv8C5L3GVI";
-            this.zv8C5L3GVI.Size = new System.Drawing.Size(200, 19);
-            this.zv8C5L3GVI.TabIndex = 1;
+            this.chkHideDateColumnTime.Properties.Caption = "日期列不显示时间";
+            this.chkHideDateColumnTime.Location = new System.Drawing.Point(230, 15);
+            this.chkHideDateColumnTime.Name = "chkHideDateColumnTime";
+            this.chkHideDateColumnTime.Size = new System.Drawing.Size(200, 19);
+            this.chkHideDateColumnTime.TabIndex = 1;
             // 
-            // JyYC40kEGR
+            // chkGridColumnHeaderFilter
             // 
-            this.JyYC40kEGR.Properties.Caption = "表格列头筛选";
-            this.JyYC40kEGR.Location = new System.Drawing.Point(15, 42);
-            this.JyYC40kEGR.Name = "JyYC40kEGR";
-            this.JyYC40kEGR.Size = new System.Drawing.Size(200, 19);
-            this.JyYC40kEGR.TabIndex = 2;
+            this.chkGridColumnHeaderFilter.Properties.Caption = "表格列头筛选";
+            this.chkGridColumnHeaderFilter.Location = new System.Drawing.Point(15, 42);
+            this.chkGridColumnHeaderFilter.Name = "chkGridColumnHeaderFilter";
+            this.chkGridColumnHeaderFilter.Size = new System.Drawing.Size(200, 19);
+            this.chkGridColumnHeaderFilter.TabIndex = 2;
             // 
             // lblTagColor
             // 
@@ -722,12 +722,12 @@ namespace CashFlowManager.SysManage
             this.lblTagColor.TabIndex = 3;
             this.lblTagColor.Text = "标记颜色";
             // 
-            // ASKaKlQb81
+            // clrTag
             // 
-            this.ASKaKlQb81.Location = new System.Drawing.Point(80, 75);
-            this.ASKaKlQb81.Name = "ASKaKlQb81";
-            this.ASKaKlQb81.Size = new System.Drawing.Size(150, 21);
-            this.ASKaKlQb81.TabIndex = 4;
+            this.clrTag.Location = new System.Drawing.Point(80, 75);
+            this.clrTag.Name = "clrTag";
+            this.clrTag.Size = new System.Drawing.Size(150, 21);
+            this.clrTag.TabIndex = 4;
             // 
             // btnTagColor
             // 
@@ -817,68 +817,68 @@ namespace CashFlowManager.SysManage
         private DevExpress.XtraTab.XtraTabPage tabBill;
         private DevExpress.XtraTab.XtraTabPage tabSubject;
         private DevExpress.XtraTab.XtraTabPage tabGrid;
-        private DevExpress.XtraEditors.CheckEdit bceayL7V6m;
-        private DevExpress.XtraEditors.CheckEdit h2WalFkYsV;
-        private DevExpress.XtraEditors.CheckEdit ji5Cn75CmN;
-        private DevExpress.XtraEditors.CheckEdit qwNCBeMoPs;
-        private DevExpress.XtraEditors.CheckEdit zHfCvlC9VB;
-        private DevExpress.XtraEditors.CheckEdit DYGCc2rKmM;
-        private DevExpress.XtraEditors.CheckEdit xE3CfnJ7kX;
-        private DevExpress.XtraEditors.CheckEdit FCtCUZLWeK;
-        private DevExpress.XtraEditors.CheckEdit YqGCe2CwUn;
+        private DevExpress.XtraEditors.CheckEdit chkShowWelcome;
+        private DevExpress.XtraEditors.CheckEdit chkShowHomepage;
+        private DevExpress.XtraEditors.CheckEdit chkAutoSaveHomepageLayout;
+        private DevExpress.XtraEditors.CheckEdit chkImeInform;
+        private DevExpress.XtraEditors.CheckEdit chkInformCredit;
+        private DevExpress.XtraEditors.CheckEdit chkNotClose;
+        private DevExpress.XtraEditors.CheckEdit chkUpdateInform;
+        private DevExpress.XtraEditors.CheckEdit chkAutorun;
+        private DevExpress.XtraEditors.CheckEdit chkAlarmBackup;
         private DevExpress.XtraEditors.CheckEdit ConfirmCheck;
-        private DevExpress.XtraEditors.CheckEdit FlmaTmOpf3;
+        private DevExpress.XtraEditors.CheckEdit chkChangeBackupPath;
         private DevExpress.XtraEditors.LabelControl lblBackupPath;
-        private DevExpress.XtraEditors.TextEdit a0qaOPKtuP;
-        private DevExpress.XtraEditors.SimpleButton yE3asyP0LL;
+        private DevExpress.XtraEditors.TextEdit txtBackupPath;
+        private DevExpress.XtraEditors.SimpleButton btnBrowseBackupPath;
         private DevExpress.XtraEditors.CheckEdit EnableSaveCheck;
         private DevExpress.XtraEditors.CheckEdit ClearOnSaveCheck;
         private DevExpress.XtraEditors.SimpleButton SaveButton;
         private DevExpress.XtraEditors.LabelControl lblAccountName;
-        private DevExpress.XtraEditors.TextEdit e85aRoonua;
-        private DevExpress.XtraEditors.CheckEdit AILCH8WdaI;
+        private DevExpress.XtraEditors.TextEdit txtAccountName;
+        private DevExpress.XtraEditors.CheckEdit chkUseAccountDay;
         private DevExpress.XtraEditors.LabelControl lblAccountDay;
-        private DevExpress.XtraEditors.SpinEdit TB5CN1hfUm;
+        private DevExpress.XtraEditors.SpinEdit spinAccountDay;
         private DevExpress.XtraEditors.ComboBoxEdit DayOfMonthCombo;
         private DevExpress.XtraEditors.LabelControl lblPrinter;
-        private DevExpress.XtraEditors.ComboBoxEdit bipaupmkvA;
+        private DevExpress.XtraEditors.ComboBoxEdit cbPrinter;
         private DevExpress.XtraEditors.LabelControl lblMarginLeft;
-        private DevExpress.XtraEditors.CalcEdit r9Ma13pJ1L;
+        private DevExpress.XtraEditors.CalcEdit calcMarginLeft;
         private DevExpress.XtraEditors.LabelControl lblMarginRight;
-        private DevExpress.XtraEditors.CalcEdit WZqadTgn56;
+        private DevExpress.XtraEditors.CalcEdit calcMarginRight;
         private DevExpress.XtraEditors.LabelControl lblMarginTop;
-        private DevExpress.XtraEditors.CalcEdit bbKCwPK3s6;
+        private DevExpress.XtraEditors.CalcEdit calcMarginTop;
         private DevExpress.XtraEditors.LabelControl lblMarginBottom;
-        private DevExpress.XtraEditors.CalcEdit bY0azgnlIR;
+        private DevExpress.XtraEditors.CalcEdit calcMarginBottom;
         private DevExpress.XtraEditors.LabelControl lblBillPerson;
-        private DevExpress.XtraEditors.TextEdit pNKaWmGiU1;
-        private DevExpress.XtraEditors.CheckEdit uVMa641uNR;
-        private DevExpress.XtraEditors.CheckEdit SInCxylBoq;
-        private DevExpress.XtraEditors.CheckEdit jOFaiBhe5U;
-        private DevExpress.XtraEditors.CheckEdit BtyCmr8JKa;
-        private DevExpress.XtraEditors.CheckEdit kmraoFWwJE;
-        private DevExpress.XtraEditors.CheckEdit tgaaVWNjnB;
+        private DevExpress.XtraEditors.TextEdit txtBillPerson;
+        private DevExpress.XtraEditors.CheckEdit chkPrintBillAfterSave;
+        private DevExpress.XtraEditors.CheckEdit chkGenerateBillNo;
+        private DevExpress.XtraEditors.CheckEdit chkShowBillTotal;
+        private DevExpress.XtraEditors.CheckEdit chkHourTip;
+        private DevExpress.XtraEditors.CheckEdit chkSaveBillSettings;
+        private DevExpress.XtraEditors.CheckEdit chkUseCustomBillConfig;
         private DevExpress.XtraEditors.LabelControl lblSubject1;
-        private DevExpress.XtraEditors.SimpleButton mqWaCRhEi1;
+        private DevExpress.XtraEditors.SimpleButton btnSubject1;
         private DevExpress.XtraEditors.LabelControl lblSubject2;
-        private DevExpress.XtraEditors.SimpleButton Ff1aFCFBey;
+        private DevExpress.XtraEditors.SimpleButton btnSubject2;
         private DevExpress.XtraEditors.LabelControl lblSubject3;
-        private DevExpress.XtraEditors.SimpleButton d54a3L6DGa;
+        private DevExpress.XtraEditors.SimpleButton btnSubject3;
         private DevExpress.XtraEditors.LabelControl lblSubject4;
-        private DevExpress.XtraEditors.SimpleButton sIqaYIZgqG;
+        private DevExpress.XtraEditors.SimpleButton btnSubject4;
         private DevExpress.XtraEditors.LabelControl lblSubject5;
-        private DevExpress.XtraEditors.SimpleButton bOLapZZPiX;
+        private DevExpress.XtraEditors.SimpleButton btnSubject5;
         private DevExpress.XtraEditors.LabelControl lblSubject6;
-        private DevExpress.XtraEditors.SimpleButton riLaGBpaLc;
+        private DevExpress.XtraEditors.SimpleButton btnSubject6;
         private DevExpress.XtraEditors.LabelControl lblSubject7;
-        private DevExpress.XtraEditors.SimpleButton MbYaPEjRWx;
+        private DevExpress.XtraEditors.SimpleButton btnSubject7;
         private DevExpress.XtraEditors.LabelControl lblSubject8;
-        private DevExpress.XtraEditors.SimpleButton fDLaaPZLKE;
-        private DevExpress.XtraEditors.CheckEdit toPCZ1SwFG;
-        private DevExpress.XtraEditors.CheckEdit zv8C5L3GVI;
-        private DevExpress.XtraEditors.CheckEdit JyYC40kEGR;
+        private DevExpress.XtraEditors.SimpleButton btnSubject8;
+        private DevExpress.XtraEditors.CheckEdit chkImmediateRefresh;
+        private DevExpress.XtraEditors.CheckEdit chkHideDateColumnTime;
+        private DevExpress.XtraEditors.CheckEdit chkGridColumnHeaderFilter;
         private DevExpress.XtraEditors.LabelControl lblTagColor;
-        private DevExpress.XtraEditors.ColorEdit ASKaKlQb81;
+        private DevExpress.XtraEditors.ColorEdit clrTag;
         private DevExpress.XtraEditors.SimpleButton btnTagColor;
         private DevExpress.XtraEditors.SimpleButton btnCustomField;
         private DevExpress.XtraEditors.LabelControl labelHelp;

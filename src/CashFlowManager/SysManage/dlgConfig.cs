@@ -36,68 +36,68 @@ namespace CashFlowManager.SysManage
         private void SaveSettings(object sender, EventArgs e)
         {
             //基本设置
-            bceayL7V6m.EditValue = SysCfg.m_bShowWelcome;
+            chkShowWelcome.EditValue = SysCfg.m_bShowWelcome;
             // Despite its name, this method copies the stored settings into the controls, and
             // ApplySettings copies them back the other way.
-            qwNCBeMoPs.EditValue = SysCfg.m_bImeInform;
-            ji5Cn75CmN.EditValue = SysCfg.m_bAutoSaveHomepageLayout;
+            chkImeInform.EditValue = SysCfg.m_bImeInform;
+            chkAutoSaveHomepageLayout.EditValue = SysCfg.m_bAutoSaveHomepageLayout;
             // This box is loaded as the inverse of the welcome flag, yet ApplySettings never reads
             // it back.
-            h2WalFkYsV.EditValue = !SysCfg.m_bShowWelcome;
-            zHfCvlC9VB.EditValue = SysCfg.m_bInformCredit;
-            DYGCc2rKmM.EditValue = SysCfg.m_bNotClose;
-            a0qaOPKtuP.Text = SysCfg.m_strBackupPath;
-            // The backup-path browse button stays disabled until FlmaTmOpf3 is checked, and
+            chkShowHomepage.EditValue = !SysCfg.m_bShowWelcome;
+            chkInformCredit.EditValue = SysCfg.m_bInformCredit;
+            chkNotClose.EditValue = SysCfg.m_bNotClose;
+            txtBackupPath.Text = SysCfg.m_strBackupPath;
+            // The backup-path browse button stays disabled until chkChangeBackupPath is checked, and
             // SyncEnabledState keeps the two in step after that.
-            yE3asyP0LL.Enabled = false;
-            xE3CfnJ7kX.EditValue = SysCfg.m_bUpdateInform;
-            tgaaVWNjnB.Checked = SysCfg.UseCustomBillConfig;
-            jOFaiBhe5U.Checked = SysCfg.ShowBillTotal;
-            FCtCUZLWeK.EditValue = SysCfg.m_bAutorun;
-            YqGCe2CwUn.EditValue = SysCfg.m_bAlarmBackup;
+            btnBrowseBackupPath.Enabled = false;
+            chkUpdateInform.EditValue = SysCfg.m_bUpdateInform;
+            chkUseCustomBillConfig.Checked = SysCfg.UseCustomBillConfig;
+            chkShowBillTotal.Checked = SysCfg.ShowBillTotal;
+            chkAutorun.EditValue = SysCfg.m_bAutorun;
+            chkAlarmBackup.EditValue = SysCfg.m_bAlarmBackup;
             
             //机构设置
-            e85aRoonua.Text = SysCfg.m_strAccountName;
+            txtAccountName.Text = SysCfg.m_strAccountName;
             
             //单据设置
-            bipaupmkvA.Properties.Items.Add(BrideDex.Print.PublicFunc.DEFAULT_PRINTER_NAME);
+            cbPrinter.Properties.Items.Add(BrideDex.Print.PublicFunc.DEFAULT_PRINTER_NAME);
             // The default-printer entry goes first, so a stored printer name that matches no
             // installed printer still leaves the list with a usable first entry.
-            bipaupmkvA.Properties.Items.AddRange(BrideDex.Print.PublicFunc.GetPrinters());
-            bipaupmkvA.EditValue = SysCfg.m_strPrinterName;
+            cbPrinter.Properties.Items.AddRange(BrideDex.Print.PublicFunc.GetPrinters());
+            cbPrinter.EditValue = SysCfg.m_strPrinterName;
             FillDayComboItems();
-            TB5CN1hfUm.Value = SysCfg.m_nAccountintDay;
+            spinAccountDay.Value = SysCfg.m_nAccountintDay;
             // Margins are stored as whole hundredths and shown divided by 100. For example, a
             // stored Left of 50 is shown as 0.50.
-            r9Ma13pJ1L.Value = Convert.ToDecimal(SysCfg.m_printerMargins.Left) / 100.0m;
-            bY0azgnlIR.Value = Convert.ToDecimal(SysCfg.m_printerMargins.Bottom) / 100.0m;
-            WZqadTgn56.Value = Convert.ToDecimal(SysCfg.m_printerMargins.Right) / 100.0m;
-            bbKCwPK3s6.Value = Convert.ToDecimal(SysCfg.m_printerMargins.Top) / 100.0m;
-            uVMa641uNR.Checked = SysCfg.PrintBillAfterSave;
+            calcMarginLeft.Value = Convert.ToDecimal(SysCfg.m_printerMargins.Left) / 100.0m;
+            calcMarginBottom.Value = Convert.ToDecimal(SysCfg.m_printerMargins.Bottom) / 100.0m;
+            calcMarginRight.Value = Convert.ToDecimal(SysCfg.m_printerMargins.Right) / 100.0m;
+            calcMarginTop.Value = Convert.ToDecimal(SysCfg.m_printerMargins.Top) / 100.0m;
+            chkPrintBillAfterSave.Checked = SysCfg.PrintBillAfterSave;
 
             //表格设置
-            toPCZ1SwFG.EditValue = SysCfg.m_bImmediateRefresh;
-            zv8C5L3GVI.EditValue = SysCfg.m_bHideDateColumnTime;
-            JyYC40kEGR.EditValue = SysCfg.m_bUseGridColumnHeaderFilter;
-            ASKaKlQb81.Color = SysCfg.m_clrTag;
+            chkImmediateRefresh.EditValue = SysCfg.m_bImmediateRefresh;
+            chkHideDateColumnTime.EditValue = SysCfg.m_bHideDateColumnTime;
+            chkGridColumnHeaderFilter.EditValue = SysCfg.m_bUseGridColumnHeaderFilter;
+            clrTag.Color = SysCfg.m_clrTag;
 
             //单据设置
-            BtyCmr8JKa.EditValue = SysCfg.m_bUseHourTip;
-            AILCH8WdaI.EditValue = SysCfg.m_bUseAccountDay;
-            SInCxylBoq.EditValue = SysCfg.m_bGenerateBillNo;
-            pNKaWmGiU1.Text = SysCfg.m_strBillPerson;
+            chkHourTip.EditValue = SysCfg.m_bUseHourTip;
+            chkUseAccountDay.EditValue = SysCfg.m_bUseAccountDay;
+            chkGenerateBillNo.EditValue = SysCfg.m_bGenerateBillNo;
+            txtBillPerson.Text = SysCfg.m_strBillPerson;
 
             // The enabled state of the subject buttons is set from the custom-bill checkbox before
             // their texts are filled in.
             RestoreDefaults();
-            riLaGBpaLc.Text = SysCfg.BillSubject6;
-            Ff1aFCFBey.Text = SysCfg.BillSubject2;
-            d54a3L6DGa.Text = SysCfg.BillSubject3;
-            bOLapZZPiX.Text = SysCfg.BillSubject5;
-            MbYaPEjRWx.Text = SysCfg.BillSubject7;
-            mqWaCRhEi1.Text = SysCfg.BillSubject1;
-            fDLaaPZLKE.Text = SysCfg.BillSubject8;
-            sIqaYIZgqG.Text = SysCfg.BillSubject4;
+            btnSubject6.Text = SysCfg.BillSubject6;
+            btnSubject2.Text = SysCfg.BillSubject2;
+            btnSubject3.Text = SysCfg.BillSubject3;
+            btnSubject5.Text = SysCfg.BillSubject5;
+            btnSubject7.Text = SysCfg.BillSubject7;
+            btnSubject1.Text = SysCfg.BillSubject1;
+            btnSubject8.Text = SysCfg.BillSubject8;
+            btnSubject4.Text = SysCfg.BillSubject4;
 
             InitHelp();
         }
@@ -119,11 +119,11 @@ namespace CashFlowManager.SysManage
             // The current text is passed in as the starting folder, so the browser opens at the
             // path that was last entered.
             FolderBrowserDialog softwarepathDlg = new FolderBrowserDialog();
-            softwarepathDlg.SelectedPath = a0qaOPKtuP.Text;
+            softwarepathDlg.SelectedPath = txtBackupPath.Text;
             softwarepathDlg.Description = StringResource.SelectBackupFolder;
             if (softwarepathDlg.ShowDialog() == DialogResult.OK)
             {
-                a0qaOPKtuP.Text = softwarepathDlg.SelectedPath;
+                txtBackupPath.Text = softwarepathDlg.SelectedPath;
             }
         }
         
@@ -133,12 +133,12 @@ namespace CashFlowManager.SysManage
             // The backup path is checked before any setting is written, so a path that fails the
             // check leaves SysCfg as it was.
             //备份路径
-            if (FlmaTmOpf3.Checked)
+            if (chkChangeBackupPath.Checked)
             {
-                string _strPath = a0qaOPKtuP.Text;
+                string _strPath = txtBackupPath.Text;
                 if (!Directory.Exists(_strPath))
                 {
-                    BrideDex.Dev.DevFunc.TextEditMsgError(a0qaOPKtuP, StringResource.BackupPathNotExist);
+                    BrideDex.Dev.DevFunc.TextEditMsgError(txtBackupPath, StringResource.BackupPathNotExist);
                     return;
                 }
                 // The path always ends in exactly one backslash. For example, both "D:\bak" and
@@ -147,55 +147,55 @@ namespace CashFlowManager.SysManage
             }
 
             //基本设置
-            CashFlowManager.Data.SysCfg.m_bAutorun = FCtCUZLWeK.Checked;
-            CashFlowManager.Data.SysCfg.m_bAlarmBackup = YqGCe2CwUn.Checked;
-            CashFlowManager.Data.SysCfg.m_bNotClose = DYGCc2rKmM.Checked;
-            CashFlowManager.Data.SysCfg.m_bImeInform = qwNCBeMoPs.Checked;
-            CashFlowManager.Data.SysCfg.m_bUpdateInform = xE3CfnJ7kX.Checked;
-            CashFlowManager.Data.SysCfg.m_bAutoSaveHomepageLayout = ji5Cn75CmN.Checked;
-            CashFlowManager.Data.SysCfg.m_bImmediateRefresh = toPCZ1SwFG.Checked;
-            CashFlowManager.Data.SysCfg.m_bInformCredit = zHfCvlC9VB.Checked;
-            CashFlowManager.Data.SysCfg.m_bGenerateBillNo = SInCxylBoq.Checked;
-            CashFlowManager.Data.SysCfg.m_bUseHourTip = BtyCmr8JKa.Checked;
-            CashFlowManager.Data.SysCfg.m_bHideDateColumnTime = zv8C5L3GVI.Checked;
-            CashFlowManager.Data.SysCfg.m_bUseGridColumnHeaderFilter = JyYC40kEGR.Checked;
+            CashFlowManager.Data.SysCfg.m_bAutorun = chkAutorun.Checked;
+            CashFlowManager.Data.SysCfg.m_bAlarmBackup = chkAlarmBackup.Checked;
+            CashFlowManager.Data.SysCfg.m_bNotClose = chkNotClose.Checked;
+            CashFlowManager.Data.SysCfg.m_bImeInform = chkImeInform.Checked;
+            CashFlowManager.Data.SysCfg.m_bUpdateInform = chkUpdateInform.Checked;
+            CashFlowManager.Data.SysCfg.m_bAutoSaveHomepageLayout = chkAutoSaveHomepageLayout.Checked;
+            CashFlowManager.Data.SysCfg.m_bImmediateRefresh = chkImmediateRefresh.Checked;
+            CashFlowManager.Data.SysCfg.m_bInformCredit = chkInformCredit.Checked;
+            CashFlowManager.Data.SysCfg.m_bGenerateBillNo = chkGenerateBillNo.Checked;
+            CashFlowManager.Data.SysCfg.m_bUseHourTip = chkHourTip.Checked;
+            CashFlowManager.Data.SysCfg.m_bHideDateColumnTime = chkHideDateColumnTime.Checked;
+            CashFlowManager.Data.SysCfg.m_bUseGridColumnHeaderFilter = chkGridColumnHeaderFilter.Checked;
             DevDateEdit.AutoRefreshDateComboEvent = CashFlowManager.Data.SysCfg.m_bImmediateRefresh;
 
             //单据设置
-            if (kmraoFWwJE.Checked)
+            if (chkSaveBillSettings.Checked)
             {
-                CashFlowManager.Data.SysCfg.m_strBillPerson = pNKaWmGiU1.Text;
+                CashFlowManager.Data.SysCfg.m_strBillPerson = txtBillPerson.Text;
                 // This is the reverse of the load scaling: a shown 0.50 becomes 50. Note that
                 // Margins takes its arguments in left, right, top, bottom order.
-                CashFlowManager.Data.SysCfg.m_printerMargins = new Margins(Convert.ToInt32(r9Ma13pJ1L.Value * 100),
-                    Convert.ToInt32(WZqadTgn56.Value * 100), Convert.ToInt32(bbKCwPK3s6.Value * 100), Convert.ToInt32(bY0azgnlIR.Value * 100));
-                CashFlowManager.Data.SysCfg.PrintBillAfterSave = uVMa641uNR.Checked;
+                CashFlowManager.Data.SysCfg.m_printerMargins = new Margins(Convert.ToInt32(calcMarginLeft.Value * 100),
+                    Convert.ToInt32(calcMarginRight.Value * 100), Convert.ToInt32(calcMarginTop.Value * 100), Convert.ToInt32(calcMarginBottom.Value * 100));
+                CashFlowManager.Data.SysCfg.PrintBillAfterSave = chkPrintBillAfterSave.Checked;
             }
 
-            CashFlowManager.Data.SysCfg.m_clrTag = ASKaKlQb81.Color;
-            CashFlowManager.Data.SysCfg.m_bShowWelcome = bceayL7V6m.Checked;
+            CashFlowManager.Data.SysCfg.m_clrTag = clrTag.Color;
+            CashFlowManager.Data.SysCfg.m_bShowWelcome = chkShowWelcome.Checked;
 
             //机构设置
-            CashFlowManager.Data.SysCfg.m_strAccountName = e85aRoonua.Text;
+            CashFlowManager.Data.SysCfg.m_strAccountName = txtAccountName.Text;
 
-            CashFlowManager.Data.SysCfg.m_strPrinterName = bipaupmkvA.Text;
-            CashFlowManager.Data.SysCfg.ShowBillTotal = jOFaiBhe5U.Checked;
-            CashFlowManager.Data.SysCfg.UseCustomBillConfig = tgaaVWNjnB.Checked;
-            CashFlowManager.Data.SysCfg.m_bUseAccountDay = AILCH8WdaI.Checked;
-            CashFlowManager.Data.SysCfg.m_nAccountintDay = (int)TB5CN1hfUm.Value;
+            CashFlowManager.Data.SysCfg.m_strPrinterName = cbPrinter.Text;
+            CashFlowManager.Data.SysCfg.ShowBillTotal = chkShowBillTotal.Checked;
+            CashFlowManager.Data.SysCfg.UseCustomBillConfig = chkUseCustomBillConfig.Checked;
+            CashFlowManager.Data.SysCfg.m_bUseAccountDay = chkUseAccountDay.Checked;
+            CashFlowManager.Data.SysCfg.m_nAccountintDay = (int)spinAccountDay.Value;
 
             // Subject texts are saved only while custom bill config is on. Otherwise the stored
             // subjects are kept as they are.
-            if (tgaaVWNjnB.Checked)
+            if (chkUseCustomBillConfig.Checked)
             {
-                CashFlowManager.Data.SysCfg.BillSubject6 = riLaGBpaLc.Text;
-                CashFlowManager.Data.SysCfg.BillSubject2 = Ff1aFCFBey.Text;
-                CashFlowManager.Data.SysCfg.BillSubject3 = d54a3L6DGa.Text;
-                CashFlowManager.Data.SysCfg.BillSubject5 = bOLapZZPiX.Text;
-                CashFlowManager.Data.SysCfg.BillSubject7 = MbYaPEjRWx.Text;
-                CashFlowManager.Data.SysCfg.BillSubject1 = mqWaCRhEi1.Text;
-                CashFlowManager.Data.SysCfg.BillSubject8 = fDLaaPZLKE.Text;
-                CashFlowManager.Data.SysCfg.BillSubject4 = sIqaYIZgqG.Text;
+                CashFlowManager.Data.SysCfg.BillSubject6 = btnSubject6.Text;
+                CashFlowManager.Data.SysCfg.BillSubject2 = btnSubject2.Text;
+                CashFlowManager.Data.SysCfg.BillSubject3 = btnSubject3.Text;
+                CashFlowManager.Data.SysCfg.BillSubject5 = btnSubject5.Text;
+                CashFlowManager.Data.SysCfg.BillSubject7 = btnSubject7.Text;
+                CashFlowManager.Data.SysCfg.BillSubject1 = btnSubject1.Text;
+                CashFlowManager.Data.SysCfg.BillSubject8 = btnSubject8.Text;
+                CashFlowManager.Data.SysCfg.BillSubject4 = btnSubject4.Text;
             }
 
             // The values are saved before the autorun registration and the log entry, so both of
@@ -212,13 +212,13 @@ namespace CashFlowManager.SysManage
         {
             // This flags the bill section as touched, which makes ApplySettings write the bill
             // fields.
-            kmraoFWwJE.Checked = true;
+            chkSaveBillSettings.Checked = true;
         }
 
         //备份路径有效无效切换
         private void SyncEnabledState(object e, EventArgs f)
         {
-            yE3asyP0LL.Enabled = FlmaTmOpf3.Checked;
+            btnBrowseBackupPath.Enabled = chkChangeBackupPath.Checked;
         }
 
         private void OnRestoreDefaultsClick(object e, EventArgs f)
@@ -234,14 +234,14 @@ namespace CashFlowManager.SysManage
         {
             // All eight bill-subject buttons are usable only while the custom-bill checkbox is
             // ticked.
-            this.mqWaCRhEi1.Enabled = tgaaVWNjnB.Checked;
-            this.Ff1aFCFBey.Enabled = tgaaVWNjnB.Checked;
-            this.d54a3L6DGa.Enabled = tgaaVWNjnB.Checked;
-            this.sIqaYIZgqG.Enabled = tgaaVWNjnB.Checked;
-            this.bOLapZZPiX.Enabled = tgaaVWNjnB.Checked;
-            this.riLaGBpaLc.Enabled = tgaaVWNjnB.Checked;
-            this.MbYaPEjRWx.Enabled = tgaaVWNjnB.Checked;
-            this.fDLaaPZLKE.Enabled = tgaaVWNjnB.Checked;
+            this.btnSubject1.Enabled = chkUseCustomBillConfig.Checked;
+            this.btnSubject2.Enabled = chkUseCustomBillConfig.Checked;
+            this.btnSubject3.Enabled = chkUseCustomBillConfig.Checked;
+            this.btnSubject4.Enabled = chkUseCustomBillConfig.Checked;
+            this.btnSubject5.Enabled = chkUseCustomBillConfig.Checked;
+            this.btnSubject6.Enabled = chkUseCustomBillConfig.Checked;
+            this.btnSubject7.Enabled = chkUseCustomBillConfig.Checked;
+            this.btnSubject8.Enabled = chkUseCustomBillConfig.Checked;
         }
         #endregion
 
