@@ -51,14 +51,14 @@ namespace CashFlowManager.SysManage
         {
         }
         /// <summary>
-        /// When ClearOnSaveCheck is set, the steps run in a fixed order. Settings are applied and
+        /// When chkCurrencyTwoDigits is set, the steps run in a fixed order. Settings are applied and
         /// the message is shown while the database is still open. The database is then closed
         /// before the new process is started, so this process has released it by the time the
         /// relaunch begins.
         /// </summary>
         private void OnSaveClick(object e, System.EventArgs f)
         {
-            if (IsCheckEditChecked(ClearOnSaveCheck))
+            if (IsCheckEditChecked(chkCurrencyTwoDigits))
             {
                 ApplyCurrencyTwoDigits();
                 ShowInformationMessage(GetStringById(132356));
@@ -67,9 +67,9 @@ namespace CashFlowManager.SysManage
                 // decimal text. For example, if this process has id 4812, the argument is "4812".
                 ExecuteFile(GetExecutablePath(), false, new string[1] { GetProcessId(GetCurrentProcessInfo()).ToString() });
             }
-            // This runs whether or not the branch above ran, so ClearOnSaveCheck never stays
+            // This runs whether or not the branch above ran, so chkCurrencyTwoDigits never stays
             // checked after a save click.
-            SetCheckEditChecked(ClearOnSaveCheck, false);
+            SetCheckEditChecked(chkCurrencyTwoDigits, false);
         }
         private void FillDayComboItems()
         {
@@ -89,14 +89,14 @@ namespace CashFlowManager.SysManage
             SetControlEnabled(DayOfMonthCombo, IsCheckEditChecked(chkUseAccountDay));
         }
         /// <summary>
-        /// If ConfirmCheck is checked, this handler only clears it and creates no shortcut. A
+        /// If chkDesktopShortcut is checked, this handler only clears it and creates no shortcut. A
         /// shortcut is attempted only when the box is unchecked at the time of the event.
         /// </summary>
         private void ConfirmAndUncheck(object e, System.EventArgs f)
         {
-            if (IsCheckEditChecked(ConfirmCheck))
+            if (IsCheckEditChecked(chkDesktopShortcut))
             {
-                SetCheckEditChecked(ConfirmCheck, false);
+                SetCheckEditChecked(chkDesktopShortcut, false);
             }
             else
             {
@@ -121,8 +121,8 @@ namespace CashFlowManager.SysManage
         }
         private void SyncSaveButtonState(object e, System.EventArgs f)
         {
-            // SaveButton is enabled only while EnableSaveCheck is checked.
-            SetControlEnabled(SaveButton, IsCheckEditChecked(EnableSaveCheck));
+            // btnApplyCurrency is enabled only while chkChangeCurrencyFormat is checked.
+            SetControlEnabled(btnApplyCurrency, IsCheckEditChecked(chkChangeCurrencyFormat));
         }
         private void OnSysConfigChanged(object e, System.EventArgs f)
         {

@@ -38,14 +38,14 @@ namespace CashFlowManager.SysManage
             this.chkUpdateInform = new DevExpress.XtraEditors.CheckEdit();
             this.chkAutorun = new DevExpress.XtraEditors.CheckEdit();
             this.chkAlarmBackup = new DevExpress.XtraEditors.CheckEdit();
-            this.ConfirmCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.chkDesktopShortcut = new DevExpress.XtraEditors.CheckEdit();
             this.chkChangeBackupPath = new DevExpress.XtraEditors.CheckEdit();
             this.lblBackupPath = new DevExpress.XtraEditors.LabelControl();
             this.txtBackupPath = new DevExpress.XtraEditors.TextEdit();
             this.btnBrowseBackupPath = new DevExpress.XtraEditors.SimpleButton();
-            this.EnableSaveCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.ClearOnSaveCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.SaveButton = new DevExpress.XtraEditors.SimpleButton();
+            this.chkChangeCurrencyFormat = new DevExpress.XtraEditors.CheckEdit();
+            this.chkCurrencyTwoDigits = new DevExpress.XtraEditors.CheckEdit();
+            this.btnApplyCurrency = new DevExpress.XtraEditors.SimpleButton();
             this.lblAccountName = new DevExpress.XtraEditors.LabelControl();
             this.txtAccountName = new DevExpress.XtraEditors.TextEdit();
             this.chkUseAccountDay = new DevExpress.XtraEditors.CheckEdit();
@@ -128,14 +128,14 @@ namespace CashFlowManager.SysManage
             this.tabBasic.Controls.Add(this.chkUpdateInform);
             this.tabBasic.Controls.Add(this.chkAutorun);
             this.tabBasic.Controls.Add(this.chkAlarmBackup);
-            this.tabBasic.Controls.Add(this.ConfirmCheck);
+            this.tabBasic.Controls.Add(this.chkDesktopShortcut);
             this.tabBasic.Controls.Add(this.chkChangeBackupPath);
             this.tabBasic.Controls.Add(this.lblBackupPath);
             this.tabBasic.Controls.Add(this.txtBackupPath);
             this.tabBasic.Controls.Add(this.btnBrowseBackupPath);
-            this.tabBasic.Controls.Add(this.EnableSaveCheck);
-            this.tabBasic.Controls.Add(this.ClearOnSaveCheck);
-            this.tabBasic.Controls.Add(this.SaveButton);
+            this.tabBasic.Controls.Add(this.chkChangeCurrencyFormat);
+            this.tabBasic.Controls.Add(this.chkCurrencyTwoDigits);
+            this.tabBasic.Controls.Add(this.btnApplyCurrency);
             this.tabBasic.Name = "tabBasic";
             this.tabBasic.Size = new System.Drawing.Size(448, 323);
             this.tabBasic.Text = "基本设置";
@@ -214,14 +214,14 @@ namespace CashFlowManager.SysManage
             this.chkAlarmBackup.Size = new System.Drawing.Size(200, 19);
             this.chkAlarmBackup.TabIndex = 8;
             // 
-            // ConfirmCheck
+            // chkDesktopShortcut
             // 
-            this.ConfirmCheck.Properties.Caption = "创建桌面快捷方式";
-            this.ConfirmCheck.Location = new System.Drawing.Point(230, 123);
-            this.ConfirmCheck.Name = "ConfirmCheck";
-            this.ConfirmCheck.Size = new System.Drawing.Size(200, 19);
-            this.ConfirmCheck.TabIndex = 9;
-            this.ConfirmCheck.CheckedChanged += new System.EventHandler(this.ConfirmAndUncheck);
+            this.chkDesktopShortcut.Properties.Caption = "创建桌面快捷方式";
+            this.chkDesktopShortcut.Location = new System.Drawing.Point(230, 123);
+            this.chkDesktopShortcut.Name = "chkDesktopShortcut";
+            this.chkDesktopShortcut.Size = new System.Drawing.Size(200, 19);
+            this.chkDesktopShortcut.TabIndex = 9;
+            this.chkDesktopShortcut.CheckedChanged += new System.EventHandler(this.ConfirmAndUncheck);
             // 
             // chkChangeBackupPath
             // 
@@ -256,32 +256,32 @@ namespace CashFlowManager.SysManage
             this.btnBrowseBackupPath.Text = "浏览...";
             this.btnBrowseBackupPath.Click += new System.EventHandler(this.BrowseBackupPath);
             // 
-            // EnableSaveCheck
+            // chkChangeCurrencyFormat
             // 
-            this.EnableSaveCheck.Properties.Caption = "修改货币格式";
-            this.EnableSaveCheck.Location = new System.Drawing.Point(15, 230);
-            this.EnableSaveCheck.Name = "EnableSaveCheck";
-            this.EnableSaveCheck.Size = new System.Drawing.Size(200, 19);
-            this.EnableSaveCheck.TabIndex = 14;
-            this.EnableSaveCheck.CheckedChanged += new System.EventHandler(this.SyncSaveButtonState);
+            this.chkChangeCurrencyFormat.Properties.Caption = "修改货币格式";
+            this.chkChangeCurrencyFormat.Location = new System.Drawing.Point(15, 230);
+            this.chkChangeCurrencyFormat.Name = "chkChangeCurrencyFormat";
+            this.chkChangeCurrencyFormat.Size = new System.Drawing.Size(200, 19);
+            this.chkChangeCurrencyFormat.TabIndex = 14;
+            this.chkChangeCurrencyFormat.CheckedChanged += new System.EventHandler(this.SyncSaveButtonState);
             // 
-            // ClearOnSaveCheck
+            // chkCurrencyTwoDigits
             // 
-            this.ClearOnSaveCheck.Properties.Caption = "货币保留两位小数（重启程序）";
-            this.ClearOnSaveCheck.Location = new System.Drawing.Point(15, 257);
-            this.ClearOnSaveCheck.Name = "ClearOnSaveCheck";
-            this.ClearOnSaveCheck.Size = new System.Drawing.Size(260, 19);
-            this.ClearOnSaveCheck.TabIndex = 15;
+            this.chkCurrencyTwoDigits.Properties.Caption = "货币保留两位小数（重启程序）";
+            this.chkCurrencyTwoDigits.Location = new System.Drawing.Point(15, 257);
+            this.chkCurrencyTwoDigits.Name = "chkCurrencyTwoDigits";
+            this.chkCurrencyTwoDigits.Size = new System.Drawing.Size(260, 19);
+            this.chkCurrencyTwoDigits.TabIndex = 15;
             // 
-            // SaveButton
+            // btnApplyCurrency
             // 
-            this.SaveButton.Enabled = false;
-            this.SaveButton.Location = new System.Drawing.Point(358, 255);
-            this.SaveButton.Name = "SaveButton";
-            this.SaveButton.Size = new System.Drawing.Size(70, 23);
-            this.SaveButton.TabIndex = 16;
-            this.SaveButton.Text = "应用";
-            this.SaveButton.Click += new System.EventHandler(this.OnSaveClick);
+            this.btnApplyCurrency.Enabled = false;
+            this.btnApplyCurrency.Location = new System.Drawing.Point(358, 255);
+            this.btnApplyCurrency.Name = "btnApplyCurrency";
+            this.btnApplyCurrency.Size = new System.Drawing.Size(70, 23);
+            this.btnApplyCurrency.TabIndex = 16;
+            this.btnApplyCurrency.Text = "应用";
+            this.btnApplyCurrency.Click += new System.EventHandler(this.OnSaveClick);
             // 
             // tabOrg
             // 
@@ -826,14 +826,14 @@ namespace CashFlowManager.SysManage
         private DevExpress.XtraEditors.CheckEdit chkUpdateInform;
         private DevExpress.XtraEditors.CheckEdit chkAutorun;
         private DevExpress.XtraEditors.CheckEdit chkAlarmBackup;
-        private DevExpress.XtraEditors.CheckEdit ConfirmCheck;
+        private DevExpress.XtraEditors.CheckEdit chkDesktopShortcut;
         private DevExpress.XtraEditors.CheckEdit chkChangeBackupPath;
         private DevExpress.XtraEditors.LabelControl lblBackupPath;
         private DevExpress.XtraEditors.TextEdit txtBackupPath;
         private DevExpress.XtraEditors.SimpleButton btnBrowseBackupPath;
-        private DevExpress.XtraEditors.CheckEdit EnableSaveCheck;
-        private DevExpress.XtraEditors.CheckEdit ClearOnSaveCheck;
-        private DevExpress.XtraEditors.SimpleButton SaveButton;
+        private DevExpress.XtraEditors.CheckEdit chkChangeCurrencyFormat;
+        private DevExpress.XtraEditors.CheckEdit chkCurrencyTwoDigits;
+        private DevExpress.XtraEditors.SimpleButton btnApplyCurrency;
         private DevExpress.XtraEditors.LabelControl lblAccountName;
         private DevExpress.XtraEditors.TextEdit txtAccountName;
         private DevExpress.XtraEditors.CheckEdit chkUseAccountDay;
