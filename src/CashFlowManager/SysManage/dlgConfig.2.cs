@@ -12,37 +12,37 @@ namespace CashFlowManager.SysManage
         /// Each Open handler follows the same rule. The sender must be a SimpleButton, or the
         /// member access throws NullReferenceException. The button's Text, the current subject, is
         /// handed to the dialog, as in OpenInputBillConfig. The sender and the new dialog are then
-        /// passed to OnBillConfigClosed, which writes the chosen subject back into the Text.
+        /// passed to ShowBillConfig, which writes the chosen subject back into the Text.
         /// </summary>
         private void OpenReceiptConfig(object e, System.EventArgs f)
         {
             var o = new dlgConfig_Rec((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, o);
         }
         private void OpenPaymentConfig(object e, System.EventArgs f)
         {
             var o = new dlgConfig_Pay((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, o);
         }
         private void OpenBorrowConfig(object e, System.EventArgs f)
         {
             var o = new dlgConfig_Borrow((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, o);
         }
         private void OpenBorrowPayConfig(object e, System.EventArgs f)
         {
             var o = new dlgConfig_BorrowPay((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, o);
         }
         private void OpenInnerInConfig(object e, System.EventArgs f)
         {
             var o = new dlgConfig_InnerIn((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, o);
         }
         private void OpenInnerOutConfig(object e, System.EventArgs f)
         {
             var o = new dlgConfig_InnerOut((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, o);
         }
         private void OnPlaceholderClick(object e, System.EventArgs f)
         {
@@ -56,7 +56,7 @@ namespace CashFlowManager.SysManage
         /// before the new process is started, so this process has released it by the time the
         /// relaunch begins.
         /// </summary>
-        private void OnSaveClick(object e, System.EventArgs f)
+        private void ApplyCurrencyFormat(object e, System.EventArgs f)
         {
             if (IsCheckEditChecked(chkCurrencyTwoDigits))
             {
@@ -92,7 +92,7 @@ namespace CashFlowManager.SysManage
         /// If chkDesktopShortcut is checked, this handler only clears it and creates no shortcut. A
         /// shortcut is attempted only when the box is unchecked at the time of the event.
         /// </summary>
-        private void ConfirmAndUncheck(object e, System.EventArgs f)
+        private void UncheckAndCreateShortcut(object e, System.EventArgs f)
         {
             if (IsCheckEditChecked(chkDesktopShortcut))
             {
@@ -115,16 +115,16 @@ namespace CashFlowManager.SysManage
                 }
             }
         }
-        private void OnResetClick(object e, System.EventArgs f)
+        private void OpenTagColorConfig(object e, System.EventArgs f)
         {
             ShowColorDialog();
         }
-        private void SyncSaveButtonState(object e, System.EventArgs f)
+        private void SyncApplyCurrencyState(object e, System.EventArgs f)
         {
             // btnApplyCurrency is enabled only while chkChangeCurrencyFormat is checked.
             SetControlEnabled(btnApplyCurrency, IsCheckEditChecked(chkChangeCurrencyFormat));
         }
-        private void OnSysConfigChanged(object e, System.EventArgs f)
+        private void OpenCustomFieldConfig(object e, System.EventArgs f)
         {
             ShowCustomFieldDialog(BrideDex.Dev.DevForm.CustomFieldConfig.m_sysConfig);
         }

@@ -221,7 +221,7 @@ namespace CashFlowManager.SysManage
             this.chkDesktopShortcut.Name = "chkDesktopShortcut";
             this.chkDesktopShortcut.Size = new System.Drawing.Size(200, 19);
             this.chkDesktopShortcut.TabIndex = 9;
-            this.chkDesktopShortcut.CheckedChanged += new System.EventHandler(this.ConfirmAndUncheck);
+            this.chkDesktopShortcut.CheckedChanged += new System.EventHandler(this.UncheckAndCreateShortcut);
             // 
             // chkChangeBackupPath
             // 
@@ -263,7 +263,7 @@ namespace CashFlowManager.SysManage
             this.chkChangeCurrencyFormat.Name = "chkChangeCurrencyFormat";
             this.chkChangeCurrencyFormat.Size = new System.Drawing.Size(200, 19);
             this.chkChangeCurrencyFormat.TabIndex = 14;
-            this.chkChangeCurrencyFormat.CheckedChanged += new System.EventHandler(this.SyncSaveButtonState);
+            this.chkChangeCurrencyFormat.CheckedChanged += new System.EventHandler(this.SyncApplyCurrencyState);
             // 
             // chkCurrencyTwoDigits
             // 
@@ -281,7 +281,7 @@ namespace CashFlowManager.SysManage
             this.btnApplyCurrency.Size = new System.Drawing.Size(70, 23);
             this.btnApplyCurrency.TabIndex = 16;
             this.btnApplyCurrency.Text = "应用";
-            this.btnApplyCurrency.Click += new System.EventHandler(this.OnSaveClick);
+            this.btnApplyCurrency.Click += new System.EventHandler(this.ApplyCurrencyFormat);
             // 
             // tabOrg
             // 
@@ -399,7 +399,7 @@ namespace CashFlowManager.SysManage
             this.calcMarginLeft.Name = "calcMarginLeft";
             this.calcMarginLeft.Size = new System.Drawing.Size(100, 21);
             this.calcMarginLeft.TabIndex = 3;
-            this.calcMarginLeft.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.calcMarginLeft.EditValueChanged += new System.EventHandler(this.MarkBillSettingsChanged);
             // 
             // lblMarginRight
             // 
@@ -416,7 +416,7 @@ namespace CashFlowManager.SysManage
             this.calcMarginRight.Name = "calcMarginRight";
             this.calcMarginRight.Size = new System.Drawing.Size(100, 21);
             this.calcMarginRight.TabIndex = 5;
-            this.calcMarginRight.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.calcMarginRight.EditValueChanged += new System.EventHandler(this.MarkBillSettingsChanged);
             // 
             // lblMarginTop
             // 
@@ -433,7 +433,7 @@ namespace CashFlowManager.SysManage
             this.calcMarginTop.Name = "calcMarginTop";
             this.calcMarginTop.Size = new System.Drawing.Size(100, 21);
             this.calcMarginTop.TabIndex = 7;
-            this.calcMarginTop.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.calcMarginTop.EditValueChanged += new System.EventHandler(this.MarkBillSettingsChanged);
             // 
             // lblMarginBottom
             // 
@@ -450,7 +450,7 @@ namespace CashFlowManager.SysManage
             this.calcMarginBottom.Name = "calcMarginBottom";
             this.calcMarginBottom.Size = new System.Drawing.Size(100, 21);
             this.calcMarginBottom.TabIndex = 9;
-            this.calcMarginBottom.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.calcMarginBottom.EditValueChanged += new System.EventHandler(this.MarkBillSettingsChanged);
             // 
             // lblBillPerson
             // 
@@ -466,7 +466,7 @@ namespace CashFlowManager.SysManage
             this.txtBillPerson.Name = "txtBillPerson";
             this.txtBillPerson.Size = new System.Drawing.Size(150, 21);
             this.txtBillPerson.TabIndex = 11;
-            this.txtBillPerson.EditValueChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.txtBillPerson.EditValueChanged += new System.EventHandler(this.MarkBillSettingsChanged);
             // 
             // chkPrintBillAfterSave
             // 
@@ -475,7 +475,7 @@ namespace CashFlowManager.SysManage
             this.chkPrintBillAfterSave.Name = "chkPrintBillAfterSave";
             this.chkPrintBillAfterSave.Size = new System.Drawing.Size(200, 19);
             this.chkPrintBillAfterSave.TabIndex = 12;
-            this.chkPrintBillAfterSave.CheckedChanged += new System.EventHandler(this.ActivateOnLoad);
+            this.chkPrintBillAfterSave.CheckedChanged += new System.EventHandler(this.MarkBillSettingsChanged);
             // 
             // chkGenerateBillNo
             // 
@@ -539,7 +539,7 @@ namespace CashFlowManager.SysManage
             this.chkUseCustomBillConfig.Name = "chkUseCustomBillConfig";
             this.chkUseCustomBillConfig.Size = new System.Drawing.Size(200, 19);
             this.chkUseCustomBillConfig.TabIndex = 0;
-            this.chkUseCustomBillConfig.CheckedChanged += new System.EventHandler(this.OnRestoreDefaultsClick);
+            this.chkUseCustomBillConfig.CheckedChanged += new System.EventHandler(this.OnUseCustomBillConfigChanged);
             // 
             // lblSubject1
             // 
@@ -736,7 +736,7 @@ namespace CashFlowManager.SysManage
             this.btnTagColor.Size = new System.Drawing.Size(110, 23);
             this.btnTagColor.TabIndex = 5;
             this.btnTagColor.Text = "各标记颜色...";
-            this.btnTagColor.Click += new System.EventHandler(this.OnResetClick);
+            this.btnTagColor.Click += new System.EventHandler(this.OpenTagColorConfig);
             // 
             // btnCustomField
             // 
@@ -745,7 +745,7 @@ namespace CashFlowManager.SysManage
             this.btnCustomField.Size = new System.Drawing.Size(110, 23);
             this.btnCustomField.TabIndex = 6;
             this.btnCustomField.Text = "自定义字段...";
-            this.btnCustomField.Click += new System.EventHandler(this.OnSysConfigChanged);
+            this.btnCustomField.Click += new System.EventHandler(this.OpenCustomFieldConfig);
             // 
             // labelHelp
             // 
@@ -794,7 +794,7 @@ namespace CashFlowManager.SysManage
             this.Name = "dlgConfig";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "参数设置";
-            this.Load += new System.EventHandler(this.SaveSettings);
+            this.Load += new System.EventHandler(this.LoadSettings);
             this.tabControl.ResumeLayout(false);
             this.tabBasic.ResumeLayout(false);
             this.tabBasic.PerformLayout();

@@ -28,17 +28,17 @@ namespace CashFlowManager.SysManage
         public dlgConfig()
         {
             // Only builds the controls; the stored values are loaded into them later by
-            // SaveSettings, which is wired as an event handler rather than called here.
+            // LoadSettings, which is wired as an event handler rather than called here.
             InitializeControls();
         }
         
         //获取参数
-        private void SaveSettings(object sender, EventArgs e)
+        private void LoadSettings(object sender, EventArgs e)
         {
             //基本设置
             chkShowWelcome.EditValue = SysCfg.m_bShowWelcome;
-            // Despite its name, this method copies the stored settings into the controls, and
-            // ApplySettings copies them back the other way.
+            // This method copies the stored settings into the controls, and ApplySettings copies
+            // them back the other way.
             chkImeInform.EditValue = SysCfg.m_bImeInform;
             chkAutoSaveHomepageLayout.EditValue = SysCfg.m_bAutoSaveHomepageLayout;
             // This box is loaded as the inverse of the welcome flag, yet ApplySettings never reads
@@ -89,7 +89,7 @@ namespace CashFlowManager.SysManage
 
             // The enabled state of the subject buttons is set from the custom-bill checkbox before
             // their texts are filled in.
-            RestoreDefaults();
+            SyncSubjectButtonsState();
             btnSubject6.Text = SysCfg.BillSubject6;
             btnSubject2.Text = SysCfg.BillSubject2;
             btnSubject3.Text = SysCfg.BillSubject3;
@@ -208,7 +208,7 @@ namespace CashFlowManager.SysManage
         }
 
         //标记单据设置已修改
-        private void ActivateOnLoad(object e, EventArgs f) 
+        private void MarkBillSettingsChanged(object e, EventArgs f) 
         {
             // This flags the bill section as touched, which makes ApplySettings write the bill
             // fields.
@@ -221,16 +221,16 @@ namespace CashFlowManager.SysManage
             btnBrowseBackupPath.Enabled = chkChangeBackupPath.Checked;
         }
 
-        private void OnRestoreDefaultsClick(object e, EventArgs f)
+        private void OnUseCustomBillConfigChanged(object e, EventArgs f)
         {
-            RestoreDefaults();
+            SyncSubjectButtonsState();
         }
         #endregion
 
         #region 按钮状态切换
 
         //有效无效切换
-        private void RestoreDefaults()
+        private void SyncSubjectButtonsState()
         {
             // All eight bill-subject buttons are usable only while the custom-bill checkbox is
             // ticked.
@@ -247,7 +247,7 @@ namespace CashFlowManager.SysManage
 
         #region 单据设置
         //进销单设置
-        private void OnBillConfigClosed(object e, BillConfig.dlgConfig_Base f)
+        private void ShowBillConfig(object e, BillConfig.dlgConfig_Base f)
         {
             // The button caption changes only on OK. Cancelling keeps the old subject text.
             if (f.ShowDialog() == DialogResult.OK)
@@ -270,7 +270,7 @@ namespace CashFlowManager.SysManage
         private void OpenOutputBillConfig(object e, EventArgs f)
         {
             using (BillConfig.dlgConfig_Base dlg = new BillConfig.dlgConfig_Out((e as SimpleButton).Text))
-                OnBillConfigClosed(e, dlg);
+                ShowBillConfig(e, dlg);
         }
         #endregion
     }
