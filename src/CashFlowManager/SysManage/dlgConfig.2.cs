@@ -16,33 +16,27 @@ namespace CashFlowManager.SysManage
         /// </summary>
         private void OpenReceiptConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_Rec((e as SimpleButton).Text);
-            ShowBillConfig(e, o);
+            ShowBillConfig(e, new dlgConfig_Rec((e as SimpleButton).Text));
         }
         private void OpenPaymentConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_Pay((e as SimpleButton).Text);
-            ShowBillConfig(e, o);
+            ShowBillConfig(e, new dlgConfig_Pay((e as SimpleButton).Text));
         }
         private void OpenBorrowConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_Borrow((e as SimpleButton).Text);
-            ShowBillConfig(e, o);
+            ShowBillConfig(e, new dlgConfig_Borrow((e as SimpleButton).Text));
         }
         private void OpenBorrowPayConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_BorrowPay((e as SimpleButton).Text);
-            ShowBillConfig(e, o);
+            ShowBillConfig(e, new dlgConfig_BorrowPay((e as SimpleButton).Text));
         }
         private void OpenInnerInConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_InnerIn((e as SimpleButton).Text);
-            ShowBillConfig(e, o);
+            ShowBillConfig(e, new dlgConfig_InnerIn((e as SimpleButton).Text));
         }
         private void OpenInnerOutConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_InnerOut((e as SimpleButton).Text);
-            ShowBillConfig(e, o);
+            ShowBillConfig(e, new dlgConfig_InnerOut((e as SimpleButton).Text));
         }
         private void OnPlaceholderClick(object e, System.EventArgs f)
         {
@@ -79,7 +73,7 @@ namespace CashFlowManager.SysManage
             {
                 // Each day is added as a boxed int, not as a string. Code reading the selected
                 // item gets an int back.
-                AddComboItem(GetComboItems(GetComboBoxProperties(DayOfMonthCombo)), (object)e);
+                AddComboItem(GetComboItems(GetComboBoxProperties(DayOfMonthCombo)), e);
             }
         }
         private void SyncDayComboState(object e, System.EventArgs f)
@@ -339,7 +333,7 @@ namespace CashFlowManager.SysManage
         {
             return ((DevExpress.Utils.BaseToolTipObject)e).Appearance;
         }
-        internal static object GetResourceVersion()
+        internal static object GetInfoImage()
         {
             return CashFlowManager.Properties.Resources.info;
         }
@@ -431,7 +425,7 @@ namespace CashFlowManager.SysManage
         {
             return CashFlowManager.Properties.Resources.help;
         }
-        internal static void SetDialogResult2(object e, System.Windows.Forms.DialogResult f)
+        internal static void SetButtonDialogResult(object e, System.Windows.Forms.DialogResult f)
         {
             ((DevExpress.XtraEditors.BaseButton)e).DialogResult = f;
         }
