@@ -130,9 +130,9 @@ namespace CashFlowManager.Tests
             {
                 // An empty subject table: its max(ID) is NULL.
                 dlgSubjectType dlg = Open();
-                CheckEdit income = Ui.Find<CheckEdit>(dlg, "nameOptionCheckBox");
-                CheckEdit expense = Ui.Find<CheckEdit>(dlg, "middleOptionCheckBox");
-                CheckEdit both = Ui.Find<CheckEdit>(dlg, "sequenceOptionCheckBox");
+                CheckEdit income = Ui.Find<CheckEdit>(dlg, "incomeOptionCheckBox");
+                CheckEdit expense = Ui.Find<CheckEdit>(dlg, "expenseOptionCheckBox");
+                CheckEdit both = Ui.Find<CheckEdit>(dlg, "incomeExpenseOptionCheckBox");
                 ComboBoxEdit kind = Ui.Find<ComboBoxEdit>(dlg, "subjectTypeComboBox");
                 Assert.True(income.Checked);
                 DataTable incomeTable = Assert.IsType<DataTable>(Tree(dlg).DataSource);
@@ -247,15 +247,15 @@ namespace CashFlowManager.Tests
                 DataTable table = Bind(dlg);
 
                 // The root is refused.
-                Assert.Equal(1, AnswerBoxes(DialogResult.OK, () => Click(dlg, "validateButton")));
+                Assert.Equal(1, AnswerBoxes(DialogResult.OK, () => Click(dlg, "deleteButton")));
                 Assert.Equal(2, Node(dlg, 1).Nodes.Count);
 
                 Focus(dlg, Node(dlg, 2));
-                Assert.Equal(1, AnswerBoxes(DialogResult.No, () => Click(dlg, "validateButton")));
+                Assert.Equal(1, AnswerBoxes(DialogResult.No, () => Click(dlg, "deleteButton")));
                 Assert.Equal(2, Node(dlg, 1).Nodes.Count);
                 Assert.Equal(DataRowState.Unchanged, table.Rows[1].RowState);
 
-                Assert.Equal(1, AnswerBoxes(DialogResult.Yes, () => Click(dlg, "validateButton")));
+                Assert.Equal(1, AnswerBoxes(DialogResult.Yes, () => Click(dlg, "deleteButton")));
                 Assert.Equal(new long[] { 3 }, Node(dlg, 1).Nodes.Cast<TreeListNode>().Select(n => (long)n.GetValue("ID")));
                 Assert.Equal(DataRowState.Deleted, table.Rows[1].RowState);
                 Assert.Equal(DataRowState.Deleted, table.Rows[3].RowState);

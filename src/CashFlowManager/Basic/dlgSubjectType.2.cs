@@ -22,7 +22,7 @@ namespace CashFlowManager.Basic {
         /// <summary>
         /// Adds a new subject row below the focused node.
         /// </summary>
-        void BuildSubjectRows(object sender, System.EventArgs e) {
+        void AddSubject(object sender, System.EventArgs e) {
             string name;
             int parentID;
             string parentPath, path;
@@ -97,7 +97,7 @@ namespace CashFlowManager.Basic {
         /// <summary>
         /// Writes the edited values into the focused node.
         /// </summary>
-        void BuildTreeNodeRows(object sender, System.EventArgs e) {
+        void EditSubject(object sender, System.EventArgs e) {
             TreeListNode node;
             string name, parentPath, path;
             int oldType, id;
@@ -221,7 +221,7 @@ namespace CashFlowManager.Basic {
         /// <summary>
         /// Removes the focused subject once none of its branch is in use.
         /// </summary>
-        void ValidateEntry(object sender, System.EventArgs e) {
+        void DeleteSubject(object sender, System.EventArgs e) {
             TreeListNode node;
             List<KeyValuePairEx<int, object>> children;
             string sql, message;

@@ -12,20 +12,20 @@ namespace CashFlowManager.Basic {
 public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
   [global::System.Runtime.CompilerServices .MethodImpl (global::System.Runtime.CompilerServices . MethodImplOptions.NoInlining )]
   private void InitializeControls() {
-    DevExpress.Utils.SuperToolTip validateTip = new DevExpress.Utils.SuperToolTip();
-    DevExpress.Utils.ToolTipItem validateTipItem = new DevExpress.Utils.ToolTipItem();
+    DevExpress.Utils.SuperToolTip deleteTip = new DevExpress.Utils.SuperToolTip();
+    DevExpress.Utils.ToolTipItem deleteTipItem = new DevExpress.Utils.ToolTipItem();
     DevExpress.Utils.SuperToolTip nameTip = new DevExpress.Utils.SuperToolTip();
     DevExpress.Utils.ToolTipItem nameTipItem = new DevExpress.Utils.ToolTipItem();
     DevExpress.Utils.SuperToolTip addTip = new DevExpress.Utils.SuperToolTip();
     DevExpress.Utils.ToolTipItem addTipItem = new DevExpress.Utils.ToolTipItem();
     DevExpress.Utils.SuperToolTip editTip = new DevExpress.Utils.SuperToolTip();
     DevExpress.Utils.ToolTipItem editTipItem = new DevExpress.Utils.ToolTipItem();
-    DevExpress.Utils.SuperToolTip middleOptionTip = new DevExpress.Utils.SuperToolTip();
-    DevExpress.Utils.ToolTipItem middleOptionTipItem = new DevExpress.Utils.ToolTipItem();
-    DevExpress.Utils.SuperToolTip sequenceOptionTip = new DevExpress.Utils.SuperToolTip();
-    DevExpress.Utils.ToolTipItem sequenceOptionTipItem = new DevExpress.Utils.ToolTipItem();
-    DevExpress.Utils.SuperToolTip nameOptionTip = new DevExpress.Utils.SuperToolTip();
-    DevExpress.Utils.ToolTipItem nameOptionTipItem = new DevExpress.Utils.ToolTipItem();
+    DevExpress.Utils.SuperToolTip expenseOptionTip = new DevExpress.Utils.SuperToolTip();
+    DevExpress.Utils.ToolTipItem expenseOptionTipItem = new DevExpress.Utils.ToolTipItem();
+    DevExpress.Utils.SuperToolTip incomeExpenseOptionTip = new DevExpress.Utils.SuperToolTip();
+    DevExpress.Utils.ToolTipItem incomeExpenseOptionTipItem = new DevExpress.Utils.ToolTipItem();
+    DevExpress.Utils.SuperToolTip incomeOptionTip = new DevExpress.Utils.SuperToolTip();
+    DevExpress.Utils.ToolTipItem incomeOptionTipItem = new DevExpress.Utils.ToolTipItem();
     System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgSubjectType));
     DevExpress.Utils.SuperToolTip helpTip = new DevExpress.Utils.SuperToolTip();
     DevExpress.Utils.ToolTipItem helpTipItem = new DevExpress.Utils.ToolTipItem();
@@ -42,7 +42,7 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     this.includeCheckBox = new DevExpress.XtraEditors.CheckEdit();
     this.includeLabel = new DevExpress.XtraEditors.LabelControl();
     this.amountTypeLabel = new DevExpress.XtraEditors.LabelControl();
-    this.validateButton = new DevExpress.XtraEditors.SimpleButton();
+    this.deleteButton = new DevExpress.XtraEditors.SimpleButton();
     this.codeLabel = new DevExpress.XtraEditors.LabelControl();
     this.nameLabel = new DevExpress.XtraEditors.LabelControl();
     this.codeEdit = new DevExpress.XtraEditors.TextEdit();
@@ -52,9 +52,9 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     this.searchPanel = new DevExpress.XtraEditors.PanelControl();
     this.searchEdit = new DevExpress.XtraEditors.ButtonEdit();
     this.searchLabel = new DevExpress.XtraEditors.LabelControl();
-    this.middleOptionCheckBox = new DevExpress.XtraEditors.CheckEdit();
-    this.sequenceOptionCheckBox = new DevExpress.XtraEditors.CheckEdit();
-    this.nameOptionCheckBox = new DevExpress.XtraEditors.CheckEdit();
+    this.expenseOptionCheckBox = new DevExpress.XtraEditors.CheckEdit();
+    this.incomeExpenseOptionCheckBox = new DevExpress.XtraEditors.CheckEdit();
+    this.incomeOptionCheckBox = new DevExpress.XtraEditors.CheckEdit();
     this.helpLabel = new DevExpress.XtraEditors.LabelControl();
     this.cancelButton = new DevExpress.XtraEditors.SimpleButton();
     this.okButton = new DevExpress.XtraEditors.SimpleButton();
@@ -70,9 +70,9 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     ((System.ComponentModel.ISupportInitialize)(this.searchPanel)).BeginInit();
     this.searchPanel.SuspendLayout();
     ((System.ComponentModel.ISupportInitialize)(this.searchEdit.Properties)).BeginInit();
-    ((System.ComponentModel.ISupportInitialize)(this.middleOptionCheckBox.Properties)).BeginInit();
-    ((System.ComponentModel.ISupportInitialize)(this.sequenceOptionCheckBox.Properties)).BeginInit();
-    ((System.ComponentModel.ISupportInitialize)(this.nameOptionCheckBox.Properties)).BeginInit();
+    ((System.ComponentModel.ISupportInitialize)(this.expenseOptionCheckBox.Properties)).BeginInit();
+    ((System.ComponentModel.ISupportInitialize)(this.incomeExpenseOptionCheckBox.Properties)).BeginInit();
+    ((System.ComponentModel.ISupportInitialize)(this.incomeOptionCheckBox.Properties)).BeginInit();
     this.SuspendLayout();
     // 
     // mainGroup
@@ -164,7 +164,7 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     this.editPanel.Controls.Add(this.includeCheckBox);
     this.editPanel.Controls.Add(this.includeLabel);
     this.editPanel.Controls.Add(this.amountTypeLabel);
-    this.editPanel.Controls.Add(this.validateButton);
+    this.editPanel.Controls.Add(this.deleteButton);
     this.editPanel.Controls.Add(this.codeLabel);
     this.editPanel.Controls.Add(this.nameLabel);
     this.editPanel.Controls.Add(this.codeEdit);
@@ -226,18 +226,18 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     this.amountTypeLabel.TabIndex = 4;
     this.amountTypeLabel.Text = "金额类别(&J)";
     // 
-    // validateButton
+    // deleteButton
     // 
-    this.validateButton.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-    this.validateButton.Location = new System.Drawing.Point(151, 198);
-    this.validateButton.Name = "validateButton";
-    this.validateButton.Size = new System.Drawing.Size(64, 20);
-    validateTipItem.Text = "";
-    validateTip.Items.Add(validateTipItem);
-    this.validateButton.SuperTip = validateTip;
-    this.validateButton.TabIndex = 10;
-    this.validateButton.Text = "";
-    this.validateButton.Click += new System.EventHandler(this.ValidateEntry);
+    this.deleteButton.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+    this.deleteButton.Location = new System.Drawing.Point(151, 198);
+    this.deleteButton.Name = "deleteButton";
+    this.deleteButton.Size = new System.Drawing.Size(64, 20);
+    deleteTipItem.Text = "";
+    deleteTip.Items.Add(deleteTipItem);
+    this.deleteButton.SuperTip = deleteTip;
+    this.deleteButton.TabIndex = 10;
+    this.deleteButton.Text = "";
+    this.deleteButton.Click += new System.EventHandler(this.DeleteSubject);
     // 
     // codeLabel
     // 
@@ -291,7 +291,7 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     this.addButton.SuperTip = addTip;
     this.addButton.TabIndex = 8;
     this.addButton.Text = "新增(&N)";
-    this.addButton.Click += new System.EventHandler(this.BuildSubjectRows);
+    this.addButton.Click += new System.EventHandler(this.AddSubject);
     // 
     // editButton
     // 
@@ -304,15 +304,15 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     this.editButton.SuperTip = editTip;
     this.editButton.TabIndex = 9;
     this.editButton.Text = "修改(&E)";
-    this.editButton.Click += new System.EventHandler(this.BuildTreeNodeRows);
+    this.editButton.Click += new System.EventHandler(this.EditSubject);
     // 
     // searchPanel
     // 
     this.searchPanel.Controls.Add(this.searchEdit);
     this.searchPanel.Controls.Add(this.searchLabel);
-    this.searchPanel.Controls.Add(this.middleOptionCheckBox);
-    this.searchPanel.Controls.Add(this.sequenceOptionCheckBox);
-    this.searchPanel.Controls.Add(this.nameOptionCheckBox);
+    this.searchPanel.Controls.Add(this.expenseOptionCheckBox);
+    this.searchPanel.Controls.Add(this.incomeExpenseOptionCheckBox);
+    this.searchPanel.Controls.Add(this.incomeOptionCheckBox);
     this.searchPanel.Dock = DockStyle.Top;
     this.searchPanel.Location = new System.Drawing.Point(2, 23);
     this.searchPanel.Name = "searchPanel";
@@ -339,50 +339,50 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     this.searchLabel.TabIndex = 0;
     this.searchLabel.Text = "科目类别名称(&B)";
     // 
-    // middleOptionCheckBox
+    // expenseOptionCheckBox
     // 
-    this.middleOptionCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-    this.middleOptionCheckBox.Location = new System.Drawing.Point(365, 8);
-    this.middleOptionCheckBox.Name = "middleOptionCheckBox";
-    this.middleOptionCheckBox.Properties.Caption = "";
-    this.middleOptionCheckBox.Properties.RadioGroupIndex = 1;
-    this.middleOptionCheckBox.Size = new System.Drawing.Size(70, 19);
-    middleOptionTipItem.Text = "";
-    middleOptionTip.Items.Add(middleOptionTipItem);
-    this.middleOptionCheckBox.SuperTip = middleOptionTip;
-    this.middleOptionCheckBox.TabIndex = 3;
-    this.middleOptionCheckBox.TabStop = false;
-    this.middleOptionCheckBox.CheckedChanged += new System.EventHandler(this.OnOptionCheckedChanged);
+    this.expenseOptionCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+    this.expenseOptionCheckBox.Location = new System.Drawing.Point(365, 8);
+    this.expenseOptionCheckBox.Name = "expenseOptionCheckBox";
+    this.expenseOptionCheckBox.Properties.Caption = "";
+    this.expenseOptionCheckBox.Properties.RadioGroupIndex = 1;
+    this.expenseOptionCheckBox.Size = new System.Drawing.Size(70, 19);
+    expenseOptionTipItem.Text = "";
+    expenseOptionTip.Items.Add(expenseOptionTipItem);
+    this.expenseOptionCheckBox.SuperTip = expenseOptionTip;
+    this.expenseOptionCheckBox.TabIndex = 3;
+    this.expenseOptionCheckBox.TabStop = false;
+    this.expenseOptionCheckBox.CheckedChanged += new System.EventHandler(this.OnOptionCheckedChanged);
     // 
-    // sequenceOptionCheckBox
+    // incomeExpenseOptionCheckBox
     // 
-    this.sequenceOptionCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-    this.sequenceOptionCheckBox.Location = new System.Drawing.Point(441, 8);
-    this.sequenceOptionCheckBox.Name = "sequenceOptionCheckBox";
-    this.sequenceOptionCheckBox.Properties.Caption = "序号排序(&R)";
-    this.sequenceOptionCheckBox.Properties.RadioGroupIndex = 1;
-    this.sequenceOptionCheckBox.Size = new System.Drawing.Size(70, 19);
-    sequenceOptionTipItem.Text = "";
-    sequenceOptionTip.Items.Add(sequenceOptionTipItem);
-    this.sequenceOptionCheckBox.SuperTip = sequenceOptionTip;
-    this.sequenceOptionCheckBox.TabIndex = 4;
-    this.sequenceOptionCheckBox.TabStop = false;
-    this.sequenceOptionCheckBox.CheckedChanged += new System.EventHandler(this.OnOptionCheckedChanged);
+    this.incomeExpenseOptionCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+    this.incomeExpenseOptionCheckBox.Location = new System.Drawing.Point(441, 8);
+    this.incomeExpenseOptionCheckBox.Name = "incomeExpenseOptionCheckBox";
+    this.incomeExpenseOptionCheckBox.Properties.Caption = "序号排序(&R)";
+    this.incomeExpenseOptionCheckBox.Properties.RadioGroupIndex = 1;
+    this.incomeExpenseOptionCheckBox.Size = new System.Drawing.Size(70, 19);
+    incomeExpenseOptionTipItem.Text = "";
+    incomeExpenseOptionTip.Items.Add(incomeExpenseOptionTipItem);
+    this.incomeExpenseOptionCheckBox.SuperTip = incomeExpenseOptionTip;
+    this.incomeExpenseOptionCheckBox.TabIndex = 4;
+    this.incomeExpenseOptionCheckBox.TabStop = false;
+    this.incomeExpenseOptionCheckBox.CheckedChanged += new System.EventHandler(this.OnOptionCheckedChanged);
     // 
-    // nameOptionCheckBox
+    // incomeOptionCheckBox
     // 
-    this.nameOptionCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-    this.nameOptionCheckBox.EditValue = true;
-    this.nameOptionCheckBox.Location = new System.Drawing.Point(289, 8);
-    this.nameOptionCheckBox.Name = "nameOptionCheckBox";
-    this.nameOptionCheckBox.Properties.Caption = "名称";
-    this.nameOptionCheckBox.Properties.RadioGroupIndex = 1;
-    this.nameOptionCheckBox.Size = new System.Drawing.Size(70, 19);
-    nameOptionTipItem.Text = "";
-    nameOptionTip.Items.Add(nameOptionTipItem);
-    this.nameOptionCheckBox.SuperTip = nameOptionTip;
-    this.nameOptionCheckBox.TabIndex = 2;
-    this.nameOptionCheckBox.CheckedChanged += new System.EventHandler(this.OnOptionCheckedChanged);
+    this.incomeOptionCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+    this.incomeOptionCheckBox.EditValue = true;
+    this.incomeOptionCheckBox.Location = new System.Drawing.Point(289, 8);
+    this.incomeOptionCheckBox.Name = "incomeOptionCheckBox";
+    this.incomeOptionCheckBox.Properties.Caption = "名称";
+    this.incomeOptionCheckBox.Properties.RadioGroupIndex = 1;
+    this.incomeOptionCheckBox.Size = new System.Drawing.Size(70, 19);
+    incomeOptionTipItem.Text = "";
+    incomeOptionTip.Items.Add(incomeOptionTipItem);
+    this.incomeOptionCheckBox.SuperTip = incomeOptionTip;
+    this.incomeOptionCheckBox.TabIndex = 2;
+    this.incomeOptionCheckBox.CheckedChanged += new System.EventHandler(this.OnOptionCheckedChanged);
     // 
     // helpLabel
     // 
@@ -451,9 +451,9 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
     this.searchPanel.ResumeLayout(false);
     this.searchPanel.PerformLayout();
     ((System.ComponentModel.ISupportInitialize)(this.searchEdit.Properties)).EndInit();
-    ((System.ComponentModel.ISupportInitialize)(this.middleOptionCheckBox.Properties)).EndInit();
-    ((System.ComponentModel.ISupportInitialize)(this.sequenceOptionCheckBox.Properties)).EndInit();
-    ((System.ComponentModel.ISupportInitialize)(this.nameOptionCheckBox.Properties)).EndInit();
+    ((System.ComponentModel.ISupportInitialize)(this.expenseOptionCheckBox.Properties)).EndInit();
+    ((System.ComponentModel.ISupportInitialize)(this.incomeExpenseOptionCheckBox.Properties)).EndInit();
+    ((System.ComponentModel.ISupportInitialize)(this.incomeOptionCheckBox.Properties)).EndInit();
     this.ResumeLayout(false);
   }
 
@@ -468,7 +468,7 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
   private DevExpress.XtraEditors.CheckEdit includeCheckBox;
   private DevExpress.XtraEditors.LabelControl includeLabel;
   private DevExpress.XtraEditors.LabelControl amountTypeLabel;
-  private DevExpress.XtraEditors.SimpleButton validateButton;
+  private DevExpress.XtraEditors.SimpleButton deleteButton;
   private DevExpress.XtraEditors.LabelControl codeLabel;
   private DevExpress.XtraEditors.LabelControl nameLabel;
   private DevExpress.XtraEditors.TextEdit codeEdit;
@@ -478,9 +478,9 @@ public partial class dlgSubjectType : DockContent,IRefresh,IPrint,IExport {
   private DevExpress.XtraEditors.PanelControl searchPanel;
   private DevExpress.XtraEditors.ButtonEdit searchEdit;
   private DevExpress.XtraEditors.LabelControl searchLabel;
-  private DevExpress.XtraEditors.CheckEdit middleOptionCheckBox;
-  private DevExpress.XtraEditors.CheckEdit sequenceOptionCheckBox;
-  private DevExpress.XtraEditors.CheckEdit nameOptionCheckBox;
+  private DevExpress.XtraEditors.CheckEdit expenseOptionCheckBox;
+  private DevExpress.XtraEditors.CheckEdit incomeExpenseOptionCheckBox;
+  private DevExpress.XtraEditors.CheckEdit incomeOptionCheckBox;
   private DevExpress.XtraEditors.LabelControl helpLabel;
   private DevExpress.XtraEditors.SimpleButton cancelButton;
   private DevExpress.XtraEditors.SimpleButton okButton;

@@ -32,9 +32,9 @@ namespace CashFlowManager.Basic
         {
             bool bLoad;
 
-            nameOptionCheckBox.Tag = Data.SubjectType.收入科目;
-            middleOptionCheckBox.Tag = Data.SubjectType.支出科目;
-            sequenceOptionCheckBox.Tag = Data.SubjectType.收支科目;
+            incomeOptionCheckBox.Tag = Data.SubjectType.收入科目;
+            expenseOptionCheckBox.Tag = Data.SubjectType.支出科目;
+            incomeExpenseOptionCheckBox.Tag = Data.SubjectType.收支科目;
 
             ShowHelp();
 
@@ -46,14 +46,14 @@ namespace CashFlowManager.Basic
             switch (currentSubjectType)
             {
                 case Data.SubjectType.收入科目:
-                    nameOptionCheckBox.Checked = true;
+                    incomeOptionCheckBox.Checked = true;
                     bLoad = true;
                     break;
                 case Data.SubjectType.支出科目:
-                    middleOptionCheckBox.Checked = true;
+                    expenseOptionCheckBox.Checked = true;
                     break;
                 default:
-                    sequenceOptionCheckBox.Checked = true;
+                    incomeExpenseOptionCheckBox.Checked = true;
                     break;
             }
 
@@ -89,11 +89,11 @@ namespace CashFlowManager.Basic
         {
             Data.SubjectType stParent = Data.SubjectType.收入科目;
 
-            if (middleOptionCheckBox.Checked)
+            if (expenseOptionCheckBox.Checked)
             {
                 stParent = Data.SubjectType.支出科目;
             }
-            else if (sequenceOptionCheckBox.Checked)
+            else if (incomeExpenseOptionCheckBox.Checked)
             {
                 stParent = Data.SubjectType.收支科目;
             }
