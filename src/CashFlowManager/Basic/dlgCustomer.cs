@@ -74,7 +74,7 @@ namespace CashFlowManager.Basic
 
         public void ShowFocusedValue()
         {
-            System.Data.DataRow dr = customerGridView.GetFocusedDataRow() as System.Data.DataRow;
+            System.Data.DataRow dr = customerGridView.GetFocusedDataRow();
             if (dr != null)
             {
                 // The focused row is stored in balanceEdit.Tag. A null Tag marks that no customer

@@ -375,7 +375,7 @@ namespace CashFlowManager.Basic
         private void GiveAllPower(object flag_id)
         {
             //更新其他的用户，收回其他用户的超级管理权力
-            int num=db.ExecuteNonQuery(sUpdatePower, 
+            db.ExecuteNonQuery(sUpdatePower, 
                         "power", Security.Power, "id", flag_id);
 
             //给本用户赋予最高权力

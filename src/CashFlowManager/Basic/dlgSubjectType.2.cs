@@ -238,7 +238,7 @@ namespace CashFlowManager.Basic {
 
             // check is used
             children = DevTree.GetChildIDValue(node, GetLocalizedString(99696));
-            sql = (string)Dev.Str(GetLocalizedString(53784));
+            sql = Dev.Str(GetLocalizedString(53784));
             foreach (KeyValuePairEx<int, object> child in children) {
                 if (!DevMisc.GetSqlOperation().NotExists(sql, child.Key)) {
                     DevMisc.ShowErrorMsg(string.Format(GetLocalizedString(109718), child.Value));

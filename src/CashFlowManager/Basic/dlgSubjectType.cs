@@ -104,7 +104,7 @@ namespace CashFlowManager.Basic
         void LoadSubjectsFor(string sAdd)
         {
             string sFilter = string.Format(GetLocalizedString(107960), sAdd == string.Empty ? string.Empty : string.Format(GetLocalizedString(108370), sAdd));
-            DataTable dt = (DataTable)Data.DataMgr.Instance.ExecuteForTable(sFilter);
+            DataTable dt = Data.DataMgr.Instance.ExecuteForTable(sFilter);
         }
 
         public void Print(bool bPreview)
@@ -126,7 +126,7 @@ namespace CashFlowManager.Basic
         void LoadTree(Data.SubjectType stParent)
         {
             string sFilter = string.Format(GetLocalizedString(108410), (int)stParent);
-            DataTable dt = (DataTable)Data.DataMgr.Instance.ExecuteForTable(sFilter);
+            DataTable dt = Data.DataMgr.Instance.ExecuteForTable(sFilter);
 
             treeList.DataSource = dt;
 
