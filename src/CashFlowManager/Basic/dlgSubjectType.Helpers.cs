@@ -429,7 +429,7 @@ namespace CashFlowManager.Basic
             return ((Control)target).Controls;
         }
 
-        internal static void SetControlName2(object target, object value)
+        internal static void SetControlName(object target, object value)
         {
             ((Control)target).Name = (string)value;
         }
