@@ -122,7 +122,7 @@ namespace CashFlowManager.Basic
             activeCheck.Checked = true;
         }
 
-        void inList_List(object sender, EventArgs e)
+        void OpenCustomerStatement(object sender, EventArgs e)
         {
             System.Data.DataRow dr = customerGridView.GetFocusedDataRow();
             // With no focused row there is no customer whose statement could open.
@@ -142,7 +142,7 @@ namespace CashFlowManager.Basic
 
         private void customerGridView_DoubleClick(object sender, EventArgs e)
         {
-            inList_List(sender, e);
+            OpenCustomerStatement(sender, e);
         }
 
         private void dlgCustomer_Load(object sender, EventArgs e)

@@ -32,7 +32,7 @@ namespace CashFlowManager.Basic
         const String sDeleteSQL =
                          @"DELETE FROM dtEmployee WHERE `id`=@id;";
 
-        const String sUpdateSQL2 =
+        const String sUpdateOldPwdSQL =
                         @"UPDATE `dtEmployee` SET `sPassword`=REPLACE(`sPassword`,'<OLD_DEFAULT_PASSWORD>','<DEFAULT_PASSWORD>') WHERE `sPassword`='<OLD_DEFAULT_PASSWORD>';";//把系统中不符合规格的密码进行更新
 
         //用户权限设置
@@ -148,7 +148,7 @@ namespace CashFlowManager.Basic
                 ViewMessage(true);
 
                 //根据输入要求重新创建用户权限
-                MakeRePower();
+                MakeDefaultUsers();
 		    }
 
             dlgModEmployee.Dispose();
@@ -221,7 +221,7 @@ namespace CashFlowManager.Basic
             int index;
 
             // 更新不符合规格的登录密码
-            db.ExecuteNonQuery(sUpdateSQL2);
+            db.ExecuteNonQuery(sUpdateOldPwdSQL);
 
             index = Convert.ToInt32(db.ExecuteScale(sGetIDSQL));
         }
@@ -336,7 +336,7 @@ namespace CashFlowManager.Basic
         /// <summary>
         /// 生成两个用户，记录到数据库
         /// </summary>
-        private void MakeRePower()
+        private void MakeDefaultUsers()
         { 
             //只查是否已有这两个用户，不动列表的表
             DataTable dtEmp = new DataTable();
@@ -433,7 +433,7 @@ namespace CashFlowManager.Basic
         private void dlgEmployee_Load(object sender, EventArgs e)
         {
             //没有用户时先生成管理员（序号 1）和超级用户
-            MakeRePower();
+            MakeDefaultUsers();
             Refresh();
             dtEmp.PrimaryKey = new DataColumn[] { dtEmp.Columns["序号"] };
             gridControl.DataSource = dtEmp;
