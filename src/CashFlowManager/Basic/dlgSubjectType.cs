@@ -32,9 +32,9 @@ namespace CashFlowManager.Basic
         {
             bool bLoad;
 
-            nameOptionCheckBox.Tag = Data.SubjectType.收入科目;
-            middleOptionCheckBox.Tag = Data.SubjectType.支出科目;
-            sequenceOptionCheckBox.Tag = Data.SubjectType.收支科目;
+            incomeOptionCheckBox.Tag = Data.SubjectType.收入科目;
+            expenseOptionCheckBox.Tag = Data.SubjectType.支出科目;
+            incomeExpenseOptionCheckBox.Tag = Data.SubjectType.收支科目;
 
             ShowHelp();
 
@@ -46,14 +46,14 @@ namespace CashFlowManager.Basic
             switch (currentSubjectType)
             {
                 case Data.SubjectType.收入科目:
-                    nameOptionCheckBox.Checked = true;
+                    incomeOptionCheckBox.Checked = true;
                     bLoad = true;
                     break;
                 case Data.SubjectType.支出科目:
-                    middleOptionCheckBox.Checked = true;
+                    expenseOptionCheckBox.Checked = true;
                     break;
                 default:
-                    sequenceOptionCheckBox.Checked = true;
+                    incomeExpenseOptionCheckBox.Checked = true;
                     break;
             }
 
@@ -89,11 +89,11 @@ namespace CashFlowManager.Basic
         {
             Data.SubjectType stParent = Data.SubjectType.收入科目;
 
-            if (middleOptionCheckBox.Checked)
+            if (expenseOptionCheckBox.Checked)
             {
                 stParent = Data.SubjectType.支出科目;
             }
-            else if (sequenceOptionCheckBox.Checked)
+            else if (incomeExpenseOptionCheckBox.Checked)
             {
                 stParent = Data.SubjectType.收支科目;
             }
@@ -104,7 +104,7 @@ namespace CashFlowManager.Basic
         void LoadSubjectsFor(string sAdd)
         {
             string sFilter = string.Format(GetLocalizedString(107960), sAdd == string.Empty ? string.Empty : string.Format(GetLocalizedString(108370), sAdd));
-            DataTable dt = (DataTable)Data.DataMgr.Instance.ExecuteForTable(sFilter);
+            DataTable dt = Data.DataMgr.Instance.ExecuteForTable(sFilter);
         }
 
         public void Print(bool bPreview)
@@ -126,7 +126,7 @@ namespace CashFlowManager.Basic
         void LoadTree(Data.SubjectType stParent)
         {
             string sFilter = string.Format(GetLocalizedString(108410), (int)stParent);
-            DataTable dt = (DataTable)Data.DataMgr.Instance.ExecuteForTable(sFilter);
+            DataTable dt = Data.DataMgr.Instance.ExecuteForTable(sFilter);
 
             treeList.DataSource = dt;
 

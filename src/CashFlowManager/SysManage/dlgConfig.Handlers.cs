@@ -12,37 +12,31 @@ namespace CashFlowManager.SysManage
         /// Each Open handler follows the same rule. The sender must be a SimpleButton, or the
         /// member access throws NullReferenceException. The button's Text, the current subject, is
         /// handed to the dialog, as in OpenInputBillConfig. The sender and the new dialog are then
-        /// passed to OnBillConfigClosed, which writes the chosen subject back into the Text.
+        /// passed to ShowBillConfig, which writes the chosen subject back into the Text.
         /// </summary>
         private void OpenReceiptConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_Rec((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, new dlgConfig_Rec((e as SimpleButton).Text));
         }
         private void OpenPaymentConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_Pay((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, new dlgConfig_Pay((e as SimpleButton).Text));
         }
         private void OpenBorrowConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_Borrow((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, new dlgConfig_Borrow((e as SimpleButton).Text));
         }
         private void OpenBorrowPayConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_BorrowPay((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, new dlgConfig_BorrowPay((e as SimpleButton).Text));
         }
         private void OpenInnerInConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_InnerIn((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, new dlgConfig_InnerIn((e as SimpleButton).Text));
         }
         private void OpenInnerOutConfig(object e, System.EventArgs f)
         {
-            var o = new dlgConfig_InnerOut((e as SimpleButton).Text);
-            OnBillConfigClosed(e, o);
+            ShowBillConfig(e, new dlgConfig_InnerOut((e as SimpleButton).Text));
         }
         private void OnPlaceholderClick(object e, System.EventArgs f)
         {
@@ -51,14 +45,14 @@ namespace CashFlowManager.SysManage
         {
         }
         /// <summary>
-        /// When ClearOnSaveCheck is set, the steps run in a fixed order. Settings are applied and
+        /// When chkCurrencyTwoDigits is set, the steps run in a fixed order. Settings are applied and
         /// the message is shown while the database is still open. The database is then closed
         /// before the new process is started, so this process has released it by the time the
         /// relaunch begins.
         /// </summary>
-        private void OnSaveClick(object e, System.EventArgs f)
+        private void ApplyCurrencyFormat(object e, System.EventArgs f)
         {
-            if (IsCheckEditChecked(ClearOnSaveCheck))
+            if (IsCheckEditChecked(chkCurrencyTwoDigits))
             {
                 ApplyCurrencyTwoDigits();
                 ShowInformationMessage(GetStringById(132356));
@@ -67,9 +61,9 @@ namespace CashFlowManager.SysManage
                 // decimal text. For example, if this process has id 4812, the argument is "4812".
                 ExecuteFile(GetExecutablePath(), false, new string[1] { GetProcessId(GetCurrentProcessInfo()).ToString() });
             }
-            // This runs whether or not the branch above ran, so ClearOnSaveCheck never stays
+            // This runs whether or not the branch above ran, so chkCurrencyTwoDigits never stays
             // checked after a save click.
-            SetCheckEditChecked(ClearOnSaveCheck, false);
+            SetCheckEditChecked(chkCurrencyTwoDigits, false);
         }
         private void FillDayComboItems()
         {
@@ -79,24 +73,24 @@ namespace CashFlowManager.SysManage
             {
                 // Each day is added as a boxed int, not as a string. Code reading the selected
                 // item gets an int back.
-                AddComboItem(GetComboItems(GetComboBoxProperties(DayOfMonthCombo)), (object)e);
+                AddComboItem(GetComboItems(GetComboBoxProperties(DayOfMonthCombo)), e);
             }
         }
         private void SyncDayComboState(object e, System.EventArgs f)
         {
-            // DayOfMonthCombo is enabled only while AILCH8WdaI is checked, and it follows that box
+            // DayOfMonthCombo is enabled only while chkUseAccountDay is checked, and it follows that box
             // on every change.
-            SetControlEnabled(DayOfMonthCombo, IsCheckEditChecked(AILCH8WdaI));
+            SetControlEnabled(DayOfMonthCombo, IsCheckEditChecked(chkUseAccountDay));
         }
         /// <summary>
-        /// If ConfirmCheck is checked, this handler only clears it and creates no shortcut. A
+        /// If chkDesktopShortcut is checked, this handler only clears it and creates no shortcut. A
         /// shortcut is attempted only when the box is unchecked at the time of the event.
         /// </summary>
-        private void ConfirmAndUncheck(object e, System.EventArgs f)
+        private void UncheckAndCreateShortcut(object e, System.EventArgs f)
         {
-            if (IsCheckEditChecked(ConfirmCheck))
+            if (IsCheckEditChecked(chkDesktopShortcut))
             {
-                SetCheckEditChecked(ConfirmCheck, false);
+                SetCheckEditChecked(chkDesktopShortcut, false);
             }
             else
             {
@@ -115,16 +109,16 @@ namespace CashFlowManager.SysManage
                 }
             }
         }
-        private void OnResetClick(object e, System.EventArgs f)
+        private void OpenTagColorConfig(object e, System.EventArgs f)
         {
             ShowColorDialog();
         }
-        private void SyncSaveButtonState(object e, System.EventArgs f)
+        private void SyncApplyCurrencyState(object e, System.EventArgs f)
         {
-            // SaveButton is enabled only while EnableSaveCheck is checked.
-            SetControlEnabled(SaveButton, IsCheckEditChecked(EnableSaveCheck));
+            // btnApplyCurrency is enabled only while chkChangeCurrencyFormat is checked.
+            SetControlEnabled(btnApplyCurrency, IsCheckEditChecked(chkChangeCurrencyFormat));
         }
-        private void OnSysConfigChanged(object e, System.EventArgs f)
+        private void OpenCustomFieldConfig(object e, System.EventArgs f)
         {
             ShowCustomFieldDialog(BrideDex.Dev.DevForm.CustomFieldConfig.m_sysConfig);
         }
@@ -339,7 +333,7 @@ namespace CashFlowManager.SysManage
         {
             return ((DevExpress.Utils.BaseToolTipObject)e).Appearance;
         }
-        internal static object GetResourceVersion()
+        internal static object GetInfoImage()
         {
             return CashFlowManager.Properties.Resources.info;
         }
@@ -431,7 +425,7 @@ namespace CashFlowManager.SysManage
         {
             return CashFlowManager.Properties.Resources.help;
         }
-        internal static void SetDialogResult2(object e, System.Windows.Forms.DialogResult f)
+        internal static void SetButtonDialogResult(object e, System.Windows.Forms.DialogResult f)
         {
             ((DevExpress.XtraEditors.BaseButton)e).DialogResult = f;
         }
