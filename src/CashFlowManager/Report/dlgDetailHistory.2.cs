@@ -71,7 +71,7 @@ namespace CashFlowManager.Report
             ThisPublic.InitDetailGridHistory(MHMS2nt3SR);
             MHMS2nt3SR.Columns[GetResourceString(123142)].ColumnEdit.Click += new EventHandler(CertificateColumn_Click);
             MHMS2nt3SR.CustomDrawCell += new RowCellCustomDrawEventHandler(dlgDetailHistory_CustomDrawCell);
-            DevColumnConfig.Instance.InitGridColumnConfig(MHMS2nt3SR, gBpSDIfxoh, this.Name);
+            DevColumnConfig.Instance.InitGridColumnConfig(MHMS2nt3SR, gridContextMenu, this.Name);
 
             DevDateEdit.SetDateCombo(R2LAwJmPpZ, tYhSzBrKc7, gvISu3F4Lw, new EventHandler(RefreshTheData));
 
@@ -257,12 +257,12 @@ namespace CashFlowManager.Report
             CashFlowActions.ShowOperDialog(OperType.支出, this);
         }
 
-        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        private void ReceivableToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.应收款项, this);
         }
 
-        private void toolStripMenuItem9_Click(object sender, EventArgs e)
+        private void PayableToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.应付款项, this);
         }
@@ -280,12 +280,12 @@ namespace CashFlowManager.Report
             CashFlowActions.DeleteSelectedRows(this, MHMS2nt3SR);
         }
 
-        private void toolStripMenuItem11_Click(object sender, EventArgs e)
+        private void BorrowToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.借款, this);
         }
 
-        private void toolStripMenuItem12_Click(object sender, EventArgs e)
+        private void BorrowPayToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.报账还款, this);
         }
@@ -300,7 +300,7 @@ namespace CashFlowManager.Report
             CashFlowActions.ShowOperDialog(OperType.其他支出, this);
         }
 
-        private void toolStripMenuItem14_Click(object sender, EventArgs e)
+        private void TransferOutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.转出, this);
         }
@@ -378,82 +378,82 @@ namespace CashFlowManager.Report
             CashFlowActions.EditFocusedRow(this, MHMS2nt3SR);
         }
 
-        private void VSJ1JL5g20(object sender, EventArgs e)
+        private void OnIncomeClick(object sender, EventArgs e)
         {
             IncomeToolStripMenuItem_Click(sender, e);
         }
 
-        private void bIa1L4SJC0(object sender, EventArgs e)
+        private void OnExpendClick(object sender, EventArgs e)
         {
             ExpendToolStripMenuItem_Click(sender, e);
         }
 
-        private void GVM1RvcEYc(object sender, EventArgs e)
+        private void OnReceivableClick(object sender, EventArgs e)
         {
-            toolStripMenuItem8_Click(sender, e);
+            ReceivableToolStripMenuItem_Click(sender, e);
         }
 
-        private void tUx1uPywS8(object sender, EventArgs e)
+        private void OnPayableClick(object sender, EventArgs e)
         {
-            toolStripMenuItem9_Click(sender, e);
+            PayableToolStripMenuItem_Click(sender, e);
         }
 
-        private void eyj1E0Y3di(object sender, EventArgs e)
+        private void OnModifyTagClick(object sender, EventArgs e)
         {
             modifyTag_Click(sender, e);
         }
 
-        private void Rrx1zKG8rW(object sender, EventArgs e)
+        private void OnDeleteClick(object sender, EventArgs e)
         {
             btnDelete_Click(sender, e);
         }
 
-        private void mgASwbmVl1(object sender, EventArgs e)
+        private void OnBorrowClick(object sender, EventArgs e)
         {
-            toolStripMenuItem11_Click(sender, e);
+            BorrowToolStripMenuItem_Click(sender, e);
         }
 
-        private void HCyStY2Bq0(object sender, EventArgs e)
+        private void OnBorrowPayClick(object sender, EventArgs e)
         {
-            toolStripMenuItem12_Click(sender, e);
+            BorrowPayToolStripMenuItem_Click(sender, e);
         }
 
-        private void wwiSh6dfDw(object sender, EventArgs e)
+        private void OnOtherIncomeClick(object sender, EventArgs e)
         {
             OtherIncomeToolStripMenuItem_Click(sender, e);
         }
 
-        private void dYVSMu2WLt(object sender, EventArgs e)
+        private void OnOtherExpendClick(object sender, EventArgs e)
         {
             OtherExpendToolStripMenuItem_Click(sender, e);
         }
 
-        private void dVrSQoFAfW(object sender, EventArgs e)
+        private void OnTransferOutClick(object sender, EventArgs e)
         {
-            toolStripMenuItem14_Click(sender, e);
+            TransferOutToolStripMenuItem_Click(sender, e);
         }
 
-        private void VK1SUqcyXc(object sender, EventArgs e)
+        private void OnResetColumnWidthClick(object sender, EventArgs e)
         {
             resetTableColumnWidthToolStripMenuItem_Click(sender, e);
         }
 
-        private void EjdSm0llEP(object sender, EventArgs e)
+        private void OnExportClick(object sender, EventArgs e)
         {
             ExportToolStripMenuItem_Click(sender, e);
         }
 
-        private void lJRSx0TyqV(object sender, EventArgs e)
+        private void OnCopyClick(object sender, EventArgs e)
         {
             ThisPublic.Copy(MHMS2nt3SR);
         }
 
-        private void KfNSBGOcXV(object sender, EventArgs e)
+        private void OnColumnChooserClick(object sender, EventArgs e)
         {
             ColumnChooserToolStripMenuItem_Click(sender, e);
         }
 
-        private void EjNSfdgLWQ(object sender, EventArgs e)
+        private void OnDefaultColorClick(object sender, EventArgs e)
         {
             DefaultColorToolStripMenuItem_Click(sender, e);
         }

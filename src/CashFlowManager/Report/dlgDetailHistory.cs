@@ -36,33 +36,33 @@ namespace CashFlowManager.Report
             DevExpress.Utils.SuperToolTip superToolTip9 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem9 = new DevExpress.Utils.ToolTipItem();
             this.detailGrid = new DevExpress.XtraGrid.GridControl();
-            this.gBpSDIfxoh = new System.Windows.Forms.ContextMenuStrip(this.MbxSqk8LMB);
-            this.j46SjwSmAF = new System.Windows.Forms.ToolStripMenuItem();
-            this.u1wSIugy7r = new System.Windows.Forms.ToolStripMenuItem();
-            this.aXBSH1NZk9 = new System.Windows.Forms.ToolStripSeparator();
-            this.gnUS1j62hq = new System.Windows.Forms.ToolStripMenuItem();
-            this.M7YSSVj187 = new System.Windows.Forms.ToolStripMenuItem();
-            this.mbaSgTg0Wx = new System.Windows.Forms.ToolStripSeparator();
-            this.OLoAUpFdhn = new System.Windows.Forms.ToolStripMenuItem();
-            this.eq8Am8cPCX = new System.Windows.Forms.ToolStripMenuItem();
-            this.AYpAxnrD42 = new System.Windows.Forms.ToolStripSeparator();
-            this.YLYSAyfKN8 = new System.Windows.Forms.ToolStripMenuItem();
-            this.hfdS7YNYVl = new System.Windows.Forms.ToolStripMenuItem();
-            this.svfS6VBU7O = new System.Windows.Forms.ToolStripSeparator();
-            this.neTSdyg3Cn = new System.Windows.Forms.ToolStripMenuItem();
-            this.w3IS8XsNQq = new System.Windows.Forms.ToolStripMenuItem();
-            this.u2hSKnIZaN = new System.Windows.Forms.ToolStripSeparator();
-            this.mt1SNeyixn = new System.Windows.Forms.ToolStripMenuItem();
-            this.xabSXb3Ufo = new System.Windows.Forms.ToolStripSeparator();
-            this.nviSrl7PsR = new System.Windows.Forms.ToolStripMenuItem();
-            this.ioESW5bBA7 = new System.Windows.Forms.ToolStripMenuItem();
-            this.WHrSoOFXn6 = new System.Windows.Forms.ToolStripSeparator();
-            this.Q0BAvej83G = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridContextMenu = new System.Windows.Forms.ContextMenuStrip(this.MbxSqk8LMB);
+            this.IncomeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ExpendToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.ReceivableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.PayableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.ModifyTagToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DeleteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.BorrowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.BorrowPayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.OtherIncomeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.OtherExpendToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.TransferOutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
+            this.resetTableColumnWidthToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ExportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
+            this.CopyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.z0hAZwHxsB = new System.Windows.Forms.ToolStripMenuItem();
-            this.lBcSsifcKI = new System.Windows.Forms.ToolStripMenuItem();
-            this.KgmSOiPhVL = new System.Windows.Forms.ToolStripMenuItem();
-            this.ERYABg54YC = new System.Windows.Forms.ToolStripSeparator();
-            this.b2bAf7ZMeZ = new System.Windows.Forms.ToolStripMenuItem();
+            this.ColumnChooserToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DefaultColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
+            this.HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MHMS2nt3SR = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.PTaSTaeKXl = new DevExpress.XtraEditors.PanelControl();
             this.NlIAhwtGt9 = new DevExpress.XtraEditors.LabelControl();
@@ -93,7 +93,7 @@ namespace CashFlowManager.Report
             this.yEKSpGMild = new DevExpress.XtraEditors.LabelControl();
             this.subjectComboBox = new DevExpress.XtraEditors.ComboBoxEdit();
             ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).BeginInit();
-            this.gBpSDIfxoh.SuspendLayout();
+            this.gridContextMenu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.MHMS2nt3SR)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PTaSTaeKXl)).BeginInit();
             this.PTaSTaeKXl.SuspendLayout();
@@ -124,7 +124,7 @@ namespace CashFlowManager.Report
             // 
             // detailGrid
             // 
-            this.detailGrid.ContextMenuStrip = this.gBpSDIfxoh;
+            this.detailGrid.ContextMenuStrip = this.gridContextMenu;
             this.detailGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.detailGrid.Location = new System.Drawing.Point(0, 57);
             this.detailGrid.LookAndFeel.SkinName = GetResourceString(3402);
@@ -139,124 +139,124 @@ namespace CashFlowManager.Report
             // 
             // 右键菜单
             // 
-            this.gBpSDIfxoh.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.j46SjwSmAF,
-            this.u1wSIugy7r,
-            this.aXBSH1NZk9,
-            this.gnUS1j62hq,
-            this.M7YSSVj187,
-            this.mbaSgTg0Wx,
-            this.OLoAUpFdhn,
-            this.eq8Am8cPCX,
-            this.AYpAxnrD42,
-            this.YLYSAyfKN8,
-            this.hfdS7YNYVl,
-            this.svfS6VBU7O,
-            this.neTSdyg3Cn,
-            this.w3IS8XsNQq,
-            this.u2hSKnIZaN,
-            this.mt1SNeyixn,
-            this.xabSXb3Ufo,
-            this.nviSrl7PsR,
-            this.ioESW5bBA7,
-            this.WHrSoOFXn6,
-            this.Q0BAvej83G,
+            this.gridContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.IncomeToolStripMenuItem,
+            this.ExpendToolStripMenuItem,
+            this.toolStripSeparator1,
+            this.ReceivableToolStripMenuItem,
+            this.PayableToolStripMenuItem,
+            this.toolStripSeparator2,
+            this.ModifyTagToolStripMenuItem,
+            this.DeleteToolStripMenuItem,
+            this.toolStripSeparator3,
+            this.BorrowToolStripMenuItem,
+            this.BorrowPayToolStripMenuItem,
+            this.toolStripSeparator4,
+            this.OtherIncomeToolStripMenuItem,
+            this.OtherExpendToolStripMenuItem,
+            this.toolStripSeparator5,
+            this.TransferOutToolStripMenuItem,
+            this.toolStripSeparator6,
+            this.resetTableColumnWidthToolStripMenuItem,
+            this.ExportToolStripMenuItem,
+            this.toolStripSeparator7,
+            this.CopyToolStripMenuItem,
             this.z0hAZwHxsB,
-            this.lBcSsifcKI,
-            this.KgmSOiPhVL,
-            this.ERYABg54YC,
-            this.b2bAf7ZMeZ});
-            this.gBpSDIfxoh.Name = GetResourceString(4708);
-            this.gBpSDIfxoh.Size = new System.Drawing.Size(162, 448);
-            this.j46SjwSmAF.Name = GetResourceString(60248);
-            this.j46SjwSmAF.Size = new System.Drawing.Size(161, 22);
-            this.j46SjwSmAF.Text = GetResourceString(131764);
-            this.j46SjwSmAF.Click += new System.EventHandler(this.VSJ1JL5g20);
-            this.u1wSIugy7r.Name = GetResourceString(60266);
-            this.u1wSIugy7r.Size = new System.Drawing.Size(161, 22);
-            this.u1wSIugy7r.Text = GetResourceString(132086);
-            this.u1wSIugy7r.Click += new System.EventHandler(this.bIa1L4SJC0);
-            this.aXBSH1NZk9.Name = GetResourceString(8424);
-            this.aXBSH1NZk9.Size = new System.Drawing.Size(158, 6);
-            this.gnUS1j62hq.Name = GetResourceString(60284);
-            this.gnUS1j62hq.Size = new System.Drawing.Size(161, 22);
-            this.gnUS1j62hq.Text = GetResourceString(132190);
-            this.gnUS1j62hq.Click += new System.EventHandler(this.GVM1RvcEYc);
-            this.M7YSSVj187.Name = GetResourceString(60322);
-            this.M7YSSVj187.Size = new System.Drawing.Size(161, 22);
-            this.M7YSSVj187.Text = GetResourceString(60340);
-            this.M7YSSVj187.Click += new System.EventHandler(this.tUx1uPywS8);
-            this.mbaSgTg0Wx.Name = GetResourceString(9134);
-            this.mbaSgTg0Wx.Size = new System.Drawing.Size(158, 6);
-            this.OLoAUpFdhn.Name = GetResourceString(60360);
-            this.OLoAUpFdhn.Size = new System.Drawing.Size(161, 22);
-            this.OLoAUpFdhn.Text = GetResourceString(60378);
-            this.OLoAUpFdhn.Click += new System.EventHandler(this.eyj1E0Y3di);
-            this.eq8Am8cPCX.Name = GetResourceString(60398);
-            this.eq8Am8cPCX.Size = new System.Drawing.Size(161, 22);
-            this.eq8Am8cPCX.Text = GetResourceString(60416);
-            this.eq8Am8cPCX.Click += new System.EventHandler(this.Rrx1zKG8rW);
-            this.AYpAxnrD42.Name = GetResourceString(9806);
-            this.AYpAxnrD42.Size = new System.Drawing.Size(158, 6);
-            this.YLYSAyfKN8.Name = GetResourceString(4746);
-            this.YLYSAyfKN8.Size = new System.Drawing.Size(161, 22);
-            this.YLYSAyfKN8.Text = GetResourceString(4764);
-            this.YLYSAyfKN8.Click += new System.EventHandler(this.mgASwbmVl1);
-            this.hfdS7YNYVl.Name = GetResourceString(4784);
-            this.hfdS7YNYVl.Size = new System.Drawing.Size(161, 22);
-            this.hfdS7YNYVl.Text = GetResourceString(4802);
-            this.hfdS7YNYVl.Click += new System.EventHandler(this.HCyStY2Bq0);
-            this.svfS6VBU7O.Name = GetResourceString(4822);
-            this.svfS6VBU7O.Size = new System.Drawing.Size(158, 6);
-            this.neTSdyg3Cn.Name = GetResourceString(4864);
-            this.neTSdyg3Cn.Size = new System.Drawing.Size(161, 22);
-            this.neTSdyg3Cn.Text = GetResourceString(4882);
-            this.neTSdyg3Cn.Click += new System.EventHandler(this.wwiSh6dfDw);
-            this.w3IS8XsNQq.Name = GetResourceString(4902);
-            this.w3IS8XsNQq.Size = new System.Drawing.Size(161, 22);
-            this.w3IS8XsNQq.Text = GetResourceString(4920);
-            this.w3IS8XsNQq.Click += new System.EventHandler(this.dYVSMu2WLt);
-            this.u2hSKnIZaN.Name = GetResourceString(4940);
-            this.u2hSKnIZaN.Size = new System.Drawing.Size(158, 6);
-            this.mt1SNeyixn.Name = GetResourceString(4982);
-            this.mt1SNeyixn.Size = new System.Drawing.Size(161, 22);
-            this.mt1SNeyixn.Text = GetResourceString(78642);
-            this.mt1SNeyixn.Click += new System.EventHandler(this.dVrSQoFAfW);
-            this.xabSXb3Ufo.Name = GetResourceString(5020);
-            this.xabSXb3Ufo.Size = new System.Drawing.Size(158, 6);
-            this.nviSrl7PsR.Name = GetResourceString(5062);
-            this.nviSrl7PsR.Size = new System.Drawing.Size(161, 22);
-            this.nviSrl7PsR.Text = GetResourceString(5076);
-            this.nviSrl7PsR.Click += new System.EventHandler(this.VK1SUqcyXc);
-            this.ioESW5bBA7.Name = GetResourceString(5098);
-            this.ioESW5bBA7.Size = new System.Drawing.Size(161, 22);
-            this.ioESW5bBA7.Text = GetResourceString(5112);
-            this.ioESW5bBA7.Click += new System.EventHandler(this.EjdSm0llEP);
-            this.WHrSoOFXn6.Name = GetResourceString(5128);
-            this.WHrSoOFXn6.Size = new System.Drawing.Size(158, 6);
-            this.Q0BAvej83G.Name = GetResourceString(5170);
-            this.Q0BAvej83G.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C;
-            this.Q0BAvej83G.Size = new System.Drawing.Size(161, 22);
-            this.Q0BAvej83G.Text = GetResourceString(5184);
-            this.Q0BAvej83G.Click += new System.EventHandler(this.lJRSx0TyqV);
+            this.ColumnChooserToolStripMenuItem,
+            this.DefaultColorToolStripMenuItem,
+            this.toolStripSeparator8,
+            this.HelpToolStripMenuItem});
+            this.gridContextMenu.Name = GetResourceString(4708);
+            this.gridContextMenu.Size = new System.Drawing.Size(162, 448);
+            this.IncomeToolStripMenuItem.Name = GetResourceString(60248);
+            this.IncomeToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.IncomeToolStripMenuItem.Text = GetResourceString(131764);
+            this.IncomeToolStripMenuItem.Click += new System.EventHandler(this.OnIncomeClick);
+            this.ExpendToolStripMenuItem.Name = GetResourceString(60266);
+            this.ExpendToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.ExpendToolStripMenuItem.Text = GetResourceString(132086);
+            this.ExpendToolStripMenuItem.Click += new System.EventHandler(this.OnExpendClick);
+            this.toolStripSeparator1.Name = GetResourceString(8424);
+            this.toolStripSeparator1.Size = new System.Drawing.Size(158, 6);
+            this.ReceivableToolStripMenuItem.Name = GetResourceString(60284);
+            this.ReceivableToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.ReceivableToolStripMenuItem.Text = GetResourceString(132190);
+            this.ReceivableToolStripMenuItem.Click += new System.EventHandler(this.OnReceivableClick);
+            this.PayableToolStripMenuItem.Name = GetResourceString(60322);
+            this.PayableToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.PayableToolStripMenuItem.Text = GetResourceString(60340);
+            this.PayableToolStripMenuItem.Click += new System.EventHandler(this.OnPayableClick);
+            this.toolStripSeparator2.Name = GetResourceString(9134);
+            this.toolStripSeparator2.Size = new System.Drawing.Size(158, 6);
+            this.ModifyTagToolStripMenuItem.Name = GetResourceString(60360);
+            this.ModifyTagToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.ModifyTagToolStripMenuItem.Text = GetResourceString(60378);
+            this.ModifyTagToolStripMenuItem.Click += new System.EventHandler(this.OnModifyTagClick);
+            this.DeleteToolStripMenuItem.Name = GetResourceString(60398);
+            this.DeleteToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.DeleteToolStripMenuItem.Text = GetResourceString(60416);
+            this.DeleteToolStripMenuItem.Click += new System.EventHandler(this.OnDeleteClick);
+            this.toolStripSeparator3.Name = GetResourceString(9806);
+            this.toolStripSeparator3.Size = new System.Drawing.Size(158, 6);
+            this.BorrowToolStripMenuItem.Name = GetResourceString(4746);
+            this.BorrowToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.BorrowToolStripMenuItem.Text = GetResourceString(4764);
+            this.BorrowToolStripMenuItem.Click += new System.EventHandler(this.OnBorrowClick);
+            this.BorrowPayToolStripMenuItem.Name = GetResourceString(4784);
+            this.BorrowPayToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.BorrowPayToolStripMenuItem.Text = GetResourceString(4802);
+            this.BorrowPayToolStripMenuItem.Click += new System.EventHandler(this.OnBorrowPayClick);
+            this.toolStripSeparator4.Name = GetResourceString(4822);
+            this.toolStripSeparator4.Size = new System.Drawing.Size(158, 6);
+            this.OtherIncomeToolStripMenuItem.Name = GetResourceString(4864);
+            this.OtherIncomeToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.OtherIncomeToolStripMenuItem.Text = GetResourceString(4882);
+            this.OtherIncomeToolStripMenuItem.Click += new System.EventHandler(this.OnOtherIncomeClick);
+            this.OtherExpendToolStripMenuItem.Name = GetResourceString(4902);
+            this.OtherExpendToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.OtherExpendToolStripMenuItem.Text = GetResourceString(4920);
+            this.OtherExpendToolStripMenuItem.Click += new System.EventHandler(this.OnOtherExpendClick);
+            this.toolStripSeparator5.Name = GetResourceString(4940);
+            this.toolStripSeparator5.Size = new System.Drawing.Size(158, 6);
+            this.TransferOutToolStripMenuItem.Name = GetResourceString(4982);
+            this.TransferOutToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.TransferOutToolStripMenuItem.Text = GetResourceString(78642);
+            this.TransferOutToolStripMenuItem.Click += new System.EventHandler(this.OnTransferOutClick);
+            this.toolStripSeparator6.Name = GetResourceString(5020);
+            this.toolStripSeparator6.Size = new System.Drawing.Size(158, 6);
+            this.resetTableColumnWidthToolStripMenuItem.Name = GetResourceString(5062);
+            this.resetTableColumnWidthToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.resetTableColumnWidthToolStripMenuItem.Text = GetResourceString(5076);
+            this.resetTableColumnWidthToolStripMenuItem.Click += new System.EventHandler(this.OnResetColumnWidthClick);
+            this.ExportToolStripMenuItem.Name = GetResourceString(5098);
+            this.ExportToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.ExportToolStripMenuItem.Text = GetResourceString(5112);
+            this.ExportToolStripMenuItem.Click += new System.EventHandler(this.OnExportClick);
+            this.toolStripSeparator7.Name = GetResourceString(5128);
+            this.toolStripSeparator7.Size = new System.Drawing.Size(158, 6);
+            this.CopyToolStripMenuItem.Name = GetResourceString(5170);
+            this.CopyToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C;
+            this.CopyToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.CopyToolStripMenuItem.Text = GetResourceString(5184);
+            this.CopyToolStripMenuItem.Click += new System.EventHandler(this.OnCopyClick);
             this.z0hAZwHxsB.Name = GetResourceString(144794);
             this.z0hAZwHxsB.ShortcutKeys = System.Windows.Forms.Keys.Insert;
             this.z0hAZwHxsB.Size = new System.Drawing.Size(161, 22);
             this.z0hAZwHxsB.Text = GetResourceString(144808);
-            this.lBcSsifcKI.Name = GetResourceString(5200);
-            this.lBcSsifcKI.Size = new System.Drawing.Size(161, 22);
-            this.lBcSsifcKI.Text = GetResourceString(5214);
-            this.lBcSsifcKI.Click += new System.EventHandler(this.KfNSBGOcXV);
-            this.KgmSOiPhVL.Name = GetResourceString(5230);
-            this.KgmSOiPhVL.Size = new System.Drawing.Size(161, 22);
-            this.KgmSOiPhVL.Text = GetResourceString(5244);
-            this.KgmSOiPhVL.Click += new System.EventHandler(this.EjNSfdgLWQ);
-            this.ERYABg54YC.Name = GetResourceString(9362);
-            this.ERYABg54YC.Size = new System.Drawing.Size(158, 6);
-            this.b2bAf7ZMeZ.Name = GetResourceString(144824);
-            this.b2bAf7ZMeZ.ShortcutKeys = System.Windows.Forms.Keys.F1;
-            this.b2bAf7ZMeZ.Size = new System.Drawing.Size(161, 22);
-            this.b2bAf7ZMeZ.Text = GetResourceString(5516);
+            this.ColumnChooserToolStripMenuItem.Name = GetResourceString(5200);
+            this.ColumnChooserToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.ColumnChooserToolStripMenuItem.Text = GetResourceString(5214);
+            this.ColumnChooserToolStripMenuItem.Click += new System.EventHandler(this.OnColumnChooserClick);
+            this.DefaultColorToolStripMenuItem.Name = GetResourceString(5230);
+            this.DefaultColorToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.DefaultColorToolStripMenuItem.Text = GetResourceString(5244);
+            this.DefaultColorToolStripMenuItem.Click += new System.EventHandler(this.OnDefaultColorClick);
+            this.toolStripSeparator8.Name = GetResourceString(9362);
+            this.toolStripSeparator8.Size = new System.Drawing.Size(158, 6);
+            this.HelpToolStripMenuItem.Name = GetResourceString(144824);
+            this.HelpToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F1;
+            this.HelpToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.HelpToolStripMenuItem.Text = GetResourceString(5516);
             // 
             // 明细视图
             // 
@@ -583,7 +583,7 @@ namespace CashFlowManager.Report
             this.Text = GetResourceString(15010);
             this.Load += new System.EventHandler(this.NtL17YuVPT);
             ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).EndInit();
-            this.gBpSDIfxoh.ResumeLayout(false);
+            this.gridContextMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.MHMS2nt3SR)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PTaSTaeKXl)).EndInit();
             this.PTaSTaeKXl.ResumeLayout(false);
@@ -617,33 +617,33 @@ namespace CashFlowManager.Report
 
         private System.ComponentModel.IContainer MbxSqk8LMB;
         private DevExpress.XtraGrid.GridControl detailGrid;
-        private System.Windows.Forms.ContextMenuStrip gBpSDIfxoh;
-        private System.Windows.Forms.ToolStripMenuItem j46SjwSmAF;
-        private System.Windows.Forms.ToolStripMenuItem u1wSIugy7r;
-        private System.Windows.Forms.ToolStripSeparator aXBSH1NZk9;
-        private System.Windows.Forms.ToolStripMenuItem gnUS1j62hq;
-        private System.Windows.Forms.ToolStripMenuItem M7YSSVj187;
-        private System.Windows.Forms.ToolStripSeparator mbaSgTg0Wx;
-        private System.Windows.Forms.ToolStripMenuItem OLoAUpFdhn;
-        private System.Windows.Forms.ToolStripMenuItem eq8Am8cPCX;
-        private System.Windows.Forms.ToolStripSeparator AYpAxnrD42;
-        private System.Windows.Forms.ToolStripMenuItem YLYSAyfKN8;
-        private System.Windows.Forms.ToolStripMenuItem hfdS7YNYVl;
-        private System.Windows.Forms.ToolStripSeparator svfS6VBU7O;
-        private System.Windows.Forms.ToolStripMenuItem neTSdyg3Cn;
-        private System.Windows.Forms.ToolStripMenuItem w3IS8XsNQq;
-        private System.Windows.Forms.ToolStripSeparator u2hSKnIZaN;
-        private System.Windows.Forms.ToolStripMenuItem mt1SNeyixn;
-        private System.Windows.Forms.ToolStripSeparator xabSXb3Ufo;
-        private System.Windows.Forms.ToolStripMenuItem nviSrl7PsR;
-        private System.Windows.Forms.ToolStripMenuItem ioESW5bBA7;
-        private System.Windows.Forms.ToolStripSeparator WHrSoOFXn6;
-        private System.Windows.Forms.ToolStripMenuItem Q0BAvej83G;
+        private System.Windows.Forms.ContextMenuStrip gridContextMenu;
+        private System.Windows.Forms.ToolStripMenuItem IncomeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ExpendToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem ReceivableToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem PayableToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem ModifyTagToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DeleteToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem BorrowToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem BorrowPayToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem OtherIncomeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OtherExpendToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripMenuItem TransferOutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripMenuItem resetTableColumnWidthToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ExportToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
+        private System.Windows.Forms.ToolStripMenuItem CopyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem z0hAZwHxsB;
-        private System.Windows.Forms.ToolStripMenuItem lBcSsifcKI;
-        private System.Windows.Forms.ToolStripMenuItem KgmSOiPhVL;
-        private System.Windows.Forms.ToolStripSeparator ERYABg54YC;
-        private System.Windows.Forms.ToolStripMenuItem b2bAf7ZMeZ;
+        private System.Windows.Forms.ToolStripMenuItem ColumnChooserToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DefaultColorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripMenuItem HelpToolStripMenuItem;
         private DevExpress.XtraGrid.Views.Grid.GridView MHMS2nt3SR;
         private DevExpress.XtraEditors.PanelControl PTaSTaeKXl;
         private DevExpress.XtraEditors.LabelControl NlIAhwtGt9;
