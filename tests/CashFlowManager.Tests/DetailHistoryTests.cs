@@ -92,13 +92,13 @@ namespace CashFlowManager.Tests
                 dlgDetailHistory dlg = Open(new dlgDetailHistory());
                 Assert.Equal(8, Shown(dlg).Count);
                 // Clearing the select-all box clears every type box: no filter, every bill stays.
-                Ui.Field<CheckEdit>(dlg, "cvUAQAywmW").Checked = false;
+                Ui.Field<CheckEdit>(dlg, "chkSelectAll").Checked = false;
                 Assert.Equal(8, Shown(dlg).Count);
-                Ui.Field<CheckEdit>(dlg, "WmESJmA2K7").Checked = true;
+                Ui.Field<CheckEdit>(dlg, "chkIncome").Checked = true;
                 Assert.Equal(new[] { "单0", "单7" }, Shown(dlg));
-                Ui.Field<CheckEdit>(dlg, "SNGSadw2UW").Checked = true;
+                Ui.Field<CheckEdit>(dlg, "chkTransferOut").Checked = true;
                 Assert.Equal(new[] { "单0", "单3", "单7" }, Shown(dlg));
-                Ui.Field<CheckEdit>(dlg, "cvUAQAywmW").Checked = true;
+                Ui.Field<CheckEdit>(dlg, "chkSelectAll").Checked = true;
                 Assert.Equal(8, Shown(dlg).Count);
             });
         }
@@ -110,7 +110,7 @@ namespace CashFlowManager.Tests
             {
                 dlgDetailHistory dlg = Open(new dlgDetailHistory(OperType.转入, OperType.转出));
                 Assert.Equal(new[] { "单2", "单3" }, Shown(dlg));
-                Assert.False(Ui.Field<CheckEdit>(dlg, "WmESJmA2K7").Checked);
+                Assert.False(Ui.Field<CheckEdit>(dlg, "chkIncome").Checked);
             });
         }
 

@@ -42,7 +42,7 @@ namespace CashFlowManager.Report
         /// </summary>
         private CheckEdit[] TypeBoxes
         {
-            get { return new CheckEdit[] { WmESJmA2K7, bl7SRKsoOS, j4KSCBT5c5, SNGSadw2UW, SAQS3VEENM, jZNSbjHDB9, WdhSlawdDo, TfoS9S5HCE, MRiSYBl00b, dhVSPDklB5, qpmSLmS1nb, UvYSySnAOu }; }
+            get { return new CheckEdit[] { chkIncome, chkExpend, chkTransferIn, chkTransferOut, chkReceivable, chkPayable, chkReceivableBooking, chkPayableBooking, chkBorrow, chkBorrowPay, chkOtherIncome, chkOtherExpend }; }
         }
 
         /// <summary>
@@ -206,18 +206,18 @@ namespace CashFlowManager.Report
         /// </summary>
         private void chkSelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            WmESJmA2K7.Checked = cvUAQAywmW.Checked;
-            bl7SRKsoOS.Checked = cvUAQAywmW.Checked;
-            j4KSCBT5c5.Checked = cvUAQAywmW.Checked;
-            SNGSadw2UW.Checked = cvUAQAywmW.Checked;
-            SAQS3VEENM.Checked = cvUAQAywmW.Checked;
-            jZNSbjHDB9.Checked = cvUAQAywmW.Checked;
-            WdhSlawdDo.Checked = cvUAQAywmW.Checked;
-            TfoS9S5HCE.Checked = cvUAQAywmW.Checked;
-            MRiSYBl00b.Checked = cvUAQAywmW.Checked;
-            dhVSPDklB5.Checked = cvUAQAywmW.Checked;
-            qpmSLmS1nb.Checked = cvUAQAywmW.Checked;
-            UvYSySnAOu.Checked = cvUAQAywmW.Checked;
+            chkIncome.Checked = chkSelectAll.Checked;
+            chkExpend.Checked = chkSelectAll.Checked;
+            chkTransferIn.Checked = chkSelectAll.Checked;
+            chkTransferOut.Checked = chkSelectAll.Checked;
+            chkReceivable.Checked = chkSelectAll.Checked;
+            chkPayable.Checked = chkSelectAll.Checked;
+            chkReceivableBooking.Checked = chkSelectAll.Checked;
+            chkPayableBooking.Checked = chkSelectAll.Checked;
+            chkBorrow.Checked = chkSelectAll.Checked;
+            chkBorrowPay.Checked = chkSelectAll.Checked;
+            chkOtherIncome.Checked = chkSelectAll.Checked;
+            chkOtherExpend.Checked = chkSelectAll.Checked;
         }
 
         private void btnResetColumnWidth_Click(object sender, EventArgs e)
@@ -363,12 +363,12 @@ namespace CashFlowManager.Report
             dlgDetailHistory_Load(sender, e);
         }
 
-        private void B2a16qQb4l(object sender, EventArgs e)
+        private void OnTypeBoxCheckedChanged(object sender, EventArgs e)
         {
             EnableDetailHistory(sender, e);
         }
 
-        private void Xv81KfcDld(object sender, EventArgs e)
+        private void OnSelectAllCheckedChanged(object sender, EventArgs e)
         {
             chkSelectAll_CheckedChanged(sender, e);
         }
