@@ -54,7 +54,7 @@ namespace CashFlowManager.Tests
 
         private static GridView View(dlgDetailHistory dlg)
         {
-            return Ui.Field<GridView>(dlg, "MHMS2nt3SR");
+            return Ui.Field<GridView>(dlg, "detailView");
         }
 
         /// <summary>The 摘要 of the rows the grid shows.</summary>
@@ -161,7 +161,7 @@ namespace CashFlowManager.Tests
                     Ui.Find<DateEdit>(q, "dateTo").DateTime = new DateTime(2024, 1, 4);
                     Ui.Find<SimpleButton>(q, "btnOK").PerformClick();
                 });
-                Ui.Field<SimpleButton>(dlg, "IZJAMMeIL1").PerformClick();
+                Ui.Field<SimpleButton>(dlg, "btnStatisticsQuery").PerformClick();
                 Assert.Equal(new[] { "单1", "单2", "单3" }, Shown(dlg));
             });
         }

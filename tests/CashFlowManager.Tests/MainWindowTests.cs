@@ -363,7 +363,7 @@ namespace CashFlowManager.Tests
                 Main main = Start();
                 Click(Link(main, "所有发生的记录"));
                 dlgDetailHistory history = (dlgDetailHistory)Front(main);
-                Ui.Field<GridView>(history, "MHMS2nt3SR").FocusedRowHandle = 0;
+                Ui.Field<GridView>(history, "detailView").FocusedRowHandle = 0;
                 Ui.Field<DevExpress.XtraGrid.GridControl>(history, "detailGrid").Rows[0].Selected = true;
 
                 SetTrialDays(RegServer.TRIAL_DAYS + 1, 0);

@@ -68,17 +68,17 @@ namespace CashFlowManager.Report
 
         void dlgDetailHistory_Load(object sender, EventArgs e)
         {
-            ThisPublic.InitDetailGridHistory(MHMS2nt3SR);
-            MHMS2nt3SR.Columns[GetResourceString(123142)].ColumnEdit.Click += new EventHandler(CertificateColumn_Click);
-            MHMS2nt3SR.CustomDrawCell += new RowCellCustomDrawEventHandler(dlgDetailHistory_CustomDrawCell);
-            DevColumnConfig.Instance.InitGridColumnConfig(MHMS2nt3SR, gridContextMenu, this.Name);
+            ThisPublic.InitDetailGridHistory(detailView);
+            detailView.Columns[GetResourceString(123142)].ColumnEdit.Click += new EventHandler(CertificateColumn_Click);
+            detailView.CustomDrawCell += new RowCellCustomDrawEventHandler(dlgDetailHistory_CustomDrawCell);
+            DevColumnConfig.Instance.InitGridColumnConfig(detailView, gridContextMenu, this.Name);
 
-            DevDateEdit.SetDateCombo(R2LAwJmPpZ, tYhSzBrKc7, gvISu3F4Lw, new EventHandler(RefreshTheData));
+            DevDateEdit.SetDateCombo(dateFrom, dateTo, dateRangeComboBox, new EventHandler(RefreshTheData));
 
             // RefreshTheData is wired as a date-change handler above, but it returns at once while
             // this flag is false. Setting the flag here means the first query runs only at the
             // explicit call below, after the grid and date controls are set up.
-            MppAc6rkQ0 = true;
+            m_bLoaded = true;
 
             RefreshTheData(null, EventArgs.Empty);
             InitializeHelp();
@@ -89,7 +89,7 @@ namespace CashFlowManager.Report
         /// </summary>
         void CertificateColumn_Click(object sender, EventArgs e)
         {
-            DataRow row = MHMS2nt3SR.GetFocusedDataRow();
+            DataRow row = detailView.GetFocusedDataRow();
             // With no focused row or no stored file name, nothing is opened.
             if (row == null) return;
 
@@ -123,7 +123,7 @@ namespace CashFlowManager.Report
         {
             //历史明细
             HelpManager.Instance.Add(this, HelpType.历史明细统计);
-            HelpManager.Instance.AddClick(OHQAnq0pyd, HelpType.历史明细统计);
+            HelpManager.Instance.AddClick(lblHelp, HelpType.历史明细统计);
         }
 
         /// <summary>
@@ -133,14 +133,14 @@ namespace CashFlowManager.Report
         {
             // Stays false until the Load handler finishes setup, so events raised before then do
             // not query the database.
-            if (!MppAc6rkQ0) return;
+            if (!m_bLoaded) return;
 
             string sSql = DataMgr.SQL_All;
             // The date condition is added only when the date-type box is not set to this resource
             // text. The clause below is always appended.
-            if (gvISu3F4Lw.Text != GetResourceString(4248))
+            if (dateRangeComboBox.Text != GetResourceString(4248))
             {
-                sSql += string.Format(GetResourceString(4256), DevDateEdit.FormatBetweenDateTime(R2LAwJmPpZ, tYhSzBrKc7, DevDateEdit.FormatType.DateTime, GetResourceString(4282)));
+                sSql += string.Format(GetResourceString(4256), DevDateEdit.FormatBetweenDateTime(dateFrom, dateTo, DevDateEdit.FormatType.DateTime, GetResourceString(4282)));
             }
             sSql += string.Format(GetResourceString(4290), new object[0]);
 
@@ -227,13 +227,13 @@ namespace CashFlowManager.Report
 
         private void ResetColumnWidth()
         {
-            MHMS2nt3SR.BestFitColumns();
+            detailView.BestFitColumns();
         }
 
         /// <summary>画单元格</summary>
         void dlgDetailHistory_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
-            DataRow row = MHMS2nt3SR.GetDataRow(e.RowHandle);
+            DataRow row = detailView.GetDataRow(e.RowHandle);
             // The statistics query's table may have no tag column, and a tag may be NULL.
             if (row == null || !row.Table.Columns.Contains(GetResourceString(144986)) || row[GetResourceString(144986)] == DBNull.Value) return;
 
@@ -270,14 +270,14 @@ namespace CashFlowManager.Report
         /// <summary>修改标签：选中的记录换用焦点行之后的下一个标签，第 8 个之后回到默认</summary>
         private void modifyTag_Click(object sender, EventArgs e)
         {
-            DataRow row = MHMS2nt3SR.GetFocusedDataRow();
+            DataRow row = detailView.GetFocusedDataRow();
             if (row == null) return;
             SetMeun((TagColorType)((Convert.ToInt64(row["标签"]) + 1) % 9));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            CashFlowActions.DeleteSelectedRows(this, MHMS2nt3SR);
+            CashFlowActions.DeleteSelectedRows(this, detailView);
         }
 
         private void BorrowToolStripMenuItem_Click(object sender, EventArgs e)
@@ -317,12 +317,12 @@ namespace CashFlowManager.Report
 
         private void ColumnChooserToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MHMS2nt3SR.ColumnsCustomization();
+            detailView.ColumnsCustomization();
         }
 
         private void DefaultColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int[] intIndexs = MHMS2nt3SR.GetSelectedRows();
+            int[] intIndexs = detailView.GetSelectedRows();
             // With no rows selected, the colour is left unchanged.
             if (intIndexs.Length == 0) return;
             SetMeun(TagColorType.tctColorDefault);
@@ -333,7 +333,7 @@ namespace CashFlowManager.Report
         /// </summary>
         private void SetMeun(TagColorType tctType)
         {
-            DataRow[] rows = Array.ConvertAll(MHMS2nt3SR.GetSelectedRows(), MHMS2nt3SR.GetDataRow);
+            DataRow[] rows = Array.ConvertAll(detailView.GetSelectedRows(), detailView.GetDataRow);
             DataMgr.Instance.BeginTrans();
             foreach (DataRow row in rows)
             {
@@ -358,7 +358,7 @@ namespace CashFlowManager.Report
             ThisPublic.Export(detailGrid, TabText);
         }
 
-        private void NtL17YuVPT(object sender, EventArgs e)
+        private void OnFormLoad(object sender, EventArgs e)
         {
             dlgDetailHistory_Load(sender, e);
         }
@@ -373,9 +373,9 @@ namespace CashFlowManager.Report
             chkSelectAll_CheckedChanged(sender, e);
         }
 
-        private void gWZ195NXK8(object sender, EventArgs e)
+        private void OnDetailViewDoubleClick(object sender, EventArgs e)
         {
-            CashFlowActions.EditFocusedRow(this, MHMS2nt3SR);
+            CashFlowActions.EditFocusedRow(this, detailView);
         }
 
         private void OnIncomeClick(object sender, EventArgs e)
@@ -445,7 +445,7 @@ namespace CashFlowManager.Report
 
         private void OnCopyClick(object sender, EventArgs e)
         {
-            ThisPublic.Copy(MHMS2nt3SR);
+            ThisPublic.Copy(detailView);
         }
 
         private void OnColumnChooserClick(object sender, EventArgs e)
