@@ -272,7 +272,7 @@ namespace CashFlowManager.Report
         {
             DataRow row = detailView.GetFocusedDataRow();
             if (row == null) return;
-            SetMeun((TagColorType)((Convert.ToInt64(row["标签"]) + 1) % 9));
+            SetSelectedRowsTag((TagColorType)((Convert.ToInt64(row["标签"]) + 1) % 9));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -325,13 +325,13 @@ namespace CashFlowManager.Report
             int[] intIndexs = detailView.GetSelectedRows();
             // With no rows selected, the colour is left unchanged.
             if (intIndexs.Length == 0) return;
-            SetMeun(TagColorType.tctColorDefault);
+            SetSelectedRowsTag(TagColorType.tctColorDefault);
         }
 
         /// <summary>
         /// 选中的记录都设为标签 tctType，全部成功才保存
         /// </summary>
-        private void SetMeun(TagColorType tctType)
+        private void SetSelectedRowsTag(TagColorType tctType)
         {
             DataRow[] rows = Array.ConvertAll(detailView.GetSelectedRows(), detailView.GetDataRow);
             DataMgr.Instance.BeginTrans();
