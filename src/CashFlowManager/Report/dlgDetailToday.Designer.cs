@@ -7,7 +7,7 @@ namespace CashFlowManager.Report {
         /// 设计器支持所需的方法
         /// </summary>
         private void InitializeComponent() {
-            this.GpGA1BRPOc = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.panelControl查询 = new DevExpress.XtraEditors.PanelControl();
             this.A3I7BD9G04 = new DevExpress.XtraEditors.CheckEdit();
             this.o4m74D8C1r = new DevExpress.XtraEditors.CheckEdit();
@@ -16,9 +16,9 @@ namespace CashFlowManager.Report {
             this.zRY70GgU1e = new DevExpress.XtraEditors.CheckEdit();
             this.see7c16yCW = new DevExpress.XtraEditors.CheckEdit();
             this.LBq7fSSQkT = new DevExpress.XtraEditors.CheckEdit();
-            this.b2s7xIDFFN = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.comboBoxEdit科目分类 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.gridLookUpEdit查询值 = new DevExpress.XtraEditors.GridLookUpEdit();
-            this.manualGrading = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit完全匹配 = new DevExpress.XtraEditors.CheckEdit();
             this.gridControl流水 = new DevExpress.XtraGrid.GridControl();
             this.gridView流水 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.panelControl查询.SuspendLayout();
@@ -87,13 +87,13 @@ namespace CashFlowManager.Report {
             this.LBq7fSSQkT.TabIndex = 6;
             this.LBq7fSSQkT.CheckedChanged += new System.EventHandler(this.RefreshTheData);
             // 
-            // b2s7xIDFFN
+            // comboBoxEdit科目分类
             // 
-            this.b2s7xIDFFN.Location = new System.Drawing.Point(330, 6);
-            this.b2s7xIDFFN.Name = "b2s7xIDFFN";
-            this.b2s7xIDFFN.Size = new System.Drawing.Size(90, 21);
-            this.b2s7xIDFFN.TabIndex = 7;
-            this.b2s7xIDFFN.SelectedIndexChanged += new System.EventHandler(this.comboBoxEdit科目分类_SelectedIndexChanged);
+            this.comboBoxEdit科目分类.Location = new System.Drawing.Point(330, 6);
+            this.comboBoxEdit科目分类.Name = "comboBoxEdit科目分类";
+            this.comboBoxEdit科目分类.Size = new System.Drawing.Size(90, 21);
+            this.comboBoxEdit科目分类.TabIndex = 7;
+            this.comboBoxEdit科目分类.SelectedIndexChanged += new System.EventHandler(this.comboBoxEdit科目分类_SelectedIndexChanged);
             // 
             // gridLookUpEdit查询值
             // 
@@ -102,13 +102,13 @@ namespace CashFlowManager.Report {
             this.gridLookUpEdit查询值.Size = new System.Drawing.Size(130, 21);
             this.gridLookUpEdit查询值.TabIndex = 8;
             // 
-            // manualGrading
+            // checkEdit完全匹配
             // 
-            this.manualGrading.Location = new System.Drawing.Point(560, 8);
-            this.manualGrading.Name = "manualGrading";
-            this.manualGrading.Properties.Caption = "完全匹配";
-            this.manualGrading.Size = new System.Drawing.Size(80, 19);
-            this.manualGrading.TabIndex = 9;
+            this.checkEdit完全匹配.Location = new System.Drawing.Point(560, 8);
+            this.checkEdit完全匹配.Name = "checkEdit完全匹配";
+            this.checkEdit完全匹配.Properties.Caption = "完全匹配";
+            this.checkEdit完全匹配.Size = new System.Drawing.Size(80, 19);
+            this.checkEdit完全匹配.TabIndex = 9;
             // 
             // panelControl查询
             // 
@@ -119,9 +119,9 @@ namespace CashFlowManager.Report {
             this.panelControl查询.Controls.Add(this.zRY70GgU1e);
             this.panelControl查询.Controls.Add(this.see7c16yCW);
             this.panelControl查询.Controls.Add(this.LBq7fSSQkT);
-            this.panelControl查询.Controls.Add(this.b2s7xIDFFN);
+            this.panelControl查询.Controls.Add(this.comboBoxEdit科目分类);
             this.panelControl查询.Controls.Add(this.gridLookUpEdit查询值);
-            this.panelControl查询.Controls.Add(this.manualGrading);
+            this.panelControl查询.Controls.Add(this.checkEdit完全匹配);
             this.panelControl查询.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl查询.Location = new System.Drawing.Point(0, 0);
             this.panelControl查询.Name = "panelControl查询";
@@ -161,7 +161,7 @@ namespace CashFlowManager.Report {
             this.ResumeLayout(false);
         }
         
-        private System.ComponentModel.IContainer GpGA1BRPOc;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl panelControl查询;
         private DevExpress.XtraEditors.CheckEdit A3I7BD9G04;
         private DevExpress.XtraEditors.CheckEdit o4m74D8C1r;
@@ -170,9 +170,9 @@ namespace CashFlowManager.Report {
         private DevExpress.XtraEditors.CheckEdit zRY70GgU1e;
         private DevExpress.XtraEditors.CheckEdit see7c16yCW;
         private DevExpress.XtraEditors.CheckEdit LBq7fSSQkT;
-        private DevExpress.XtraEditors.ComboBoxEdit b2s7xIDFFN;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit科目分类;
         private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit查询值;
-        private DevExpress.XtraEditors.CheckEdit manualGrading;
+        private DevExpress.XtraEditors.CheckEdit checkEdit完全匹配;
         private DevExpress.XtraGrid.GridControl gridControl流水;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView流水;
     }

@@ -88,8 +88,8 @@ namespace CashFlowManager.Report {
             }
             string value = str2.Replace("\"", "\"\"");
             str = ((string)(""));
-            if ((this.b2s7xIDFFN.SelectedIndex >= 0)) {
-                BrideDex.Dev.KeyValuePairEx<string, string> tmpItem = (this.b2s7xIDFFN.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>);
+            if ((this.comboBoxEdit科目分类.SelectedIndex >= 0)) {
+                BrideDex.Dev.KeyValuePairEx<string, string> tmpItem = (this.comboBoxEdit科目分类.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>);
                 str = ("From (" + tmpItem.Key + ") where 查询值=\\\"" + value);
                 return str;
             }
@@ -115,15 +115,15 @@ namespace CashFlowManager.Report {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void comboBoxEdit科目分类_SelectedIndexChanged(object sender, EventArgs e) {
-            if ((this.b2s7xIDFFN.EditValue == null)) {
+            if ((this.comboBoxEdit科目分类.EditValue == null)) {
                 this.gridLookUpEdit查询值.清空查询列();
                 this.gridLookUpEdit查询值.清空查询数据();
                 return;
             }
-            if ((this.b2s7xIDFFN.SelectedIndex < 0)) {
+            if ((this.comboBoxEdit科目分类.SelectedIndex < 0)) {
                 return;
             }
-            BrideDex.Dev.KeyValuePairEx<string, string> tmpItem = (this.b2s7xIDFFN.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>);
+            BrideDex.Dev.KeyValuePairEx<string, string> tmpItem = (this.comboBoxEdit科目分类.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>);
             string key = tmpItem.Key;
             if ((key == null)) {
                 return;
@@ -177,8 +177,8 @@ namespace CashFlowManager.Report {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) {
-            if ((disposing && (this.GpGA1BRPOc != null))) {
-                this.GpGA1BRPOc.Dispose();
+            if ((disposing && (this.components != null))) {
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }
