@@ -87,7 +87,7 @@ namespace CashFlowManager.Report {
                 return str2;
             }
             string value = str2.Replace("\"", "\"\"");
-            str = ((string)(""));
+            str = "";
             if ((this.comboBoxEdit科目分类.SelectedIndex >= 0)) {
                 BrideDex.Dev.KeyValuePairEx<string, string> tmpItem = (this.comboBoxEdit科目分类.SelectedItem as BrideDex.Dev.KeyValuePairEx<string, string>);
                 str = ("From (" + tmpItem.Key + ") where 查询值=\\\"" + value);
