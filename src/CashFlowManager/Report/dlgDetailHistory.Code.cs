@@ -42,7 +42,7 @@ namespace CashFlowManager.Report
         /// </summary>
         private CheckEdit[] TypeBoxes
         {
-            get { return new CheckEdit[] { WmESJmA2K7, bl7SRKsoOS, j4KSCBT5c5, SNGSadw2UW, SAQS3VEENM, jZNSbjHDB9, WdhSlawdDo, TfoS9S5HCE, MRiSYBl00b, dhVSPDklB5, qpmSLmS1nb, UvYSySnAOu }; }
+            get { return new CheckEdit[] { chkIncome, chkExpend, chkTransferIn, chkTransferOut, chkReceivable, chkPayable, chkReceivableBooking, chkPayableBooking, chkBorrow, chkBorrowPay, chkOtherIncome, chkOtherExpend }; }
         }
 
         /// <summary>
@@ -68,17 +68,17 @@ namespace CashFlowManager.Report
 
         void dlgDetailHistory_Load(object sender, EventArgs e)
         {
-            ThisPublic.InitDetailGridHistory(MHMS2nt3SR);
-            MHMS2nt3SR.Columns[GetResourceString(123142)].ColumnEdit.Click += new EventHandler(CertificateColumn_Click);
-            MHMS2nt3SR.CustomDrawCell += new RowCellCustomDrawEventHandler(dlgDetailHistory_CustomDrawCell);
-            DevColumnConfig.Instance.InitGridColumnConfig(MHMS2nt3SR, gBpSDIfxoh, this.Name);
+            ThisPublic.InitDetailGridHistory(detailView);
+            detailView.Columns[GetResourceString(123142)].ColumnEdit.Click += new EventHandler(CertificateColumn_Click);
+            detailView.CustomDrawCell += new RowCellCustomDrawEventHandler(dlgDetailHistory_CustomDrawCell);
+            DevColumnConfig.Instance.InitGridColumnConfig(detailView, gridContextMenu, this.Name);
 
-            DevDateEdit.SetDateCombo(R2LAwJmPpZ, tYhSzBrKc7, gvISu3F4Lw, new EventHandler(RefreshTheData));
+            DevDateEdit.SetDateCombo(dateFrom, dateTo, dateRangeComboBox, new EventHandler(RefreshTheData));
 
             // RefreshTheData is wired as a date-change handler above, but it returns at once while
             // this flag is false. Setting the flag here means the first query runs only at the
             // explicit call below, after the grid and date controls are set up.
-            MppAc6rkQ0 = true;
+            m_bLoaded = true;
 
             RefreshTheData(null, EventArgs.Empty);
             InitializeHelp();
@@ -89,7 +89,7 @@ namespace CashFlowManager.Report
         /// </summary>
         void CertificateColumn_Click(object sender, EventArgs e)
         {
-            DataRow row = MHMS2nt3SR.GetFocusedDataRow();
+            DataRow row = detailView.GetFocusedDataRow();
             // With no focused row or no stored file name, nothing is opened.
             if (row == null) return;
 
@@ -123,7 +123,7 @@ namespace CashFlowManager.Report
         {
             //历史明细
             HelpManager.Instance.Add(this, HelpType.历史明细统计);
-            HelpManager.Instance.AddClick(OHQAnq0pyd, HelpType.历史明细统计);
+            HelpManager.Instance.AddClick(lblHelp, HelpType.历史明细统计);
         }
 
         /// <summary>
@@ -133,14 +133,14 @@ namespace CashFlowManager.Report
         {
             // Stays false until the Load handler finishes setup, so events raised before then do
             // not query the database.
-            if (!MppAc6rkQ0) return;
+            if (!m_bLoaded) return;
 
             string sSql = DataMgr.SQL_All;
             // The date condition is added only when the date-type box is not set to this resource
             // text. The clause below is always appended.
-            if (gvISu3F4Lw.Text != GetResourceString(4248))
+            if (dateRangeComboBox.Text != GetResourceString(4248))
             {
-                sSql += string.Format(GetResourceString(4256), DevDateEdit.FormatBetweenDateTime(R2LAwJmPpZ, tYhSzBrKc7, DevDateEdit.FormatType.DateTime, GetResourceString(4282)));
+                sSql += string.Format(GetResourceString(4256), DevDateEdit.FormatBetweenDateTime(dateFrom, dateTo, DevDateEdit.FormatType.DateTime, GetResourceString(4282)));
             }
             sSql += string.Format(GetResourceString(4290), new object[0]);
 
@@ -206,18 +206,18 @@ namespace CashFlowManager.Report
         /// </summary>
         private void chkSelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            WmESJmA2K7.Checked = cvUAQAywmW.Checked;
-            bl7SRKsoOS.Checked = cvUAQAywmW.Checked;
-            j4KSCBT5c5.Checked = cvUAQAywmW.Checked;
-            SNGSadw2UW.Checked = cvUAQAywmW.Checked;
-            SAQS3VEENM.Checked = cvUAQAywmW.Checked;
-            jZNSbjHDB9.Checked = cvUAQAywmW.Checked;
-            WdhSlawdDo.Checked = cvUAQAywmW.Checked;
-            TfoS9S5HCE.Checked = cvUAQAywmW.Checked;
-            MRiSYBl00b.Checked = cvUAQAywmW.Checked;
-            dhVSPDklB5.Checked = cvUAQAywmW.Checked;
-            qpmSLmS1nb.Checked = cvUAQAywmW.Checked;
-            UvYSySnAOu.Checked = cvUAQAywmW.Checked;
+            chkIncome.Checked = chkSelectAll.Checked;
+            chkExpend.Checked = chkSelectAll.Checked;
+            chkTransferIn.Checked = chkSelectAll.Checked;
+            chkTransferOut.Checked = chkSelectAll.Checked;
+            chkReceivable.Checked = chkSelectAll.Checked;
+            chkPayable.Checked = chkSelectAll.Checked;
+            chkReceivableBooking.Checked = chkSelectAll.Checked;
+            chkPayableBooking.Checked = chkSelectAll.Checked;
+            chkBorrow.Checked = chkSelectAll.Checked;
+            chkBorrowPay.Checked = chkSelectAll.Checked;
+            chkOtherIncome.Checked = chkSelectAll.Checked;
+            chkOtherExpend.Checked = chkSelectAll.Checked;
         }
 
         private void btnResetColumnWidth_Click(object sender, EventArgs e)
@@ -227,13 +227,13 @@ namespace CashFlowManager.Report
 
         private void ResetColumnWidth()
         {
-            MHMS2nt3SR.BestFitColumns();
+            detailView.BestFitColumns();
         }
 
         /// <summary>画单元格</summary>
         void dlgDetailHistory_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
-            DataRow row = MHMS2nt3SR.GetDataRow(e.RowHandle);
+            DataRow row = detailView.GetDataRow(e.RowHandle);
             // The statistics query's table may have no tag column, and a tag may be NULL.
             if (row == null || !row.Table.Columns.Contains(GetResourceString(144986)) || row[GetResourceString(144986)] == DBNull.Value) return;
 
@@ -257,12 +257,12 @@ namespace CashFlowManager.Report
             CashFlowActions.ShowOperDialog(OperType.支出, this);
         }
 
-        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        private void ReceivableToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.应收款项, this);
         }
 
-        private void toolStripMenuItem9_Click(object sender, EventArgs e)
+        private void PayableToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.应付款项, this);
         }
@@ -270,22 +270,22 @@ namespace CashFlowManager.Report
         /// <summary>修改标签：选中的记录换用焦点行之后的下一个标签，第 8 个之后回到默认</summary>
         private void modifyTag_Click(object sender, EventArgs e)
         {
-            DataRow row = MHMS2nt3SR.GetFocusedDataRow();
+            DataRow row = detailView.GetFocusedDataRow();
             if (row == null) return;
-            SetMeun((TagColorType)((Convert.ToInt64(row["标签"]) + 1) % 9));
+            SetSelectedRowsTag((TagColorType)((Convert.ToInt64(row["标签"]) + 1) % 9));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            CashFlowActions.DeleteSelectedRows(this, MHMS2nt3SR);
+            CashFlowActions.DeleteSelectedRows(this, detailView);
         }
 
-        private void toolStripMenuItem11_Click(object sender, EventArgs e)
+        private void BorrowToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.借款, this);
         }
 
-        private void toolStripMenuItem12_Click(object sender, EventArgs e)
+        private void BorrowPayToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.报账还款, this);
         }
@@ -300,7 +300,7 @@ namespace CashFlowManager.Report
             CashFlowActions.ShowOperDialog(OperType.其他支出, this);
         }
 
-        private void toolStripMenuItem14_Click(object sender, EventArgs e)
+        private void TransferOutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CashFlowActions.ShowOperDialog(OperType.转出, this);
         }
@@ -317,23 +317,23 @@ namespace CashFlowManager.Report
 
         private void ColumnChooserToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MHMS2nt3SR.ColumnsCustomization();
+            detailView.ColumnsCustomization();
         }
 
         private void DefaultColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int[] intIndexs = MHMS2nt3SR.GetSelectedRows();
+            int[] intIndexs = detailView.GetSelectedRows();
             // With no rows selected, the colour is left unchanged.
             if (intIndexs.Length == 0) return;
-            SetMeun(TagColorType.tctColorDefault);
+            SetSelectedRowsTag(TagColorType.tctColorDefault);
         }
 
         /// <summary>
         /// 选中的记录都设为标签 tctType，全部成功才保存
         /// </summary>
-        private void SetMeun(TagColorType tctType)
+        private void SetSelectedRowsTag(TagColorType tctType)
         {
-            DataRow[] rows = Array.ConvertAll(MHMS2nt3SR.GetSelectedRows(), MHMS2nt3SR.GetDataRow);
+            DataRow[] rows = Array.ConvertAll(detailView.GetSelectedRows(), detailView.GetDataRow);
             DataMgr.Instance.BeginTrans();
             foreach (DataRow row in rows)
             {
@@ -358,102 +358,102 @@ namespace CashFlowManager.Report
             ThisPublic.Export(detailGrid, TabText);
         }
 
-        private void NtL17YuVPT(object sender, EventArgs e)
+        private void OnFormLoad(object sender, EventArgs e)
         {
             dlgDetailHistory_Load(sender, e);
         }
 
-        private void B2a16qQb4l(object sender, EventArgs e)
+        private void OnTypeBoxCheckedChanged(object sender, EventArgs e)
         {
             EnableDetailHistory(sender, e);
         }
 
-        private void Xv81KfcDld(object sender, EventArgs e)
+        private void OnSelectAllCheckedChanged(object sender, EventArgs e)
         {
             chkSelectAll_CheckedChanged(sender, e);
         }
 
-        private void gWZ195NXK8(object sender, EventArgs e)
+        private void OnDetailViewDoubleClick(object sender, EventArgs e)
         {
-            CashFlowActions.EditFocusedRow(this, MHMS2nt3SR);
+            CashFlowActions.EditFocusedRow(this, detailView);
         }
 
-        private void VSJ1JL5g20(object sender, EventArgs e)
+        private void OnIncomeClick(object sender, EventArgs e)
         {
             IncomeToolStripMenuItem_Click(sender, e);
         }
 
-        private void bIa1L4SJC0(object sender, EventArgs e)
+        private void OnExpendClick(object sender, EventArgs e)
         {
             ExpendToolStripMenuItem_Click(sender, e);
         }
 
-        private void GVM1RvcEYc(object sender, EventArgs e)
+        private void OnReceivableClick(object sender, EventArgs e)
         {
-            toolStripMenuItem8_Click(sender, e);
+            ReceivableToolStripMenuItem_Click(sender, e);
         }
 
-        private void tUx1uPywS8(object sender, EventArgs e)
+        private void OnPayableClick(object sender, EventArgs e)
         {
-            toolStripMenuItem9_Click(sender, e);
+            PayableToolStripMenuItem_Click(sender, e);
         }
 
-        private void eyj1E0Y3di(object sender, EventArgs e)
+        private void OnModifyTagClick(object sender, EventArgs e)
         {
             modifyTag_Click(sender, e);
         }
 
-        private void Rrx1zKG8rW(object sender, EventArgs e)
+        private void OnDeleteClick(object sender, EventArgs e)
         {
             btnDelete_Click(sender, e);
         }
 
-        private void mgASwbmVl1(object sender, EventArgs e)
+        private void OnBorrowClick(object sender, EventArgs e)
         {
-            toolStripMenuItem11_Click(sender, e);
+            BorrowToolStripMenuItem_Click(sender, e);
         }
 
-        private void HCyStY2Bq0(object sender, EventArgs e)
+        private void OnBorrowPayClick(object sender, EventArgs e)
         {
-            toolStripMenuItem12_Click(sender, e);
+            BorrowPayToolStripMenuItem_Click(sender, e);
         }
 
-        private void wwiSh6dfDw(object sender, EventArgs e)
+        private void OnOtherIncomeClick(object sender, EventArgs e)
         {
             OtherIncomeToolStripMenuItem_Click(sender, e);
         }
 
-        private void dYVSMu2WLt(object sender, EventArgs e)
+        private void OnOtherExpendClick(object sender, EventArgs e)
         {
             OtherExpendToolStripMenuItem_Click(sender, e);
         }
 
-        private void dVrSQoFAfW(object sender, EventArgs e)
+        private void OnTransferOutClick(object sender, EventArgs e)
         {
-            toolStripMenuItem14_Click(sender, e);
+            TransferOutToolStripMenuItem_Click(sender, e);
         }
 
-        private void VK1SUqcyXc(object sender, EventArgs e)
+        private void OnResetColumnWidthClick(object sender, EventArgs e)
         {
             resetTableColumnWidthToolStripMenuItem_Click(sender, e);
         }
 
-        private void EjdSm0llEP(object sender, EventArgs e)
+        private void OnExportClick(object sender, EventArgs e)
         {
             ExportToolStripMenuItem_Click(sender, e);
         }
 
-        private void lJRSx0TyqV(object sender, EventArgs e)
+        private void OnCopyClick(object sender, EventArgs e)
         {
-            ThisPublic.Copy(MHMS2nt3SR);
+            ThisPublic.Copy(detailView);
         }
 
-        private void KfNSBGOcXV(object sender, EventArgs e)
+        private void OnColumnChooserClick(object sender, EventArgs e)
         {
             ColumnChooserToolStripMenuItem_Click(sender, e);
         }
 
-        private void EjNSfdgLWQ(object sender, EventArgs e)
+        private void OnDefaultColorClick(object sender, EventArgs e)
         {
             DefaultColorToolStripMenuItem_Click(sender, e);
         }
