@@ -4,29 +4,6 @@ using System.Windows.Forms;
 using BrideDex.Contract;
 using DevExpress.XtraPrinting;
 
-namespace BrideDex.Contract
-{
-    /// <summary>
-    /// 单据的打印格式
-    /// </summary>
-    public interface IBillPrint
-    {
-        void SetArgs(CashFlowManager.BillPrint.BillCommonInfo info);
-        void Print(bool bPreview);
-    }
-}
-
-namespace BrideDex.Print
-{
-    public static partial class PublicFunc
-    {
-        /// <summary>
-        /// 单据打印所用的打印机
-        /// </summary>
-        public static string CurrPrinterName = DEFAULT_PRINTER_NAME;
-    }
-}
-
 namespace CashFlowManager.BillPrint
 {
     /// <summary>
