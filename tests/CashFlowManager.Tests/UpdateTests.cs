@@ -85,7 +85,7 @@ namespace CashFlowManager.Tests
             {
                 dlgUpdate dlg = new dlgUpdate();
                 ((Form)dlg).Show();
-                LabelControl label = Ui.Find<LabelControl>(dlg, "label3");
+                LabelControl label = Ui.Find<LabelControl>(dlg, "labelResult");
                 Ui.WaitFor(() => label.Text != "大小：");
                 Assert.Equal("现在没有更新", label.Text);
                 // The whole message shows: the 60 px label of the designer grows to its text.

@@ -29,13 +29,13 @@ namespace BrideDex.Update
         private void InitializeComponent()
         {
             this.simpleCancel = new DevExpress.XtraEditors.SimpleButton();
-            this.imgDownload = new DevExpress.XtraEditors.GroupControl();
+            this.grpUpdate = new DevExpress.XtraEditors.GroupControl();
             this.txDesc = new DevExpress.XtraEditors.MemoEdit();
             this.pcCmd = new DevExpress.XtraEditors.PanelControl();
             this.hl_home = new DevExpress.XtraEditors.HyperLinkEdit();
             this.chkShowImeGuide = new DevExpress.XtraEditors.CheckEdit();
-            ((System.ComponentModel.ISupportInitialize)(this.imgDownload)).BeginInit();
-            this.imgDownload.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grpUpdate)).BeginInit();
+            this.grpUpdate.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txDesc.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcCmd)).BeginInit();
             this.pcCmd.SuspendLayout();
@@ -52,14 +52,14 @@ namespace BrideDex.Update
             this.simpleCancel.TabIndex = 4;
             this.simpleCancel.Text = "關閉";
             // 
-            // imgDownload
+            // grpUpdate
             // 
-            this.imgDownload.Controls.Add(this.txDesc);
-            this.imgDownload.Location = new System.Drawing.Point(12, 3);
-            this.imgDownload.Name = "imgDownload";
-            this.imgDownload.Size = new System.Drawing.Size(225, 244);
-            this.imgDownload.TabIndex = 3;
-            this.imgDownload.Text = "資料更新";
+            this.grpUpdate.Controls.Add(this.txDesc);
+            this.grpUpdate.Location = new System.Drawing.Point(12, 3);
+            this.grpUpdate.Name = "grpUpdate";
+            this.grpUpdate.Size = new System.Drawing.Size(225, 244);
+            this.grpUpdate.TabIndex = 3;
+            this.grpUpdate.Text = "資料更新";
             // 
             // txDesc
             // 
@@ -106,7 +106,7 @@ namespace BrideDex.Update
             this.ClientSize = new System.Drawing.Size(254, 324);
             this.Controls.Add(this.pcCmd);
             this.Controls.Add(this.simpleCancel);
-            this.Controls.Add(this.imgDownload);
+            this.Controls.Add(this.grpUpdate);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.LookAndFeel.SkinName = "Lilian";
             this.LookAndFeel.UseDefaultLookAndFeel = false;
@@ -116,8 +116,8 @@ namespace BrideDex.Update
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "更新說明";
             this.Load += new System.EventHandler(this.dlgMsgImeDownload_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.imgDownload)).EndInit();
-            this.imgDownload.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grpUpdate)).EndInit();
+            this.grpUpdate.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txDesc.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcCmd)).EndInit();
             this.pcCmd.ResumeLayout(false);
@@ -129,7 +129,7 @@ namespace BrideDex.Update
         #endregion
 
         private DevExpress.XtraEditors.SimpleButton simpleCancel;
-        private DevExpress.XtraEditors.GroupControl imgDownload;
+        private DevExpress.XtraEditors.GroupControl grpUpdate;
         private DevExpress.XtraEditors.MemoEdit txDesc;
         private DevExpress.XtraEditors.PanelControl pcCmd;
         private DevExpress.XtraEditors.HyperLinkEdit hl_home;

@@ -16,7 +16,7 @@ namespace BrideDex.Update
         private DevExpress.XtraEditors.MemoEdit memEditContent;
         private DevExpress.XtraEditors.GroupControl grpControl;
         private DevExpress.XtraEditors.HyperLinkEdit linkProg;
-        private DevExpress.XtraEditors.HyperLinkEdit linkLink;
+        private DevExpress.XtraEditors.HyperLinkEdit linkDownload1;
         private DevExpress.XtraEditors.SimpleButton btnOk;
         private DevExpress.XtraEditors.PanelControl panel;
         private DevExpress.XtraEditors.CheckEdit checkEditUpdate;
@@ -24,8 +24,8 @@ namespace BrideDex.Update
 		
         public string DownloadLink1
         {
-            get	{ return linkLink.Text; }
-            set { linkLink.Text = value; }
+            get	{ return linkDownload1.Text; }
+            set { linkDownload1.Text = value; }
         }
                 
         public string DownloadLink2
@@ -87,7 +87,7 @@ namespace BrideDex.Update
             this.memEditContent = new DevExpress.XtraEditors.MemoEdit();
             this.grpControl = new DevExpress.XtraEditors.GroupControl();
             this.linkProg = new DevExpress.XtraEditors.HyperLinkEdit();
-            this.linkLink = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.linkDownload1 = new DevExpress.XtraEditors.HyperLinkEdit();
             this.btnOk = new DevExpress.XtraEditors.SimpleButton();
             this.panel = new DevExpress.XtraEditors.PanelControl();
             this.linkUpdate = new DevExpress.XtraEditors.HyperLinkEdit();
@@ -96,7 +96,7 @@ namespace BrideDex.Update
             ((System.ComponentModel.ISupportInitialize)(this.grpControl)).BeginInit();
             this.grpControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.linkProg.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.linkLink.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.linkDownload1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panel)).BeginInit();
             this.panel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.linkUpdate.Properties)).BeginInit();
@@ -135,20 +135,20 @@ namespace BrideDex.Update
             this.linkProg.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
             this.linkProg.ToolTipTitle = "消息提示";
             // 
-            // linkLink
+            // linkDownload1
             // 
-            this.linkLink.EditValue = "";
-            this.linkLink.Location = new System.Drawing.Point(5, 6);
-            this.linkLink.Name = "linkLink";
-            this.linkLink.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.linkLink.Properties.Appearance.Options.UseBackColor = true;
-            this.linkLink.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.linkLink.Properties.Caption = "查看更新日志";
-            this.linkLink.Size = new System.Drawing.Size(60, 19);
-            this.linkLink.TabIndex = 0;
-            this.linkLink.ToolTip = "这里是市场部分保存新闻的地方";
-            this.linkLink.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
-            this.linkLink.ToolTipTitle = "消息提示";
+            this.linkDownload1.EditValue = "";
+            this.linkDownload1.Location = new System.Drawing.Point(5, 6);
+            this.linkDownload1.Name = "linkDownload1";
+            this.linkDownload1.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.linkDownload1.Properties.Appearance.Options.UseBackColor = true;
+            this.linkDownload1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.linkDownload1.Properties.Caption = "查看更新日志";
+            this.linkDownload1.Size = new System.Drawing.Size(60, 19);
+            this.linkDownload1.TabIndex = 0;
+            this.linkDownload1.ToolTip = "这里是市场部分保存新闻的地方";
+            this.linkDownload1.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
+            this.linkDownload1.ToolTipTitle = "消息提示";
             // 
             // btnOk
             // 
@@ -162,7 +162,7 @@ namespace BrideDex.Update
             // panel
             // 
             this.panel.Controls.Add(this.linkUpdate);
-            this.panel.Controls.Add(this.linkLink);
+            this.panel.Controls.Add(this.linkDownload1);
             this.panel.Controls.Add(this.linkProg);
             this.panel.Location = new System.Drawing.Point(13, 262);
             this.panel.Name = "panel";
@@ -214,7 +214,7 @@ namespace BrideDex.Update
             ((System.ComponentModel.ISupportInitialize)(this.grpControl)).EndInit();
             this.grpControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.linkProg.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.linkLink.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.linkDownload1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panel)).EndInit();
             this.panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.linkUpdate.Properties)).EndInit();

@@ -15,11 +15,11 @@ namespace BrideDex.Update
 		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraEditors.SimpleButton btnCancel;
 		private GroupControl m_Group1;
-		private DevExpress.XtraEditors.LabelControl label3;
-		private HyperLinkEdit m_Info;
+		private DevExpress.XtraEditors.LabelControl labelResult;
+		private HyperLinkEdit m_linkDown1;
 		private MarqueeProgressBarControl m_progBar;
 		protected LabelControl labelHelp;
-		private HyperLinkEdit helpLinkLabel;
+		private HyperLinkEdit m_linkDown2;
 		private NewVersionChecker m_objCheck;
 
 		protected override void Dispose(bool disposing)
@@ -56,15 +56,15 @@ namespace BrideDex.Update
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.m_Group1 = new DevExpress.XtraEditors.GroupControl();
             this.m_progBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.label3 = new DevExpress.XtraEditors.LabelControl();
-            this.helpLinkLabel = new DevExpress.XtraEditors.HyperLinkEdit();
-            this.m_Info = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.labelResult = new DevExpress.XtraEditors.LabelControl();
+            this.m_linkDown2 = new DevExpress.XtraEditors.HyperLinkEdit();
+            this.m_linkDown1 = new DevExpress.XtraEditors.HyperLinkEdit();
             this.labelHelp = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.m_Group1)).BeginInit();
             this.m_Group1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.m_progBar.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.helpLinkLabel.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.m_Info.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_linkDown2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_linkDown1.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // btnCancel
@@ -79,9 +79,9 @@ namespace BrideDex.Update
             // m_Group1
             // 
             this.m_Group1.Controls.Add(this.m_progBar);
-            this.m_Group1.Controls.Add(this.label3);
-            this.m_Group1.Controls.Add(this.helpLinkLabel);
-            this.m_Group1.Controls.Add(this.m_Info);
+            this.m_Group1.Controls.Add(this.labelResult);
+            this.m_Group1.Controls.Add(this.m_linkDown2);
+            this.m_Group1.Controls.Add(this.m_linkDown1);
             this.m_Group1.Location = new System.Drawing.Point(14, 14);
             this.m_Group1.Name = "m_Group1";
             this.m_Group1.Size = new System.Drawing.Size(303, 102);
@@ -96,39 +96,39 @@ namespace BrideDex.Update
             this.m_progBar.Size = new System.Drawing.Size(291, 18);
             this.m_progBar.TabIndex = 3;
             // 
-            // label3
+            // labelResult
             // 
-            this.label3.Location = new System.Drawing.Point(6, 57);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(60, 14);
-            this.label3.TabIndex = 2;
-            this.label3.Text = "大小：";
+            this.labelResult.Location = new System.Drawing.Point(6, 57);
+            this.labelResult.Name = "labelResult";
+            this.labelResult.Size = new System.Drawing.Size(60, 14);
+            this.labelResult.TabIndex = 2;
+            this.labelResult.Text = "大小：";
             // 
-            // helpLinkLabel
+            // m_linkDown2
             // 
-            this.helpLinkLabel.EditValue = "等待版本检查";
-            this.helpLinkLabel.Location = new System.Drawing.Point(111, 77);
-            this.helpLinkLabel.Name = "helpLinkLabel";
-            this.helpLinkLabel.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.helpLinkLabel.Properties.Appearance.Options.UseBackColor = true;
-            this.helpLinkLabel.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.helpLinkLabel.Properties.Caption = "http://updates.example/support/dxupdate/";
-            this.helpLinkLabel.Size = new System.Drawing.Size(100, 19);
-            this.helpLinkLabel.TabIndex = 1;
-            this.helpLinkLabel.Visible = false;
+            this.m_linkDown2.EditValue = "等待版本检查";
+            this.m_linkDown2.Location = new System.Drawing.Point(111, 77);
+            this.m_linkDown2.Name = "m_linkDown2";
+            this.m_linkDown2.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.m_linkDown2.Properties.Appearance.Options.UseBackColor = true;
+            this.m_linkDown2.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.m_linkDown2.Properties.Caption = "http://updates.example/support/dxupdate/";
+            this.m_linkDown2.Size = new System.Drawing.Size(100, 19);
+            this.m_linkDown2.TabIndex = 1;
+            this.m_linkDown2.Visible = false;
             // 
-            // m_Info
+            // m_linkDown1
             // 
-            this.m_Info.EditValue = "等待版本检查";
-            this.m_Info.Location = new System.Drawing.Point(5, 77);
-            this.m_Info.Name = "m_Info";
-            this.m_Info.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.m_Info.Properties.Appearance.Options.UseBackColor = true;
-            this.m_Info.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.m_Info.Properties.Caption = "暂无";
-            this.m_Info.Size = new System.Drawing.Size(100, 19);
-            this.m_Info.TabIndex = 1;
-            this.m_Info.Visible = false;
+            this.m_linkDown1.EditValue = "等待版本检查";
+            this.m_linkDown1.Location = new System.Drawing.Point(5, 77);
+            this.m_linkDown1.Name = "m_linkDown1";
+            this.m_linkDown1.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.m_linkDown1.Properties.Appearance.Options.UseBackColor = true;
+            this.m_linkDown1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.m_linkDown1.Properties.Caption = "暂无";
+            this.m_linkDown1.Size = new System.Drawing.Size(100, 19);
+            this.m_linkDown1.TabIndex = 1;
+            this.m_linkDown1.Visible = false;
             // 
             // labelHelp
             // 
@@ -168,8 +168,8 @@ namespace BrideDex.Update
             this.m_Group1.ResumeLayout(false);
             this.m_Group1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.m_progBar.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.helpLinkLabel.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.m_Info.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_linkDown2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_linkDown1.Properties)).EndInit();
             this.ResumeLayout(false);
 
 		}
@@ -188,7 +188,7 @@ namespace BrideDex.Update
 
 		/// <summary>
 		/// -1 is a network error, 4 means no update and 5 means a new version. Any other code
-		/// leaves label3 showing "大小：".
+		/// leaves labelResult showing "大小：".
 		/// </summary>
 		private void OnCheckUpdate(int iResult)
 		{
@@ -212,15 +212,15 @@ namespace BrideDex.Update
 						PublicFunc.PlayOKSound();
 						// The two download links start hidden and are shown only when a new
 						// version is found.
-						m_Info.Text = m_objCheck.m_strDown1;
-						m_Info.Visible = true;
-						helpLinkLabel.Text = m_objCheck.m_strDown2;
-						this.helpLinkLabel.Visible = true;
+						m_linkDown1.Text = m_objCheck.m_strDown1;
+						m_linkDown1.Visible = true;
+						m_linkDown2.Text = m_objCheck.m_strDown2;
+						this.m_linkDown2.Visible = true;
 						break;
 				}
 			}
 
-			this.label3.Text = csMsg;
+			this.labelResult.Text = csMsg;
 			Console.WriteLine(iResult);
 
 			// The marquee stops after every result, including unrecognized codes.
