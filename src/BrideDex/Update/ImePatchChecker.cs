@@ -30,10 +30,10 @@ namespace BrideDex.Update
             timer1.Enabled = true;
         }
 
-        void timer1_Tick(object e, EventArgs f)
+        void timer1_Tick(object sender, EventArgs e)
         {
-            string at = string.Format("未检测到您的系统未安装{0}补丁，部分功能可能会有异常，建议您现在下载安装。", namePatch);
-            dlgMsgImeDownload gt;
+            string strMsg = string.Format("未检测到您的系统未安装{0}补丁，部分功能可能会有异常，建议您现在下载安装。", namePatch);
+            dlgMsgImeDownload dlg;
             // Disabled before checking so the check and warning happen only once, one minute after
             // construction.
             timer1.Enabled = false;
@@ -41,8 +41,8 @@ namespace BrideDex.Update
             {
                 return;
             }
-            gt = new dlgMsgImeDownload();
-            MessageDialog.Show("完整性提示", at, gt);
+            dlg = new dlgMsgImeDownload();
+            MessageDialog.Show("完整性提示", strMsg, dlg);
         }
 
         /// <summary>
@@ -65,22 +65,22 @@ namespace BrideDex.Update
 
         bool Check_Xp()
         {
-            RegistryKey vl;
-            string[] gh;
+            RegistryKey key;
+            string[] subKeyNames;
 
-            vl = Registry.LocalMachine.OpenSubKey(regPath);
-            if (vl == null)
+            key = Registry.LocalMachine.OpenSubKey(regPath);
+            if (key == null)
             {
                 // A missing HotFixes key is treated as the patch not being installed.
                 return false;
             }
-            gh = vl.GetSubKeyNames();
-            vl.Close();
-            foreach (string tt in gh)
+            subKeyNames = key.GetSubKeyNames();
+            key.Close();
+            foreach (string name in subKeyNames)
             {
                 // Substring match, so any hotfix subkey name containing the KB number counts as
                 // installed.
-                if (tt.Contains(namePatch))
+                if (name.Contains(namePatch))
                 {
                     return true;
                 }

@@ -73,10 +73,10 @@ namespace BrideDex.Update
                 m_eCheckHandler += new CheckDelegate(OnStateCheck);
         }
 
-        private void OnStateCheck(int e)
+        private void OnStateCheck(int nState)
         {
             // 有新版本
-            if(e == 5)
+            if(nState == 5)
             {
                 ShowUpdateInfo();
             }
@@ -137,7 +137,7 @@ namespace BrideDex.Update
             catch (Exception ex )
             {
                 DlLog.Log(ex, "[DownLoad.cs] [StartCheckNewVersion] [Thread] Error", m_strVersionUrl);
-                CheckUpdate(-1);
+                ReportState(-1);
             }
         }
 
@@ -171,13 +171,13 @@ namespace BrideDex.Update
                             // 如果不是合法的文件格式，直接退出
                             if (!CheckVersionFile(strRst))
                             {
-                                CheckUpdate(3);
+                                ReportState(3);
                                 return;
                             }
                             // 没有新的版本
                             if (App.AssemblyVersion.CompareTo(m_strNewVersion) >= 0)
                             {
-                                CheckUpdate(4);
+                                ReportState(4);
                                 return;
                             }
                             // 已经检查到新版本
@@ -187,30 +187,30 @@ namespace BrideDex.Update
                                 // Without the keyword the file has no update content.
                                 int nPos = strRst.IndexOf(strKey);
                                 m_strUpdateContent = nPos < 0 ? "" : strRst.Remove(0, nPos + strKey.Length).Trim();
-                                CheckUpdate(5);
+                                ReportState(5);
                             }
                             else
                             {
-                                CheckUpdate(4);
+                                ReportState(4);
                             }
                         }
                     }
                     else
                     {
                         resp.Close();
-                        CheckUpdate(2);
+                        ReportState(2);
                     }
                 }
                 else
                 {
                     // 访问网络错误
-                    CheckUpdate(1);
+                    ReportState(1);
                 }
             }
             catch (Exception ex)
             {
                 DlLog.Log(ex, (string)ObjectBoxer.ResourceStrings.GetResource(256728));
-                CheckUpdate(-1);
+                ReportState(-1);
             }
         }
 
@@ -218,7 +218,7 @@ namespace BrideDex.Update
         /// 返回检测状态
         /// </summary>
         /// <param name="nState"></param>
-        private void CheckUpdate(int nState)
+        private void ReportState(int nState)
         {
             if (m_parent.IsHandleCreated)
                 m_parent.BeginInvoke(m_eCheckHandler, new object[] { nState });
