@@ -193,15 +193,14 @@ namespace BrideDex.Update
 		private void OnCheckUpdate(int iResult)
 		{
 			string csMsg = "大小：";
-			int dResult = iResult;
-			if(dResult == -1)
+			if(iResult == -1)
 			{
 				csMsg = "网络出错";
 				PublicFunc.PlayErrorSound();
 			}
 			else
 			{
-				switch(dResult)
+				switch(iResult)
 				{
 					case 4:
 						csMsg= "现在没有更新";
