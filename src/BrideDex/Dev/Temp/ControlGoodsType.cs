@@ -67,7 +67,7 @@ namespace BrideDex.Dev.Temp
         /// </summary>
         public DevExpress.XtraEditors.LabelControl labelControlSetup;
 
-        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControlClear;
         /// <summary>
         /// 文本编辑的对象
         /// </summary>
@@ -119,7 +119,7 @@ namespace BrideDex.Dev.Temp
             this.labelControlSetup = new DevExpress.XtraEditors.LabelControl();
             this.treeListData = new DevExpress.XtraTreeList.TreeList();
             this.treeListColumn1 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControlClear = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemPopupContainerEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupContainerControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControlSetup)).BeginInit();
@@ -193,19 +193,19 @@ namespace BrideDex.Dev.Temp
             this.treeListColumn1.Visible = true;
             this.treeListColumn1.VisibleIndex = 0;
             // 
-            // labelControl1
+            // labelControlClear
             // 
-            this.labelControl1.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.Image")));
-            this.labelControl1.Appearance.Options.UseImage = true;
-            this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.labelControl1.Location = new System.Drawing.Point(0, 0);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(20, 20);
+            this.labelControlClear.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.Image")));
+            this.labelControlClear.Appearance.Options.UseImage = true;
+            this.labelControlClear.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControlClear.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.labelControlClear.Location = new System.Drawing.Point(0, 0);
+            this.labelControlClear.Name = "labelControlClear";
+            this.labelControlClear.Size = new System.Drawing.Size(20, 20);
             toolTipItem2.Text = GetResourceString(99666);
             superToolTip2.Items.Add(toolTipItem2);
-            this.labelControl1.SuperTip = superToolTip2;
-            this.labelControl1.TabIndex = 0;
+            this.labelControlClear.SuperTip = superToolTip2;
+            this.labelControlClear.TabIndex = 0;
             // 
             // ControlGoodsType
             // 
@@ -321,7 +321,7 @@ namespace BrideDex.Dev.Temp
         /// <summary>
         /// When false, EditValueChanged skips filtering and recoloring.
         /// </summary>
-        bool m_bUnNullColor = true;
+        bool m_bHandleEditValueChanged = true;
         /// <summary>
         /// 当前文本框的非空颜色
         /// </summary>
@@ -375,12 +375,12 @@ namespace BrideDex.Dev.Temp
 
             otherClose.Location = new Point(4, 8);
             textEdit1.Location = new Point(46, 5);
-            labelControl1.Location = new Point(180, 5);
+            labelControlClear.Location = new Point(180, 5);
             labelControlSetup.Location = new Point(205, 5);
 
             panelControlSetup.Controls.Add(otherClose);
             panelControlSetup.Controls.Add(labelControlSetup);
-            panelControlSetup.Controls.Add(labelControl1);
+            panelControlSetup.Controls.Add(labelControlClear);
             panelControlSetup.Dock = DockStyle.Top;
             // The panel is added after the Fill-docked tree, so it claims the top strip and the
             // tree fills the rest.
@@ -396,8 +396,8 @@ namespace BrideDex.Dev.Temp
             this.Properties.PopupControl = popupContainerControl;
 
             this.Popup += new EventHandler(this_Popup);
-            labelControl1.Click += new EventHandler(labelControl1_Click);
-            labelControlSetup.Click += new EventHandler(labelControl2_Click);
+            labelControlClear.Click += new EventHandler(labelControlClear_Click);
+            labelControlSetup.Click += new EventHandler(labelControlSetup_Click);
             this.treeListData.KeyDown += new KeyEventHandler(treeListData_KeyDown);
             this.treeListData.MouseDoubleClick += new MouseEventHandler(treeListData_MouseDoubleClick);
             this.EditValueChanged += new EventHandler(this_EditValueChanged);
@@ -532,7 +532,7 @@ namespace BrideDex.Dev.Temp
         /// </summary>
         void this_EditValueChanged(object sender, EventArgs e)
         {
-            if (!m_bUnNullColor)
+            if (!m_bHandleEditValueChanged)
             {
                 return;
             }
@@ -580,10 +580,10 @@ namespace BrideDex.Dev.Temp
             TreeListNode node = hitInfo.Node;
             m_nEditID = (int)node.GetValue(GetResourceString(42146));
             // As in SelectFocusedNode, the chosen name does not refilter the list.
-            m_bUnNullColor = false;
+            m_bHandleEditValueChanged = false;
             this.Text = node.GetValue(GetResourceString(99696)) as string;
             ClosePopup();
-            m_bUnNullColor = true;
+            m_bHandleEditValueChanged = true;
         }
 
         /// <summary>
@@ -601,16 +601,16 @@ namespace BrideDex.Dev.Temp
             // Setting Text raises EditValueChanged. While this flag is false, that handler returns
             // at once, so choosing a node does not refilter the list by the chosen name. The flag
             // is set back only after the popup has closed.
-            m_bUnNullColor = false;
+            m_bHandleEditValueChanged = false;
             this.Text = node.GetValue(m_strDisplayField) as string;
             m_nEditID = (int)node.GetValue(GetResourceString(42146));
             ClosePopup();
-            m_bUnNullColor = true;
+            m_bHandleEditValueChanged = true;
 
             return true;
         }
 
-        void labelControl1_Click(object sender, EventArgs e)
+        void labelControlClear_Click(object sender, EventArgs e)
         {
             ClearFilter();
         }
@@ -649,7 +649,7 @@ namespace BrideDex.Dev.Temp
             }
         }
 
-        void labelControl2_Click(object sender, EventArgs e)
+        void labelControlSetup_Click(object sender, EventArgs e)
         {
             // A missing OnBeforeEdit lets the edit go ahead. Returning false cancels it.
             if (OnBeforeEdit != null && !OnBeforeEdit(this, Args))
