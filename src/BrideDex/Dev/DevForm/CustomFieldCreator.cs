@@ -219,7 +219,7 @@ namespace BrideDex.Dev.DevForm
             label.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             // The suffix letter counts down from 'Y' by list position: index 0 gives 'Y', index 1
             // gives 'X'. IndexOf returns the first equal item, so equal items share a letter.
-            label.Text = string.Format("{0}({1})：", item.Name, (char)((int)'Y' - CustomFieldConfig.m_sysConfig.m_list.IndexOf(item)));
+            label.Text = string.Format("{0}({1})：", item.Name, (char)('Y' - CustomFieldConfig.m_sysConfig.m_list.IndexOf(item)));
             
             label.Name = "_Label" + item.Name;
             return label;

@@ -439,8 +439,8 @@ namespace BrideDex.Dev.DevForm
                     }
                 }
 
-                strType         = (string)( (ComboBoxEdit)m_pControlList[nOffset+2] ).Text;
-                strCally        = (string)( (ComboBoxEdit)m_pControlList[nOffset+3] ).Text;
+                strType         = ( (ComboBoxEdit)m_pControlList[nOffset+2] ).Text;
+                strCally        = ( (ComboBoxEdit)m_pControlList[nOffset+3] ).Text;
                 
                 // strCally is the combo's display text, which always comes from the items 0..6 or
                 // from a stored Decimals value, so it parses as an int.

@@ -231,7 +231,7 @@ namespace BrideDex.Dev.Temp
 
             if (OnQueryData != null)
             {
-                dtReturn = (DataTable)OnQueryData(this, Args);//先查询数据库
+                dtReturn = OnQueryData(this, Args);//先查询数据库
             }
             else
             {
@@ -740,13 +740,11 @@ namespace BrideDex.Dev.Temp
 
             m_strDisplayField = strDisplayField;
 
-            string[] nodeField = strFilterFields;
-
             // The filter is built anew, so a second call does not append to the first one's.
             m_strFilter = "";
-            for (int i = 0; i < nodeField.Length; i++)
+            for (int i = 0; i < strFilterFields.Length; i++)
             {
-                strField = nodeField[i];
+                strField = strFilterFields[i];
                 m_strFilter += string.Format(GetResourceString(99898), strField);
             }
 
