@@ -13,7 +13,7 @@ namespace BrideDex.Dev.DevForm
 
         private Control m_ctrlParent = null;
         private Point m_ptTopLeftLabel;
-        private Point m_ptTopLeftEdit;
+        private Point m_ptTopLeftLabel2;
         private Size m_sizeLabel=new Size(71,14);
         private Size m_sizeEdit1 = new Size(141, 21);
         private int m_heightAdded=13;
@@ -24,7 +24,7 @@ namespace BrideDex.Dev.DevForm
         {
             m_ctrlParent = parent;
             m_ptTopLeftLabel = pt1;
-            m_ptTopLeftEdit = pt2;
+            m_ptTopLeftLabel2 = pt2;
             // Edits are appended in configuration order (left column, then right column, row by
             // row), and GetFieldValue and SetFieldValue index fields by that position.
             m_listFeld = new List<Control>();
@@ -83,7 +83,7 @@ namespace BrideDex.Dev.DevForm
                     // second column's edit. With the second column at X=300 and default sizes,
                     // that edge is 300+71+6+141=518, and the width is 518 minus this edit's left
                     // X.
-                    editField.Width = m_ptTopLeftEdit.X + m_sizeLabel.Width + 6 + m_sizeEdit1.Width - editField.Location.X;
+                    editField.Width = m_ptTopLeftLabel2.X + m_sizeLabel.Width + 6 + m_sizeEdit1.Width - editField.Location.X;
                 }
                 m_ctrlParent.Controls.Add(labelField);                
                 m_ctrlParent.Controls.Add(editField);                
@@ -93,9 +93,9 @@ namespace BrideDex.Dev.DevForm
                 {
                     //第二列
                     item = CustomFieldConfig.m_sysConfig.m_list[nLine * 2 + 1];                    
-                    labelField = CreateLabel(item, new Point(m_ptTopLeftEdit.X, nY));
+                    labelField = CreateLabel(item, new Point(m_ptTopLeftLabel2.X, nY));
 
-                    edit = CreateEdit(item, new Point(m_ptTopLeftEdit.X + labelField.Width + 6,
+                    edit = CreateEdit(item, new Point(m_ptTopLeftLabel2.X + labelField.Width + 6,
                             nY - 3));
                     m_ctrlParent.Controls.Add(labelField);                
                     m_ctrlParent.Controls.Add(edit);

@@ -78,13 +78,13 @@ namespace BrideDex.Dev.DevForm
 
             // Basic properties
             //
-            // grpFilter
+            // grpCustomField
             this.grpCustomField.Controls.Add( this.lblItemCount );
             this.grpCustomField.Controls.Add( this.seCount );
             this.grpCustomField.Controls.Add( this.lblCount );
             this.grpCustomField.Controls.Add( this.lblHelp );
             this.grpCustomField.Location    = new Point(12, 12);
-            this.grpCustomField.Name        = "grpFilter";
+            this.grpCustomField.Name        = "grpCustomField";
             this.grpCustomField.Size        = new Size(437, 93);
             this.grpCustomField.TabIndex    = 0;
             this.grpCustomField.Text        = "사용자 정의 항목";
@@ -304,7 +304,7 @@ namespace BrideDex.Dev.DevForm
             LabelControl        lblNo;
             TextEdit            txtName;
             ComboBoxEdit        cmbType;
-            ComboBoxEdit        cmbCally;
+            ComboBoxEdit        cmbDecimals;
             int                 nX      = p.X;
 
             // lblNo
@@ -343,30 +343,30 @@ namespace BrideDex.Dev.DevForm
             cmbType.Size                    = m_szSeSpin;
             nX                              += cmbType.Width;
 
-            // cmbCally
-            cmbCally = new ComboBoxEdit();
-            cmbCally.EditValue              = 0;
-            cmbCally.Name                   = "cmbCally" + nNo.ToString();
-            cmbCally.Properties.Appearance.Options.UseTextOptions = true;
-            cmbCally.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            cmbCally.Properties.AppearanceDropDown.Options.UseTextOptions = true;
-            cmbCally.Properties.AppearanceDropDown.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            cmbCally.Properties.TextEditStyle = TextEditStyles.HideTextEditor;
-            cmbCally.Properties.Items.AddRange( new object[]{ 0,1,2,3,4,5,6 } );
-            cmbCally.ToolTip                = "합계 항목이 해당 소숫점 단위까지 표시되도록 변경됩니다.";
-            cmbCally.Location               = new Point( nX, p.Y - 3 );
-            cmbCally.Size                   = m_szSeSpin;
+            // cmbDecimals
+            cmbDecimals = new ComboBoxEdit();
+            cmbDecimals.EditValue           = 0;
+            cmbDecimals.Name                = "cmbDecimals" + nNo.ToString();
+            cmbDecimals.Properties.Appearance.Options.UseTextOptions = true;
+            cmbDecimals.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            cmbDecimals.Properties.AppearanceDropDown.Options.UseTextOptions = true;
+            cmbDecimals.Properties.AppearanceDropDown.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            cmbDecimals.Properties.TextEditStyle = TextEditStyles.HideTextEditor;
+            cmbDecimals.Properties.Items.AddRange( new object[]{ 0,1,2,3,4,5,6 } );
+            cmbDecimals.ToolTip             = "합계 항목이 해당 소숫점 단위까지 표시되도록 변경됩니다.";
+            cmbDecimals.Location            = new Point( nX, p.Y - 3 );
+            cmbDecimals.Size                = m_szSeSpin;
             // Starts read-only because the type defaults to text. For a stored number type, the
             // Text assignment below changes the selection, which fires
             // cmbType_SelectedIndexChanged and unlocks it.
-            cmbCally.Properties.ReadOnly    = true;
+            cmbDecimals.Properties.ReadOnly = true;
 
             cmbType.SelectedIndexChanged    += this.cmbType_SelectedIndexChanged;
 
             m_pControlList.Add( lblNo );
             m_pControlList.Add( txtName );
             m_pControlList.Add( cmbType );
-            m_pControlList.Add( cmbCally );
+            m_pControlList.Add( cmbDecimals );
 
             // Runs right after this row's four controls are added, so Count / m_nItemCount is this
             // row's 1-based number. Rows numbered 1..m_list.Count are filled from the stored item
@@ -380,7 +380,7 @@ namespace BrideDex.Dev.DevForm
                 // the combo's items. Here the handler is already attached, so the decimals combo's
                 // lock follows the stored type.
                 cmbType.Text                = afeat.Type;
-                cmbCally.Text               = ( afeat.Decimals ).ToString();
+                cmbDecimals.Text            = ( afeat.Decimals ).ToString();
             }
         }
 
@@ -390,15 +390,15 @@ namespace BrideDex.Dev.DevForm
             int          idx = m_pControlList.IndexOf( cbo );
             // The decimals combo always sits one index after its type combo in m_pControlList,
             // because CreateItemControls adds label, name, type, decimals in that order.
-            ComboBoxEdit cmbCally2 = m_pControlList[ idx + 1 ] as ComboBoxEdit;
+            ComboBoxEdit cmbDecimals = m_pControlList[ idx + 1 ] as ComboBoxEdit;
 
             // Decimal places can be chosen only when the type is the second item (number).
             // Choosing text makes the combo read-only and resets it to 0 places.
-            cmbCally2.Properties.ReadOnly = (cbo.SelectedIndex == 1)? false : true;
+            cmbDecimals.Properties.ReadOnly = (cbo.SelectedIndex == 1)? false : true;
 
             if( cbo.SelectedIndex == 0 )
             {
-                cmbCally2.SelectedIndex = 0;
+                cmbDecimals.SelectedIndex = 0;
             }
         }
 
@@ -411,7 +411,7 @@ namespace BrideDex.Dev.DevForm
             TextEdit        txtName;
             string          strName;
             string          strType;
-            string          strCally;
+            string          strDecimals;
             CustomFieldItem afeat;
             
             for( nIndex = 0; nIndex < nSpecifiedCount ; nIndex ++ )
@@ -440,11 +440,11 @@ namespace BrideDex.Dev.DevForm
                 }
 
                 strType         = ( (ComboBoxEdit)m_pControlList[nOffset+2] ).Text;
-                strCally        = ( (ComboBoxEdit)m_pControlList[nOffset+3] ).Text;
+                strDecimals     = ( (ComboBoxEdit)m_pControlList[nOffset+3] ).Text;
                 
-                // strCally is the combo's display text, which always comes from the items 0..6 or
+                // strDecimals is the combo's display text, which always comes from the items 0..6 or
                 // from a stored Decimals value, so it parses as an int.
-                afeat = new CustomFieldItem( strName, strType, int.Parse( strCally ) );
+                afeat = new CustomFieldItem( strName, strType, int.Parse( strDecimals ) );
                 arr.Add( afeat );
             }
 
