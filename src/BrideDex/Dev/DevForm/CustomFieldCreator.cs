@@ -242,8 +242,8 @@ namespace BrideDex.Dev.DevForm
             string[] values = null;
             // The result always has exactly ten entries, and positions without a field stay empty
             // strings.
-            values = new string[10];
-            for (int i = 0; i < 10;i++)
+            values = new string[CustomFieldConfig.MAX_COUNT];
+            for (int i = 0; i < CustomFieldConfig.MAX_COUNT;i++)
             {
                 values[i] = "";
             }
@@ -264,7 +264,7 @@ namespace BrideDex.Dev.DevForm
             {
                 // Only the first ten fields are filled. The values array needs at least as many
                 // entries as filled fields, or indexing it throws.
-                if (i >= 10)
+                if (i >= CustomFieldConfig.MAX_COUNT)
                     break;
                 m_listFeld[i].Text = values[i];
             }

@@ -291,7 +291,7 @@ namespace BrideDex.Dev.DevForm
             int nIndex;
 
             // Create Controls For Custom Features.
-            for ( nIndex = 0; nIndex < 10 ; nIndex ++ )
+            for ( nIndex = 0; nIndex < CustomFieldConfig.MAX_COUNT ; nIndex ++ )
             {
                 CreateItemControls( nIndex + 1, p );
                 p = new Point( p.X, p.Y + m_nHeight );
